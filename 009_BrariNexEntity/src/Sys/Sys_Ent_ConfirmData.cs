@@ -1,0 +1,12 @@
+using BrariNex.Entity.Trade;
+
+namespace BrariNex.Entity.Sys
+{
+    /// <summary>
+    /// An empty placeholder type.
+    /// </summary>
+    public class Sys_Ent_ConfirmData
+    {
+       
+    }
+}

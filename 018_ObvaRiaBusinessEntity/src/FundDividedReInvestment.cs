@@ -1,0 +1,51 @@
+using Dt.Base;
+using System.Runtime.Serialization;
+
+namespace ObvaRia.Business.Entity
+{
+    /// <summary>
+    /// Export row for dividends reinvested as shares. VolOfDividendforReinvestment is the number of
+    /// shares credited, and DividendAmount is the cash value. Its dates are text.
+    /// </summary>
+    [DataContract(Namespace = DataConstant.DataNamespace)]
+    public class FundDividedReInvestment
+    {
+        /// <summary>
+        /// 交易账号
+        /// </summary>
+        public string AccountNo { get; set; }
+        /// <summary>
+        /// 基金代码
+        /// </summary>
+        public string ExtProductCode { get; set; }
+        /// <summary>
+        /// 产品代码
+        /// </summary>
+        public string FundCode { get; set; }
+        /// <summary>
+        /// 市场代码
+        /// </summary>
+        public string DealMarket { get; set; }
+        /// <summary>
+        /// 实际交易日期
+        /// </summary>
+        public string TransactionCfmDate { get; set; }
+        /// <summary>
+        /// 计入份额
+        /// </summary>
+        public decimal VolOfDividendforReinvestment { get; set; }
+        /// <summary>
+        /// 分红金额
+        /// </summary>
+        public decimal DividendAmount { get; set; }
+        /// <summary>
+        /// 登记日期
+        /// </summary>
+        public string RegistrationDate { get; set; }
+        /// <summary>
+        /// 持仓段类型
+        /// </summary>
+        public string PositionClass { get; set; }
+
+    }
+}

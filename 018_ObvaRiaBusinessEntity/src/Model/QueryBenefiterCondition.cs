@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using ObvaRia.Utility;
+using ObvaRia.Business.Entity.PageEntity;
+
+namespace ObvaRia.Business.Entity.Model
+{
+    /// <summary>
+    /// 受益人查询条件
+    /// </summary>
+    [Serializable, DataContract]
+    public class QueryBenefiterCondition
+    {
+
+        /// <summary>
+        /// 投资者编码
+        /// </summary>
+        [DataMember]
+        public string CompanyId { get; set; }
+        /// <summary>
+        ///投资者名称
+        /// </summary>
+        [DataMember]
+        public string CompanyName { get; set; }
+        /// <summary>
+        /// 产品代码
+        /// </summary>
+        [DataMember]
+        public string ExtProductCode { get; set; }
+        /// <summary>
+        /// 投资者名称
+        /// </summary>
+        [DataMember]
+        public string ProductName { get; set; }
+        /// <summary>
+        /// 分页实体
+        /// </summary>
+        [DataMember]
+        public PagingEntity Paging { get; set; } 
+    }
+}

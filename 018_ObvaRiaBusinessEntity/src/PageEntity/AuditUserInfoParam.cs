@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ObvaRia.Business.Entity.PageEntity
+{
+    /// <summary>
+    /// Only PKID and SourceType carry DataMember. DataContractSerializer leaves out ApplyType,
+    /// IsPass and RejectReason.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class AuditUserInfoParam
+    {
+        [DataMember]
+        public String PKID { get; set; }
+        [DataMember]
+        public int SourceType { get; set; }
+        /// <summary>
+        /// 申请操作的类型(1-新增，2-修改)
+        /// </summary>
+        public int ApplyType { get; set; }
+        /// <summary>
+        /// 是否审核通过
+        /// </summary>
+        public bool IsPass { get; set; }
+        /// <summary>
+        /// 驳回原因
+        /// </summary>
+        public String RejectReason { get; set; }
+    }
+}

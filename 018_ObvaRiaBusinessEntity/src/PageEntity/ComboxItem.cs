@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ObvaRia.Business.Entity.PageEntity
+{
+    /// <summary>
+    /// 选项
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    public class ComboxItem
+    {
+        /// <summary>
+        /// 编号
+        /// </summary>
+        public string Code { get; set; }
+
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+namespace ObvaRia.Business.Entity.PageEntity.O3Info
+{
+    /// <summary>
+    /// Dividend application query; Fdate is a string in the external system's format.
+    /// </summary>
+    public class GetDividendAppListReq
+    {
+        /// <summary>
+        /// 报文头
+        /// </summary>
+        public RequestHeader Header { get; set; }
+
+        /// <summary>
+        /// 交易账户
+        /// </summary>
+        public string TransactionAccountID { get; set; }
+
+        /// <summary>
+        /// 基金账户
+        /// </summary>
+        public string TAAccountID { get; set; }
+
+        /// <summary>
+        /// 基金code
+        /// </summary>
+        public string Fundcode { get; set; }
+
+        /// <summary>
+        /// 日期
+        /// </summary>
+        public string Fdate { get; set; }
+    }
+}

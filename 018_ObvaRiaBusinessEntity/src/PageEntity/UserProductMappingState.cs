@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ObvaRia.Business.Entity.PageEntity
+{
+    /// <summary>
+    /// 产品映射关系状态
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    public class UserProductMappingState
+    {
+        /// <summary>
+        /// UU产品代码
+        /// </summary>
+        [DataMember]
+        public string UUCode { get; set; }
+        /// <summary>
+        /// 产品代码
+        /// </summary>
+        [DataMember]
+        public string Code { get; set; }
+        /// <summary>
+        /// 名称
+        /// </summary>
+        [DataMember]
+        public string Name { get; set; }
+        /// <summary>
+        /// 父节点
+        /// </summary>
+        [DataMember]
+        public string ParentCode { get; set; }
+        /// <summary>
+        /// 节点中的产品代码
+        /// </summary>
+        [DataMember]
+        public string ProductCode { get; set; }
+        /// <summary>
+        /// 节点中的产品在ext中的代码
+        /// </summary>
+        [DataMember]
+        public string ExtCode { get; set; }
+        /// <summary>
+        /// 节点中的产品在invest中的代码
+        /// </summary>
+        [DataMember]
+        public string InvestProductCode { get; set; }
+        /// <summary>
+        /// 用户Id
+        /// </summary>
+        [DataMember]
+        public string UserNo { get; set; }
+        /// <summary>
+        /// 映射状态
+        /// </summary>
+        [DataMember]
+        public bool IsMapping { get; set; }
+        /// <summary>
+        /// 节点类型 1 目录 0 产品
+        /// </summary>
+        [DataMember]
+        public string NodeType { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace ObvaRia.Business.Entity
+{
+    /// <summary>
+    /// No member has DataMember, so under this DataContract none of the filters are sent over the
+    /// wire.
+    /// </summary>
+    [DataContract]
+    public class QueryUnCheckedBusinAppReq
+    {
+        /// <summary>
+        /// CompanyName
+        /// </summary>
+        public string CompanyName { get; set; }
+
+        /// <summary>
+        /// 申请日期
+        /// </summary>
+        public DateTime WorkDate { get; set; }
+
+        /// <summary>
+        /// 产品名称
+        /// </summary>
+        public string ProductName { get; set; }
+
+
+    }
+}

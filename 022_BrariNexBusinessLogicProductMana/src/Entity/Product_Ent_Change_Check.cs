@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using ObvaRia.Business.Entity;
+
+namespace BrariNex.BusinessLogic.ProductManager.Entity
+{
+    /// <summary>
+    /// 变更复核: 查询产品列表
+    /// </summary>
+    public class Product_Ent_Change_Check
+    {
+        /// <summary>
+        /// 产品列表
+        /// </summary>
+        public List<Product_Ent_Change_Check_SearchData> SearchDataList { get; set; }
+
+        /// <summary>
+        /// 复核方式
+        /// </summary>
+        public ReviewMode ReviewMode { get; set; }
+
+        /// <summary>
+        /// 是否有复核权限
+        /// </summary>
+        public bool HasPrivilage { get; set; }
+    }
+
+    /// <summary>
+    /// 变更复核: 查询产品列表数据
+    /// </summary>
+    public class Product_Ent_Change_Check_SearchData
+    {
+        /// <summary>
+        /// 更新时间
+        /// </summary>
+        public string UpdateTime { get; set; }
+
+        /// <summary>
+        /// 投资人姓名
+        /// </summary>
+        public string InvestorName { get; set; }
+
+        /// <summary>
+        /// 业务类型
+        /// </summary>
+        public string BusinessDisplay { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public string AuditStateDisplay { get; set; }
+
+        /// <summary>
+        /// 复核通过
+        /// </summary>
+        public string Check_OK_Display { get; set; }
+
+        /// <summary>
+        /// 复核不通过
+        /// </summary>
+        public string Check_Failed_Display { get; set; }
+
+        /// <summary>
+        /// 投资人申请单号
+        /// </summary>
+        public string InvestAppSheetNo { get; set; }
+
+        /// <summary>
+        /// 内部产品代码
+        /// </summary>
+        public string InvestProductCode { get; set; }
+
+        /// <summary>
+        /// 产品内部代码
+        /// </summary>
+        public string ProductCode { get; set; }
+
+        /// <summary>
+        /// 产品在直销系统内的代码
+        /// </summary>
+        public string FundCode { get; set; }
+    }
+}
