@@ -1,3 +1,4 @@
+using Dt.Base;
 using System;
 using System.Runtime.Serialization;
 

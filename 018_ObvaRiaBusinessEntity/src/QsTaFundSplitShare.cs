@@ -1,5 +1,4 @@
 using System;
-using System.Data.Entity.Infrastructure;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -57,7 +57,7 @@ namespace BrariNex.ServiceProxy
             {
                 this._binding = SetCustomBinding();
             }
-            else
+            else if(!_isConfig) //从配置文件取终结点时不用代码中的绑定(Mono 的 WCF 建不了这个 WSHttpBinding)
             {
                 this._binding = SetWSHttpBinding();
             }

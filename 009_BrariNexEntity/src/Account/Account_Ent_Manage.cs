@@ -10,7 +10,7 @@ namespace BrariNex.Entity.Account
     /// </summary>
     public class Account_Ent_Manage
     {
-        public List<Product> ProductList { get; set; }
+        public List<ObvaRia.Business.Entity.Product> ProductList { get; set; }
         public List<AccountDetail> AccountDetailList { get; set; }
         public List<TAAccountDetail> TAAccountDetailList { get; set; }
         public bool HasPrivilage_ProductProcess { get; set; }

@@ -11,7 +11,7 @@ namespace BrariNex.Entity.Account
     public class Account_Ent_New_Index
     {
         public string InvestProductCode { get; set; }
-        public List<Product> ProductList { get; set; }
+        public List<ObvaRia.Business.Entity.Product> ProductList { get; set; }
         public List<Participant> ParticipantList { get; set; }
         public List<Page_TAAssociatedInfo> Page_TAAssociatedInfoList { get; set; }
         public bool HasPrivilage_ProductProcess { get; set; }

@@ -19,7 +19,7 @@ namespace BrariNex.Entity.Account
         public ProductApp ProductApp { get; set; }
         public BusinAccount BusinAccount { get; set; }
         public string InvestAppSheetNo { get; set; }
-        public Product Product { get; set; }
+        public ObvaRia.Business.Entity.Product Product { get; set; }
         public List<AccountBankInfo> AccountBankInfoList { get; set; }
         public BusinAccountApp BusinAccountApp { get; set; }
     }

@@ -1,4 +1,3 @@
-using ObvaRia.Business.Entity.Fisp;
 using System;
 using System.Runtime.Serialization;
 

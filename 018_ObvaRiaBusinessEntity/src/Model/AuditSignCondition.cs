@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using ObvaRia.Utility;
 using ObvaRia.Business.Entity.PageEntity;
 
 namespace ObvaRia.Business.Entity.Model

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using ObvaRia.Utility;
 using ObvaRia.Business.Entity.PageEntity;
 
 namespace ObvaRia.Business.Entity.Model

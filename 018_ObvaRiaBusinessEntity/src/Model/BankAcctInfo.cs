@@ -1,4 +1,3 @@
-using ObvaRia.Business.Entity.Fisp;
 using System.Runtime.Serialization;
 
 namespace ObvaRia.Business.Entity.Model

@@ -1,5 +1,4 @@
 using System;
-using ObvaRia.Business.Entity.Fisp;
 using System.Runtime.Serialization;
 
 namespace ObvaRia.Business.Entity.Model

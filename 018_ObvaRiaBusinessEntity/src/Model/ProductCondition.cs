@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using ObvaRia.Business.Entity.PageEntity;
-using ObvaRia.Utility;
 
 namespace ObvaRia.Business.Entity.Model
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using ObvaRia.Utility;
 
 namespace ObvaRia.Business.Entity.Model
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using ObvaRia.Utility;
 
 namespace ObvaRia.Business.Entity.Model
 {

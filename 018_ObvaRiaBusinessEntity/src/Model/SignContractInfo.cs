@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ObvaRia.Utility;
 
 namespace ObvaRia.Business.Entity.Model
 {

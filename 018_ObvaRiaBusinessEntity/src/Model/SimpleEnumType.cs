@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ObvaRia.Utility;
 
 namespace ObvaRia.Business.Entity.Model
 {

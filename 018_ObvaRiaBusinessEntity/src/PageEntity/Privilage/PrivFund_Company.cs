@@ -1,9 +1,6 @@
 using ObvaRia.Business.Entity.Model;
-using ObvaRia.Business.Entity.PageEntity.Info;
-using ObvaRia.Business.Entity.PageEntity.JSONResult;
 using ObvaRia.Business.Entity.PageEntity.SalesClient;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;
-using ObvaRia.Business.Entity.Privi;
 using System;
 using System.Collections.Generic;
 

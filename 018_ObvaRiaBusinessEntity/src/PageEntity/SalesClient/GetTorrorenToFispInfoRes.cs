@@ -1,6 +1,4 @@
-using ObvaRia.Business.Entity.PageEntity.Info;
 using ObvaRia.Business.Entity.PageEntity.O32Info;
-using ObvaRia.Business.Entity.PageEntity.Portfolio;
 using System;
 using System.Collections.Generic;
 

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObvaRia.Business.Entity.Model;
-using ObvaRia.Business.Entity.PageEntity.Info;
 using ObvaRia.Business.Entity.PageEntity.O3Info;
-using ObvaRia.Business.Entity.PageEntity.RpsInfo;
-using ObvaRia.Business.Entity.Rps;
-using ObvaRia.Business.Entity.Datasyn;
 using ObvaRia.Business.Entity.Ysstech;
 
 namespace ObvaRia.Business.Entity.PageEntity.SalesClient

@@ -1,4 +1,3 @@
-using ObvaRia.Business.Entity.PageEntity.Info;
 using ObvaRia.Business.Entity.PageEntity.O32Info;
 using ObvaRia.Business.Entity.Ysstech;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ObvaRia.Business.Entity.PageEntity.Info;
 
 namespace ObvaRia.Business.Entity.PageEntity.TradeInfo
 {

@@ -1,4 +1,3 @@
-using ObvaRia.Business.Entity.PageEntity.Info;
 using ObvaRia.Business.Entity.PageEntity.O32Info;
 using System;
 using System.Collections.Generic;
@@ -18,16 +17,16 @@ namespace ObvaRia.Business.Entity.PageEntity.TradeInfo
         public BusinApp App { get; set; }
 
         [System.Runtime.Serialization.DataMember]
-        public List<Entity.PageEntity.O32Info.O32AuditApp> O32AuditApps { get; set; }
+        public List<O32AuditApp> O32AuditApps { get; set; }
 
         [System.Runtime.Serialization.DataMember]
-        public List<ObvaRia.Business.Entity.PageEntity.RpsInfo.InvestAppaudit> InvestAppAudits { get; set; }
+        public List<InvestAppaudit> InvestAppAudits { get; set; }
 
         [System.Runtime.Serialization.DataMember]
         public List<BusinCfm> Cfms { get; set; }
 
         [System.Runtime.Serialization.DataMember]
-        public ObvaRia.Business.Entity.PageEntity.O32Info.O32FileInfo O32File { get; set; }
+        public O32FileInfo O32File { get; set; }
 
         /// <summary>
         /// The property name is spelled this way and must stay so, since it is the wire member

@@ -1,0 +1,183 @@
+// Stand-in for DevExpress WinForms (DevExpress.Utils, Utils.Drawing, LookAndFeel, Skins, UserSkins, Data):
+// only the members the client's files use, built on System.Windows.Forms. Appearance values are kept and
+// applied where a plain WinForms control can show them; skins and look-and-feel calls do nothing.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+
+    /// <summary>Formats a value for display: FormatString as a composite ("{0:N2}") or a plain format ("N2").</summary>
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+
+        public string GetDisplayText(object value)
+        {
+            if (value == null || value is DBNull) return "";
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return value.ToString();
+            if (value is string s)
+            {
+                if (FormatType == FormatType.Numeric && decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) value = d;
+                else if (FormatType == FormatType.DateTime && DateTime.TryParse(s, out var dt)) value = dt;
+            }
+            try
+            {
+                return FormatString.Contains("{") ? string.Format(FormatString, value)
+                    : value is IFormattable f ? f.ToString(FormatString, CultureInfo.CurrentCulture) : value.ToString();
+            }
+            catch (FormatException) { return value.ToString(); }
+        }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseBackColor { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseImage { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+
+    /// <summary>Colours and font of a painted element. Setting a value also switches its Use* option on, as the designer does.</summary>
+    public class AppearanceObject
+    {
+        private Color _backColor = Color.Empty, _foreColor = Color.Empty;
+        private Font _font;
+        internal event EventHandler Changed;
+
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+        public Color BackColor { get { return _backColor; } set { _backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
+        public Color BackColor2 { get; set; }
+        public Color ForeColor { get { return _foreColor; } set { _foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
+        public Color BorderColor { get; set; }
+        public Font Font { get { return _font ?? Control.DefaultFont; } set { _font = value; Options.UseFont = value != null; OnChanged(); } }
+        public Image Image { get; set; }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+
+        internal bool HasFont { get { return _font != null && Options.UseFont; } }
+        internal bool HasBackColor { get { return !_backColor.IsEmpty && Options.UseBackColor; } }
+        internal bool HasForeColor { get { return !_foreColor.IsEmpty && Options.UseForeColor; } }
+        private void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>Puts the kept colours and font on a plain control.</summary>
+        internal void ApplyTo(Control c)
+        {
+            if (HasBackColor && _backColor != Color.Transparent) c.BackColor = _backColor;
+            if (HasForeColor) c.ForeColor = _foreColor;
+            if (HasFont) c.Font = _font;
+        }
+
+        internal ContentAlignment Alignment(ContentAlignment dflt)
+        {
+            int h = TextOptions.HAlignment == HorzAlignment.Near ? 0 : TextOptions.HAlignment == HorzAlignment.Center ? 1 : TextOptions.HAlignment == HorzAlignment.Far ? 2 : -1;
+            if (h < 0) return dflt;
+            int v = TextOptions.VAlignment == VertAlignment.Top ? 0 : TextOptions.VAlignment == VertAlignment.Bottom ? 2 : 1;
+            return (ContentAlignment)(1 << (v * 4 + h));
+        }
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject { }
+
+    public class KeyShortcut
+    {
+        public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    public class DXMouseEventArgs : MouseEventArgs
+    {
+        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
+        public bool Handled { get; set; }
+        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e)
+        {
+            return e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+        }
+    }
+
+    public class HyperlinkClickEventArgs : EventArgs
+    {
+        public string Link { get; set; }
+        public string Text { get; set; }
+        public MouseEventArgs MouseArgs { get; set; }
+    }
+    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
+
+    /// <summary>Tool tips of the controls that name it; it keeps its settings only.</summary>
+    public class ToolTipController : Component
+    {
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    /// <summary>A Graphics with helpers; disposing it disposes the Graphics it was made from.</summary>
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics g) { Graphics = g; }
+        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
+        public Graphics Graphics { get; }
+        public void Dispose() { Graphics?.Dispose(); }
+    }
+
+    public class ObjectInfoArgs
+    {
+        public Rectangle Bounds { get; set; }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+
+    /// <summary>Skins are not drawn by the stand-in: the calls keep their values.</summary>
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public string SkinName { get; private set; } = "";
+        public void SetSkinStyle(string skinName) { SkinName = skinName; }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    public static class SkinManager
+    {
+        public static void EnableFormSkins() { }
+    }
+}
+
+namespace DevExpress.UserSkins
+{
+    public static class BonusSkins
+    {
+        public static void Register() { }
+    }
+}
