@@ -56,6 +56,7 @@ namespace Em.AutoUpgrade
             this.txtUpdateContent.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtUpdateContent.Size = new System.Drawing.Size(400, 150);
             this.txtUpdateContent.TabIndex = 1;
+            this.txtUpdateContent.TabStop = false;
             // 
             // progressBar
             // 

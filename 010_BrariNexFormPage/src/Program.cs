@@ -68,7 +68,7 @@ namespace BrariNex.FormPage
                 {
                     // A user who must reset the password sees only the reset form. The main form
                     // is not opened in this run.
-                    if (frm.LoginRet.data.LoginUser.IsNeedResetPwd == (int)ResetPasswordState.Need)
+                    if (frm.LoginRet.data.LoginUser.IsNeedResetPwd == (int)EnumData.EnumIsNeedResetPwd.是)
                     {
                         Pwd_Frm_Reset_Skin formReset = new Pwd_Frm_Reset_Skin(frm.LoginRet.data.LoginUser);
                         formReset.ShowDialog();

@@ -117,9 +117,9 @@ namespace BrariNex.UI.AccountManager
         /// </summary>
         private void AutoSpConvert()
         {
-            foreach (FundCompany item in fundCompanies.OrderBy(p => SpConvert.GetPinyin(p.Name.Substring(0, 1))))
+            foreach (FundCompany item in fundCompanies.OrderBy(p => Helper_Spell.GetSpellCode(p.Name.Substring(0, 1))))
             {
-                string py = SpConvert.GetPinyin(item.Name.Substring(0, 1))[0].ToString();
+                string py = Helper_Spell.GetSpellCode(item.Name.Substring(0, 1))[0].ToString();
                 step1.AddInstitutions(py, item.Id, item.Name, false, true);
             }
         }

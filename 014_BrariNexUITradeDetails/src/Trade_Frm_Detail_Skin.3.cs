@@ -93,7 +93,7 @@ namespace BrariNex.UI.TradeDetails
 
                             // A success flag with empty data is still reported as a failure, so no
                             // zero-byte file is written.
-                            if (pdfResult.result == (int)ResultFlagType.Sucess && pdfResult.data != null && pdfResult.data.Length > 0)
+                            if (pdfResult.result == (int)ResultEnum.Success && pdfResult.data != null && pdfResult.data.Length > 0)
                             {
                                 File.WriteAllBytes(t_SaveFileDialog.FileName, pdfResult.data);
                                 ShowInformation("成功生成交易申请PDF文件");
@@ -144,7 +144,7 @@ namespace BrariNex.UI.TradeDetails
                             // unchanged as the date folder.
                             var pdfResult = Trade_Biz_Apply.Read(TransferHelper.LoginUser, businCfm.TransactionCfmDate, fileName);
 
-                            if (pdfResult.result == (int)ResultFlagType.Sucess && pdfResult.data != null && pdfResult.data.Length > 0)
+                            if (pdfResult.result == (int)ResultEnum.Success && pdfResult.data != null && pdfResult.data.Length > 0)
                             {
                                 File.WriteAllBytes(t_SaveFileDialog.FileName, pdfResult.data);
                                 ShowInformation("成功生成交易确认PDF文件");

@@ -493,7 +493,7 @@ namespace BrariNex.UI.TradeIndex
                     BusinApp.LargeRedemptionFlag = cbLargeRedemptionFlag.GetValue();
                 }
 
-                BusinApp.ApplicationVol = BrariNex.Utility.Helper_Convert2Decimal.Parse(this.txtApplicationVol.Text.Trim());
+                BusinApp.ApplicationVol = BrariNex.Utility.Helper_DataTypeParse.GetDecimal(this.txtApplicationVol.Text.Trim(), 0);
             }
             else
             {
@@ -503,7 +503,7 @@ namespace BrariNex.UI.TradeIndex
 
                 if (BusinApp.BusinessCode == "020" || BusinApp.BusinessCode == "022")
                 {
-                    BusinApp.ApplicationAmount = BrariNex.Utility.Helper_Convert2Decimal.Parse(this.txtApplicationAmount.Text.Trim());
+                    BusinApp.ApplicationAmount = BrariNex.Utility.Helper_DataTypeParse.GetDecimal(this.txtApplicationAmount.Text.Trim(), 0);
                 }
                 else if (BusinApp.BusinessCode == "029")
                 {

@@ -21,7 +21,7 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
         /// <param name="userInfo">操作员帐号</param>
         /// <param name="reportDate">选中日期</param>
         /// <returns></returns>
-        public static PageResultInfo<List<string>> GetNoticesList(Fisp.Business.Entity.LoginUser userInfo, string reportDate)
+        public static PageResultInfo<List<string>> GetNoticesList(LoginUser userInfo, string reportDate)
         {
             PageResultInfo<List<string>> resultInfo = new PageResultInfo<List<string>>();
             LogTrigger lt = null;
@@ -80,7 +80,7 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
         /// <param name="fileName">文件名</param>
         /// <param name="reportDate">选中日期</param>
         /// <returns></returns>
-        public static PageResultInfo<string> GetNoticesPDF(Fisp.Business.Entity.LoginUser userInfo, string fileName, string reportDate)
+        public static PageResultInfo<string> GetNoticesPDF(LoginUser userInfo, string fileName, string reportDate)
         {
             PageResultInfo<string> resultInfo = new PageResultInfo<string>();
             LogTrigger lt = null;

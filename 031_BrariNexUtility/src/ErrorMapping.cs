@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
@@ -59,13 +60,13 @@ namespace BrariNex.Utility
             FaultException fault = ex as FaultException;
             if (fault != null)
             {
-                errorCode = fault.Code != null && !string.IsNullOrWhiteSpace(fault.Code.Name) && fault.Code.Name != "Sender" && fault.Code.Name != "Receiver"
-                    ? fault.Code.Name : ReturnCodeEnum.Rtn9999;
+                string code = fault.Code != null ? fault.Code.Name : null;
+                errorCode = !string.IsNullOrEmpty(code) && code.All(char.IsDigit) ? code : ReturnCodeEnum.Rtn9999;
                 return fault.Message;
             }
             if (ex is TimeoutException)
             {
-                errorCode = ErrorCodeEnum.TimeoutCode;
+                errorCode = ReturnCodeEnum.Rtn9999;
                 return "服务请求超时，请稍后重试";
             }
             // 服务器无法访问

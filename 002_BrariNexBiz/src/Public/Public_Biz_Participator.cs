@@ -31,9 +31,9 @@ namespace BrariNex.Biz.Public
             try
             {
                 logger = new LogTrigger(operation, new object[] { PublicHelper.TranOutLoginInfo(operatorInfo), condition });
-                // The participant list is always requested with ParticipantTypeEnum.DEF; callers
+                // The participant list is always requested with ParticipantTypeEnum.All; callers
                 // cannot choose the type.
-                ResultInfo<List<Participant>> serviceResult = BaseBiz._iPublicInfo.GetParticipantList(operatorInfo, condition, ParticipantTypeEnum.DEF);
+                ResultInfo<List<Participant>> serviceResult = BaseBiz._iPublicInfo.GetParticipantList(operatorInfo, condition, ParticipantTypeEnum.All);
                 if (serviceResult != null && serviceResult.Succeed && serviceResult.Result != null && serviceResult.Result.Count > 0)
                 {
 

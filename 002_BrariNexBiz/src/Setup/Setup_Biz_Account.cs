@@ -45,7 +45,7 @@ namespace BrariNex.Biz.Setup
                         result.data = false;
                         result.message = "设置失败";
                         result.result = (int)ResultEnum.Failed;
-                        loginUser.LoginPassword = EncryptionHelper.Md5Crypt(oldPwd);
+                        loginUser.LoginPassword = Helper_String_Number.Md5(oldPwd);
                     }
                 }
                 else
@@ -57,7 +57,7 @@ namespace BrariNex.Biz.Setup
                         loginUser.CertificateType = certType;
                         loginUser.CertificateNo = certNo;
                     }
-                    loginUser.LoginPassword = EncryptionHelper.Md5Crypt(newPwd);
+                    loginUser.LoginPassword = Helper_String_Number.Md5(newPwd);
                     loginUser.IsNeedResetPwd = 0;
 
                     var resultInfo = BaseBiz._iLogin.UpdateLoginUser(loginUser);
@@ -72,13 +72,13 @@ namespace BrariNex.Biz.Setup
                         result.data = false;
                         result.message = "设置失败";
                         result.result = (int)ResultEnum.Failed;
-                        loginUser.LoginPassword = EncryptionHelper.Md5Crypt(oldPwd);
+                        loginUser.LoginPassword = Helper_String_Number.Md5(oldPwd);
                     }
                 }
             }
             catch (Exception ex)
             {
-                loginUser.LoginPassword = EncryptionHelper.Md5Crypt(oldPwd);
+                loginUser.LoginPassword = Helper_String_Number.Md5(oldPwd);
                 LogTrigger.WriteErrorLog(methodName, ex, new object[] { PublicHelper.TranOutLoginInfo(loginUser) });
                 return ErrorMapping.GetResultInfoByException<bool>(ex);
             }

@@ -21,6 +21,8 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
 
         public static string _qualaViaDistributorCode2 = BrariNex.Utility.ConfigOperator.GetConfigValueByKey("QualaViaDistributorCode2");
 
+        public static string _tianTianDistributorCode2 { get { return _qualaViaDistributorCode2; } }
+
         public static string _qualaViaDistributorName = "示例分销有限公司";
 
         /// <summary>

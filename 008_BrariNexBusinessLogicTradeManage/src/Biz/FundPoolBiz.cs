@@ -138,20 +138,20 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 // An Operation value with no matching case returns false.
                 switch (this.SGUpLimit.Operation)
                 {
-                    case OperationEnum.全部:
+                    case OperationEnum.None:
                         {
                             return true;
                         }
-                    case OperationEnum.启用Max:
+                    case OperationEnum.LTE:
                         {
                             return o.DayLimit <= this.SGUpLimit.Max;
                         }
-                    case OperationEnum.开区间:
+                    case OperationEnum.BetweenAnd:
                         {
 
                             return o.DayLimit > this.SGUpLimit.Min && o.DayLimit <= this.SGUpLimit.Max;
                         }
-                    case OperationEnum.启用Mix:
+                    case OperationEnum.GT:
                         {
 
                             return o.DayLimit > this.SGUpLimit.Min;
@@ -171,18 +171,18 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             // The keys must be unique, because Dictionary.Add throws on a duplicate key and that
             // would fail the type initializer.
             _dic.Clear();
-            _dic.Add("0", new Limit { Operation = OperationEnum.全部 });
-            _dic.Add("1", new Limit { Operation = OperationEnum.启用Mix, Min = 99999999999.9900m });
-            _dic.Add("5", new Limit { Operation = OperationEnum.启用Mix, Min = SCALE });
-            _dic.Add("4", new Limit { Operation = OperationEnum.开区间, Min = 0.5m * SCALE, Max = SCALE });
-            _dic.Add("2", new Limit { Operation = OperationEnum.启用Max, Max = 0.1m * SCALE });
-            _dic.Add("3", new Limit { Operation = OperationEnum.开区间, Min = 0.1m * SCALE, Max = 0.5m * SCALE });
+            _dic.Add("0", new Limit { Operation = OperationEnum.None });
+            _dic.Add("1", new Limit { Operation = OperationEnum.GT, Min = 99999999999.9900m });
+            _dic.Add("5", new Limit { Operation = OperationEnum.GT, Min = SCALE });
+            _dic.Add("4", new Limit { Operation = OperationEnum.BetweenAnd, Min = 0.5m * SCALE, Max = SCALE });
+            _dic.Add("2", new Limit { Operation = OperationEnum.LTE, Max = 0.1m * SCALE });
+            _dic.Add("3", new Limit { Operation = OperationEnum.BetweenAnd, Min = 0.1m * SCALE, Max = 0.5m * SCALE });
         }
         private void SetSGUpLimit()
         {
             // An unknown key falls back to an interval with Min = decimal.MaxValue and Max =
             // decimal.MinValue. No DayLimit can satisfy it, so every fund is filtered out.
-            SGUpLimit = new Limit { Operation = OperationEnum.开区间, Min = decimal.MaxValue, Max = decimal.MinValue };
+            SGUpLimit = new Limit { Operation = OperationEnum.BetweenAnd, Min = decimal.MaxValue, Max = decimal.MinValue };
             if (_dic.ContainsKey(_sgUpLimitKey))
             {
                 // The shared Limit instance from the dictionary is assigned here, not a copy.

@@ -53,7 +53,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
         {
             // The default for an unknown key. Min is the largest decimal and Max the smallest, so
             // no scale is greater than Min and at most Max, and nothing matches.
-            FundScaleLimit = new Limit { Operation = OperationEnum.大于并且小于或等于, Min = decimal.MaxValue, Max = decimal.MinValue };
+            FundScaleLimit = new Limit { Operation = OperationEnum.BetweenAnd, Min = decimal.MaxValue, Max = decimal.MinValue };
             if (_dic.ContainsKey(_fundScaleKey))
             {
                 // Uses the shared Limit object from the table. Changing its fields would affect
@@ -64,18 +64,18 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             {
                 switch (FundScaleLimit.Operation)
                 {
-                    case OperationEnum.全部:
+                    case OperationEnum.None:
                         return true;
 
-                    case OperationEnum.小于或等于:
+                    case OperationEnum.LTE:
                         return o.FundScale <= FundScaleLimit.Max;
 
-                    case OperationEnum.大于并且小于或等于:
+                    case OperationEnum.BetweenAnd:
                         // The lower bound is exclusive and the upper bound inclusive. A scale of
                         // exactly 10亿 falls in key "2", not "3", so adjoining bands never overlap.
                         return (o.FundScale > FundScaleLimit.Min && o.FundScale <= FundScaleLimit.Max);
 
-                    case OperationEnum.大于:
+                    case OperationEnum.GT:
                         // Strictly greater: exactly 500亿 belongs to key "5".
                         return o.FundScale> FundScaleLimit.Min;
 
@@ -90,14 +90,14 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             // Add throws on a duplicate key, so the table is cleared first and every key appears
             // only once.
             _dic.Clear();
-            _dic.Add("0", new Limit { Operation = OperationEnum.全部 });  //全部
-            _dic.Add("6", new Limit { Operation = OperationEnum.大于, Min = 500 * SCALE });  //500亿以上
-            _dic.Add("4", new Limit { Operation = OperationEnum.大于并且小于或等于, Min = 50 * SCALE, Max = 100 * SCALE });  //50亿--100亿
-            _dic.Add("2", new Limit { Operation = OperationEnum.大于并且小于或等于, Min = 2 * SCALE, Max = 10 * SCALE });  //2亿-10亿
+            _dic.Add("0", new Limit { Operation = OperationEnum.None });  //全部
+            _dic.Add("6", new Limit { Operation = OperationEnum.GT, Min = 500 * SCALE });  //500亿以上
+            _dic.Add("4", new Limit { Operation = OperationEnum.BetweenAnd, Min = 50 * SCALE, Max = 100 * SCALE });  //50亿--100亿
+            _dic.Add("2", new Limit { Operation = OperationEnum.BetweenAnd, Min = 2 * SCALE, Max = 10 * SCALE });  //2亿-10亿
             // This band has no lower bound, so a zero or negative scale also matches key "1".
-            _dic.Add("1", new Limit { Operation = OperationEnum.小于或等于, Max = 2 * SCALE });  //0-2亿
-            _dic.Add("5", new Limit { Operation = OperationEnum.大于并且小于或等于, Min = 100 * SCALE, Max = 500 * SCALE });  //100亿--500亿
-            _dic.Add("3", new Limit { Operation = OperationEnum.大于并且小于或等于, Min = 10 * SCALE, Max = 50 * SCALE }); //10亿--50亿
+            _dic.Add("1", new Limit { Operation = OperationEnum.LTE, Max = 2 * SCALE });  //0-2亿
+            _dic.Add("5", new Limit { Operation = OperationEnum.BetweenAnd, Min = 100 * SCALE, Max = 500 * SCALE });  //100亿--500亿
+            _dic.Add("3", new Limit { Operation = OperationEnum.BetweenAnd, Min = 10 * SCALE, Max = 50 * SCALE }); //10亿--50亿
         }
 
     }

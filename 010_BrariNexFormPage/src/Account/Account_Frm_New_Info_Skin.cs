@@ -75,7 +75,7 @@ namespace BrariNex.FormPage.Account
                     // If the fetch fails or returns no data, the dialog keeps the entity passed to
                     // the constructor and goes on with it.
                     var pageResult = Account_Biz_New_Info.GetAccountNewInfo(TransferHelper.LoginUser, _account_Ent_New_Info);
-                    if (pageResult != null && pageResult.result == (int)Helper_PageResult.Success && pageResult.data != null)
+                    if (pageResult != null && pageResult.result == (int)ResultEnum.Success && pageResult.data != null)
                     {
                         _account_Ent_New_Info = pageResult.data;
                     }
@@ -120,7 +120,7 @@ namespace BrariNex.FormPage.Account
             bool _result = GeneratePageParams();
             if (!_result) return;
             var pageResutl = Account_Biz_New_Info.K01OrK02BusinAccount(TransferHelper.LoginUser,_account_Ent_New_Info);
-            if (pageResutl != null && pageResutl.result == (int)Helper_PageResult.Success)
+            if (pageResutl != null && pageResutl.result == (int)ResultEnum.Success)
             {
                 Helper_XtraMessageBox.ShowInformation("开户申请成功");
                 // Setting DialogResult to OK tells the caller the request succeeded; Cancel closes

@@ -72,7 +72,7 @@ namespace BrariNex.FormPage.Money
             // One day is added to the picked end value so that records dated on the end day fall
             // inside the range. For example, an end of 5 June 14:00 is sent as 6 June 14:00.
             var _result = Biz.Money.Money_Biz_Query.GetDebitOrderList(MainForm._loginUser, StartDateTime, EndDateTime);
-            if (_result != null && _result.result == ResultType.Sucess && _result.data != null)
+            if (_result != null && _result.result == ResultType.Succeed && _result.data != null)
             {
                 // Only the designer columns with a DataPropertyName are filled, and no columns are
                 // generated from the entity.
@@ -104,7 +104,7 @@ namespace BrariNex.FormPage.Money
 
             // The data value holds the number of instructions generated. A count of zero goes to
             // the else branch and shows the returned message.
-            if (_result != null && _result.result == ResultType.Sucess && _result.data != 0)
+            if (_result != null && _result.result == ResultType.Succeed && _result.data != 0)
             {
                 MessageBox.Show("指令生成成功" + _result.data + "条");
             }
@@ -163,7 +163,7 @@ namespace BrariNex.FormPage.Money
                     }
                     var result = Biz.Money.Money_Biz_Query.DeleteDebitOrder(MainForm._loginUser, DebitOrderSerialNo);
                     // The grid reloads only when the delete reports true.
-                    if (result != null && result.result == ResultType.Sucess && result.data == true)
+                    if (result != null && result.result == ResultType.Succeed && result.data == true)
                     {
                         //加载DataGridView
                         LoadDataGridView();

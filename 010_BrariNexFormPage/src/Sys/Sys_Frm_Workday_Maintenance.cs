@@ -30,7 +30,7 @@ namespace BrariNex.FormPage.Sys
         {
             #region 初始化数据
             PageResultInfo<string> result = Sys_Biz_Workday.GetMaxAppDate(MainForm._loginUser);
-            if (result != null && result.result == ResultSystemType.Success && result.data != null)
+            if (result != null && result.result == ResultType.Succeed && result.data != null)
             {
                 this.workdayLabel.Text = result.data;
             }
@@ -71,7 +71,7 @@ namespace BrariNex.FormPage.Sys
                     byte[] fileByte = new byte[stream.Length];
                     stream.Read(fileByte, 0, fileByte.Length);
                     PageResultInfo<string> result = Sys_Biz_Workday.InputWorkDay(MainForm._loginUser, fileByte);
-                    if (result != null && result.result == ResultSystemType.Success && result.data != null)
+                    if (result != null && result.result == ResultType.Succeed && result.data != null)
                     {
                         MessageBox.Show("更新成功");
                     }

@@ -8,6 +8,7 @@ using BrariNex.BusinessLogic.UserPrivilage.Entity;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.PageEntity;
+using UserInfo = BrariNex.BusinessLogic.UserPrivilage.Entity.UserInfo;
 
 namespace BrariNex.BusinessLogic.UserPrivilage.Biz
 {
@@ -17,9 +18,9 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
     /// </summary>
     public class MenuUserMappingBiz
     {
-        public static ETrade.Utility.PageResultInfo<List<UserInfo>> GetUserListByCompanyId(LoginUser loginUser)
+        public static BrariNex.Utility.PageResultInfo<List<UserInfo>> GetUserListByCompanyId(LoginUser loginUser)
         {
-            ETrade.Utility.PageResultInfo<List<UserInfo>> pageResult = new ETrade.Utility.PageResultInfo<List<UserInfo>>();
+            BrariNex.Utility.PageResultInfo<List<UserInfo>> pageResult = new BrariNex.Utility.PageResultInfo<List<UserInfo>>();
             LogTrigger log = null;
             string methodName = MethodBase.GetCurrentMethod().Name;
             try
@@ -86,9 +87,9 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
         /// <summary>
         /// Builds a flat menu list for a user, with a root row first when any menus exist.
         /// </summary>
-        public static ETrade.Utility.PageResultInfo<List<MenuEnt>> GetMenusByUserNo(LoginUser loginUser, string userNo)
+        public static BrariNex.Utility.PageResultInfo<List<MenuEnt>> GetMenusByUserNo(LoginUser loginUser, string userNo)
         {
-            ETrade.Utility.PageResultInfo<List<MenuEnt>> pageResult = new ETrade.Utility.PageResultInfo<List<MenuEnt>>();
+            BrariNex.Utility.PageResultInfo<List<MenuEnt>> pageResult = new BrariNex.Utility.PageResultInfo<List<MenuEnt>>();
             LogTrigger log = null;
             string methodName = MethodBase.GetCurrentMethod().Name;
             // No LogTrigger is created, so the finally block never writes an info log for this
@@ -152,9 +153,9 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
         /// Saves a user's menu grants, then sends back the refreshed menu list in the same shape as
         /// GetMenusByUserNo.
         /// </summary>
-        public static ETrade.Utility.PageResultInfo<List<MenuEnt>> SaveMenu2User(LoginUser loginUser, MenuUserMapping menuUserMapings)
+        public static BrariNex.Utility.PageResultInfo<List<MenuEnt>> SaveMenu2User(LoginUser loginUser, MenuUserMapping menuUserMapings)
         {
-            ETrade.Utility.PageResultInfo<List<MenuEnt>> pageResult = new ETrade.Utility.PageResultInfo<List<MenuEnt>>();
+            BrariNex.Utility.PageResultInfo<List<MenuEnt>> pageResult = new BrariNex.Utility.PageResultInfo<List<MenuEnt>>();
             LogTrigger log = null;
             string methodName = MethodBase.GetCurrentMethod().Name;
             try

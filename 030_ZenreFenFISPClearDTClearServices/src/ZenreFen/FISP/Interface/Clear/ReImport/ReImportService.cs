@@ -126,18 +126,4 @@ namespace ZenreFen.FISP.Interface.Clear.ReImport
             return success;
         }
     }
-
-    /// <summary>
-    /// 触发服务对重复发生封装
-    /// </summary>
-    [ServiceContract]
-    public interface IReImportService
-    {
-        /// <summary>
-        /// 重复发生接口
-        /// </summary>
-        /// <returns></returns>
-        [OperationContract]
-        bool ReImportFile();
-    }
 }

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.WCF;
+
+namespace ObvaRia.Business.Contract
+{
+    /// <summary>
+    /// 核心服务契约 IBankAccount（操作与参数取自客户端各调用处）
+    /// </summary>
+    [ServiceContract]
+    public interface IBankAccount
+    {
+        [OperationContract]
+        ResultInfo<BankAccount> GetBankAccountByProductCode(string companyId, string productCode);
+
+        [OperationContract]
+        ResultInfo<BankAccount> GetNormalComBankAccountInfo(string companyId);
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.WCF;
+
+namespace ObvaRia.Business.Contract
+{
+    /// <summary>
+    /// 核心服务契约 IEnterpriseV2（操作与参数取自客户端各调用处）
+    /// </summary>
+    [ServiceContract]
+    public interface IEnterpriseV2
+    {
+        [OperationContract]
+        ResultInfo<EnterpriseRegistrationInfo> GetEnterpriseInfo(string companyId);
+
+        [OperationContract]
+        ResultInfo<EnterpriseRegistrationInfo> UpdateEnterpriseInfo(EnterpriseRegistrationInfo enterprise, LoginUser loginUser);
+    }
+}
