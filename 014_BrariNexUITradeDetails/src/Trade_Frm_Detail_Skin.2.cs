@@ -307,7 +307,7 @@ namespace BrariNex.UI.TradeDetails
                                 // row.
                                 if ((((businCfm.BusinessCode == "336") || (businCfm.BusinessCode == "536")) || (businCfm.BusinessCode == "036")) || (businCfm.BusinessCode == "936"))
                                 {
-                                    if (!Power_Biz_User_Qperator.GetIsCloudVersion())
+                                    if (!BrariNex.Biz.Power.Power_Biz_User_Qperator.GetIsCloudVersion())
                                     {
                                         this.gcFundCode.Caption = "转出基金代码";
                                         this.gcTargetFundCode.Visible = true;

@@ -35,7 +35,7 @@ namespace ObvaRia.Business.Contract
         ResultInfo<List<TAAssociatedInfo>> GetTAAssociatedInfoList(LoginUser loginUser, string productCode, string investManagerCode, string distributorCode2);
 
         [OperationContract]
-        ResultInfo<TrdAccountQueryResult> GetTransactionList(LoginUser loginUser, string investProductCode);
+        ResultInfo<TransactionDetailInfo> GetTransactionList(LoginUser loginUser, string investProductCode);
 
         [OperationContract]
         ResultInfo<bool> K01OrK02BusinAccount(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> talist, List<AttachedFile> attachedFileList);

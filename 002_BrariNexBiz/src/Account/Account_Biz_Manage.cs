@@ -4,12 +4,10 @@ using BrariNex.Entity.Account;
 using BrariNex.Utility;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity;
-using ObvaRia.Business.Entity.Const;
 using ObvaRia.Business.Entity.PageEntity.ProductEntity;
 using ObvaRia.Business.Entity.WCF;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using ObvaRia.Business.Entity.Model;
-using ObvaRia.Business.Entity.DataTable;
 
 namespace BrariNex.Biz.Account
 {

@@ -6,15 +6,10 @@ using BrariNex.Entity.Fund;
 using BrariNex.Utility;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity;
-using ObvaRia.Business.Entity.Const;
 using ObvaRia.Business.Entity.PageEntity.ProductEntity;
 using ObvaRia.Business.Entity.WCF;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using ObvaRia.Business.Entity.Model;
-using ObvaRia.Business.Entity.DataTable;
-using ObvaRia.Business.Entity.PageEntity.Common;
-using ObvaRia.Iservice.ContractCommon;
-using ZenreFen.FISP.ClearDT.ClearServices;
 
 
 namespace BrariNex.Biz.Account

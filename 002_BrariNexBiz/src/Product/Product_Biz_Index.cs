@@ -5,7 +5,6 @@ using BraleVo.LogManager;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity;
-using ObvaRia.Business.Entity.WcfEntity;
 using ObvaRia.Business.Entity.WCF;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 

@@ -3,7 +3,6 @@ using BraleVo.LogManager;
 using BrariNex.Utility;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using ObvaRia.Business.Entity;
-using ObvaRia.Business.Entity.PageEntity.FundProductInfo;
 using ObvaRia.Business.Entity.WCF;
 
 namespace BrariNex.Biz.Setup

@@ -9,6 +9,7 @@ using ObvaRia.Business.Entity.WCF;
 
 namespace BrariNex.Biz.Sys
 {
+    using Product = ObvaRia.Business.Entity.Product;
     /// <summary>
     /// Lists, restricts and restores publicly offered investment products.
     /// </summary>

@@ -1,11 +1,9 @@
 using System;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BraleVo.LogManager;
-using BrariNex.Entity.Common;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
 using BrariNex.Utility;
-using ZenreFen.FISP.ClearDT.ClearServices;
 namespace BrariNex.Biz.Sys
 {
     public class Sys_Biz_Workday

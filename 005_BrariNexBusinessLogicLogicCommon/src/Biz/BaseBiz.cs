@@ -57,7 +57,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
         /// Token sent as a message header on every client built below; it must be set before a
         /// client is requested.
         /// </summary>
-        public static string Token { get; set; }
+        public static string Token { get; set; } = string.Empty;
 
         private const string TOKENKEY = "em_token";
         private const string NS = "http://tempuri.org";

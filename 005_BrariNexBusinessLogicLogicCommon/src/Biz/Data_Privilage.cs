@@ -1,19 +1,13 @@
 using System;
 using System.Collections.Generic;
-using BrariNex.ServiceProxy.Business;
 using ObvaRia.Business.Entity;
-using ObvaRia.Business.Entity.ArgumentEntity;
 using ObvaRia.Business.Entity.Enums;
-using ObvaRia.Business.Entity.Message;
-using ObvaRia.Business.Entity.Result;
 using ObvaRia.Business.Entity.WCF;
 using ObvaRia.Business.Contract;
 using BrariNex.Utility;
-using BrariNex.Utility.Enums;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity.PageEntity;
 using BrariNex.BusinessLogic.LogicCommon.Entity;
-using ObvaRia.Business.Entity.DataWarehouseEntity;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz
 {

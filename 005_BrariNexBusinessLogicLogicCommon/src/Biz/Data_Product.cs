@@ -1,14 +1,9 @@
 using System;
-using BrariNex.ServiceProxy.Business;
 using ObvaRia.Business.Entity;
-using ObvaRia.Business.Entity.ArgumentEntity;
 using ObvaRia.Business.Entity.Enums;
-using ObvaRia.Business.Entity.Message;
-using ObvaRia.Business.Entity.Result;
 using ObvaRia.Business.Entity.WCF;
 using ObvaRia.Business.Contract;
 using BrariNex.Utility;
-using BrariNex.Utility.Enums;
 using BraleVo.LogManager;
 using PageEntity = ObvaRia.Business.Entity.PageEntity;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Enums;
 using BrariNex.Utility;
-using BrariNex.Utility.Enums;
 using BraleVo.LogManager;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz

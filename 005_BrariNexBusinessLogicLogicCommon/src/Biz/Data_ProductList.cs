@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BrariNex.ServiceProxy.Business;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.WCF;
 using BrariNex.Utility;
-using BrariNex.Utility.Enums;
 using BraleVo.LogManager;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz

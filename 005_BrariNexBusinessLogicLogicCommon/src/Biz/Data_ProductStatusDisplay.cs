@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ObvaRia.Business.Entity;
-using BrariNex.Utility.Enums;
 using ObvaRia.Business.Entity.Enums;
 using BraleVo.LogManager;
 using BrariNex.Utility;

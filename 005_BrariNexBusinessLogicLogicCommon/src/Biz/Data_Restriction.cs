@@ -18,11 +18,9 @@ using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using ObvaRia.Business.Entity.WCF;
 
-using EntityStrings = ObvaRia.Business.Entity.Constants.Strings;
 
 using BraleVo.LogManager;
 
-using BrariNex.ServiceProxy.TradeAccountService;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz
 {

@@ -14,9 +14,7 @@ using System;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
-using EntityStrings = ObvaRia.Business.Entity.Constants.Strings;
 using BraleVo.LogManager;
-using BrariNex.ServiceProxy.TradeAccountService;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz
 {

@@ -10,11 +10,9 @@
 #endregion
 using System;
 using System.Collections.Generic;
-using BrariNex.ServiceProxy.TradeAccountService;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity.Account;
-using EntityStrings = ObvaRia.Business.Entity.Constants.Strings;
 using BraleVo.LogManager;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz

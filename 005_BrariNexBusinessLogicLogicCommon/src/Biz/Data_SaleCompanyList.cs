@@ -11,11 +11,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BrariNex.ServiceProxy.TradeAccountService;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
-using EntityStrings = ObvaRia.Business.Entity.Constants.Strings;
 using BraleVo.LogManager;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz

@@ -11,13 +11,11 @@
 using System;
 using System.Collections.Generic;
 
-using BrariNex.ServiceProxy.TradeAccountService;
 
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
-using EntityStrings = ObvaRia.Business.Entity.Constants.Strings;
 
 using BraleVo.LogManager;
 

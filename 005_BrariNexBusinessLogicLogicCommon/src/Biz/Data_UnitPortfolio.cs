@@ -10,13 +10,11 @@
 #endregion
 using System;
 using System.Collections.Generic;
-using BrariNex.ServiceProxy.TradeAccountService;
 using BrariNex.Utility;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Model;
 using ObvaRia.Business.Entity.WCF;
-using EntityStrings = ObvaRia.Business.Entity.Constants.Strings;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz
 {

@@ -14,7 +14,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
     /// phone and ID numbers in login data. All caches are static and shared by every caller in the
     /// process.
     /// </summary>
-    public class PublicHelper
+    public static class PublicHelper
     {
         /// <summary>
         /// Cache of registration info keyed by company ID. Entries are added only when the service
@@ -412,7 +412,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
         /// Field list matches the paged overload above. A new LoginUser field must be added to
         /// both, or it will come back empty. A null input returns an empty LoginUser.
         /// </summary>
-        public static LoginUser TranOutLoginInfo(LoginUser info)
+        public static LoginUser TranOutLoginInfo(this LoginUser info)
         {
             LoginUser temp = new LoginUser();
             try

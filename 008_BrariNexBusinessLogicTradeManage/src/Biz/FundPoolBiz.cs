@@ -7,7 +7,6 @@ using ObvaRia.Business.Entity.WCF;
 using BraleVo.LogManager;
 using ETradeCommonMethod = BrariNex.Utility;
 using BrariNex.Utility;
-using BrariNex.Utility.VerifyHelper;
 using ObvaRia.Business.Entity.Enums.FundPool;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using System.Linq.Expressions;

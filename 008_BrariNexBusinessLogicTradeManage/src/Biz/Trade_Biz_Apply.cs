@@ -54,7 +54,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo() });
                 // The error result returned here is a new object. The finally block still logs
                 // resultInfo as it stood before the exception.
-                return ex.GetResultInfoByException<List<HoldAssetView>>();
+                return ErrorMapping.GetResultInfoByException<List<HoldAssetView>>(ex);
             }
             finally
             {
@@ -93,7 +93,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo() });
-                return ex.GetResultInfoByException<Trade_Ent_AssetSummary>();
+                return ErrorMapping.GetResultInfoByException<Trade_Ent_AssetSummary>(ex);
             }
             finally
             {
@@ -306,7 +306,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), invetCode, companyId, productCode, startTime, endTime, businCode, orderCode, fileName, ct });
-                return ex.GetResultInfoByException<List<Trade_Ent_OrderManager>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_OrderManager>>(ex);
             }
             finally
             {
@@ -398,7 +398,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo() });
-                return ex.GetResultInfoByException<List<Trade_Ent_FundDetail>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_FundDetail>>(ex);
             }
             finally
             {
@@ -441,7 +441,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { tradeDetailCondition });
-                return ex.GetResultInfoByException<TradeDetailEntity>();
+                return ErrorMapping.GetResultInfoByException<TradeDetailEntity>(ex);
             }
             finally
             {
@@ -483,7 +483,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { userInfo.TranOutLoginInfo(), path });
-                return ex.GetResultInfoByException<byte[]>();
+                return ErrorMapping.GetResultInfoByException<byte[]>(ex);
             }
             finally
             {
@@ -711,7 +711,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), investCode, companyId, productCode, index, size, startTime, endTime, businCode, orderCode, fileName, isNoPaging });
-                return ex.GetResultInfoByException<List<Trade_Ent_Apply>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_Apply>>(ex);
             }
             finally
             {
@@ -812,7 +812,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), invetCode, companyId, productCode, pagn, psize, startTime, endTime, businCode, orderCode, fileName, isNoPaging });
-                return ex.GetResultInfoByException<List<Trade_Ent_Cfm>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_Cfm>>(ex);
             }
             finally
             {
@@ -885,7 +885,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), companyId, productCode, investProductCode, distributorCode, fundCode, pagn, psize, timeLimit, startTime, endTime, isNoPaging });
-                return ex.GetResultInfoByException<List<Trade_Ent_Dividend>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_Dividend>>(ex);
             }
             finally
             {
@@ -960,7 +960,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), productCode, distributorCode, fundCode, pageIndex, psize, investProductCode });
-                return ex.GetResultInfoByException<List<Trade_Ent_DividendMethod>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_DividendMethod>>(ex);
             }
             finally
             {
@@ -1274,7 +1274,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { list, status });
-                return ex.GetResultInfoByException<bool>();
+                return ErrorMapping.GetResultInfoByException<bool>(ex);
             }
             finally
             {
@@ -1369,7 +1369,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { list, status, checkType });
-                return ex.GetResultInfoByException<bool>();
+                return ErrorMapping.GetResultInfoByException<bool>(ex);
             }
             finally
             {
@@ -1431,7 +1431,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             {
                 // The error log records the summary text built so far, not the sheet numbers.
                 LogTrigger.WriteErrorLog(name, ex, new object[] { data.ToString() });
-                return ex.GetResultInfoByException<string>();
+                return ErrorMapping.GetResultInfoByException<string>(ex);
             }
             finally
             {
@@ -1476,7 +1476,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { productCode, portfolioId, unitId });
-                return ex.GetResultInfoByException<List<HoldShareExport>>();
+                return ErrorMapping.GetResultInfoByException<List<HoldShareExport>>(ex);
             }
             finally
             {
@@ -1563,7 +1563,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo() });
-                return ex.GetResultInfoByException<List<Trade_Ent_FundDetail>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_FundDetail>>(ex);
             }
             finally
             {
@@ -1634,7 +1634,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo() });
-                return ex.GetResultInfoByException<List<Trade_Ent_FundDetail>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_FundDetail>>(ex);
             }
             finally
             {
@@ -1671,7 +1671,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { transactionAccountId, fundCode });
                  // The error result built here is discarded, and only the logging has an effect.
-                 ex.GetResultInfoByException<string>();
+                 ErrorMapping.GetResultInfoByException<string>(ex);
             }
             finally
             {
@@ -1693,15 +1693,15 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 // An unparsable begin date falls back to DateTime.MinValue and an unparsable end
                 // date to DateTime.MaxValue. A blank bound therefore leaves that end of the range
                 // open instead of pinning it to today.
-                DateTime start = beginDate.GetDateTime("yyyy-MM-dd", DateTime.MinValue);
+                DateTime start = Helper_DataTypeParse.GetDateTime(beginDate, "yyyy-MM-dd", DateTime.MinValue);
                 if (start == DateTime.MinValue)
                 {
-                    start = beginDate.GetDateTime("MM/dd/yyyy", DateTime.MinValue);
+                    start = Helper_DataTypeParse.GetDateTime(beginDate, "MM/dd/yyyy", DateTime.MinValue);
                 }
-                DateTime end = endDate.GetDateTime("yyyy-MM-dd", DateTime.MaxValue);
+                DateTime end = Helper_DataTypeParse.GetDateTime(endDate, "yyyy-MM-dd", DateTime.MaxValue);
                 if (end == DateTime.MaxValue)
                 {
-                    end = endDate.GetDateTime("MM/dd/yyyy", DateTime.MaxValue);
+                    end = Helper_DataTypeParse.GetDateTime(endDate, "MM/dd/yyyy", DateTime.MaxValue);
                 }
 
                 // The dates are parsed before this logger is created. An exception while parsing
@@ -1792,7 +1792,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
-                return ex.GetResultInfoByException<List<Trade_Ent_SaleData>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_SaleData>>(ex);
             }
             finally
             {
@@ -1833,7 +1833,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { user.TranOutLoginInfo(), templateId });
-                return ex.GetResultInfoByException<bool>();
+                return ErrorMapping.GetResultInfoByException<bool>(ex);
             }
             finally
             {
@@ -1875,7 +1875,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { user.TranOutLoginInfo(), templateId });
-                return ex.GetResultInfoByException<List<TradeExportResponse>>();
+                return ErrorMapping.GetResultInfoByException<List<TradeExportResponse>>(ex);
             }
             finally
             {
@@ -1948,7 +1948,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
-                return ex.GetResultInfoByException<List<Trade_Ent_DataExport>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_DataExport>>(ex);
             }
             finally
             {
@@ -2033,7 +2033,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
-                return ex.GetResultInfoByException<List<Trade_Ent_YSS4Export>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_YSS4Export>>(ex);
             }
             finally
             {
@@ -2115,7 +2115,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             {
                 // Only the begin date is written to the error log.
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate });
-                return ex.GetResultInfoByException<List<Trade_Ent_032DataExport>>();
+                return ErrorMapping.GetResultInfoByException<List<Trade_Ent_032DataExport>>(ex);
             }
             finally
             {
@@ -2145,15 +2145,15 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             {
                 // Same two-format date fallback, through the string extension, with today as the
                 // default.
-                DateTime StartTime = beginDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (StartTime == DateTime.Now.Date)
                 {
-                    StartTime = beginDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
-                DateTime EndTime = endDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime EndTime = Helper_DataTypeParse.GetDateTime(endDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (EndTime == DateTime.Now.Date)
                 {
-                    EndTime = endDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    EndTime = Helper_DataTypeParse.GetDateTime(endDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
 
                 logSend = new LogTrigger(name, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
@@ -2206,7 +2206,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate });
-                return ex.GetResultInfoByException<List<ObvaRia.Business.Entity.Trade_Ent_O32Export>>();
+                return ErrorMapping.GetResultInfoByException<List<ObvaRia.Business.Entity.Trade_Ent_O32Export>>(ex);
             }
             finally
             {
@@ -2234,15 +2234,15 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             try
             {
                 // Same two-format date fallback with today as the default.
-                DateTime StartTime = beginDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (StartTime == DateTime.Now.Date)
                 {
-                    StartTime = beginDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
-                DateTime EndTime = endDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime EndTime = Helper_DataTypeParse.GetDateTime(endDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (EndTime == DateTime.Now.Date)
                 {
-                    EndTime = endDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    EndTime = Helper_DataTypeParse.GetDateTime(endDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
 
                 logSend = new LogTrigger(name, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
@@ -2279,7 +2279,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate });
-                return ex.GetResultInfoByException<List<ObvaRia.Business.Entity.DealDataExport>>();
+                return ErrorMapping.GetResultInfoByException<List<ObvaRia.Business.Entity.DealDataExport>>(ex);
             }
             finally
             {
@@ -2306,15 +2306,15 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             try
             {
                 // Same two-format date fallback with today as the default.
-                DateTime StartTime = beginDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (StartTime == DateTime.Now.Date)
                 {
-                    StartTime = beginDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
-                DateTime EndTime = endDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime EndTime = Helper_DataTypeParse.GetDateTime(endDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (EndTime == DateTime.Now.Date)
                 {
-                    EndTime = endDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    EndTime = Helper_DataTypeParse.GetDateTime(endDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
 
                 logSend = new LogTrigger(name, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
@@ -2343,7 +2343,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate });
-                return ex.GetResultInfoByException<List<ObvaRia.Business.Entity.FundDividedIntoAccount>>();
+                return ErrorMapping.GetResultInfoByException<List<ObvaRia.Business.Entity.FundDividedIntoAccount>>(ex);
             }
             finally
             {
@@ -2370,15 +2370,15 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             try
             {
                 // Same two-format date fallback with today as the default.
-                DateTime StartTime = beginDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (StartTime == DateTime.Now.Date)
                 {
-                    StartTime = beginDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    StartTime = Helper_DataTypeParse.GetDateTime(beginDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
-                DateTime EndTime = endDate.GetDateTime("yyyy-MM-dd", DateTime.Now.Date);
+                DateTime EndTime = Helper_DataTypeParse.GetDateTime(endDate, "yyyy-MM-dd", DateTime.Now.Date);
                 if (EndTime == DateTime.Now.Date)
                 {
-                    EndTime = endDate.GetDateTime("MM/dd/yyyy", DateTime.Now.Date);
+                    EndTime = Helper_DataTypeParse.GetDateTime(endDate, "MM/dd/yyyy", DateTime.Now.Date);
                 }
 
                 logSend = new LogTrigger(name, new object[] { loginUser.TranOutLoginInfo(), beginDate, endDate });
@@ -2408,7 +2408,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             catch (Exception ex)
             {
                 LogTrigger.WriteErrorLog(name, ex, new object[] { loginUser.TranOutLoginInfo(), beginDate });
-                return ex.GetResultInfoByException<List<ObvaRia.Business.Entity.FundDividedReInvestment>>();
+                return ErrorMapping.GetResultInfoByException<List<ObvaRia.Business.Entity.FundDividedReInvestment>>(ex);
             }
             finally
             {

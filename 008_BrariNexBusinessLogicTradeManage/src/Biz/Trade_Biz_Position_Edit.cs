@@ -4,7 +4,6 @@ using System.Linq;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using ObvaRia.Business.Entity;
 using BraleVo.LogManager;
-using ObvaRia.Business.Entity.Property;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.Model;
 using BrariNex.BusinessLogic.TradeManager.Entity;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ObvaRia.Business.Entity.Property;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity.WCF;
 using BrariNex.BusinessLogic.LogicCommon.Biz;

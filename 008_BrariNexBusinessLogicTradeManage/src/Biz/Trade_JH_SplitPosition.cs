@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
-using ObvaRia.Business.Entity.Property;
+using TradeInfo = ObvaRia.Business.Entity.PageEntity.TradeInfo;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity;

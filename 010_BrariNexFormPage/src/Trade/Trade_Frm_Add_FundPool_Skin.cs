@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using ObvaRia.Business.Entity;
 using BrariNex.Entity;
-using BrariNex.Biz.FundPool;
+using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.BusinessLogic.MainFormService;
 

@@ -1,5 +1,5 @@
 using BrariNex.BusinessLogic.LogicCommon.Sys;
-using BrariNex.Entity.Trade;
+using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.FormPage.UControl;
 using BrariNex.UI.UICommon;
 using ObvaRia.Business.Entity;
@@ -14,7 +14,7 @@ using System.Text;
 using System.Windows.Forms;
 using BrariNex.BusinessLogic.ViewLogicHelper;
 using BrariNex.Utility;
-using BrariNex.Biz.Trade;
+using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.Biz.Sys;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 

@@ -1,4 +1,4 @@
-using BrariNex.Biz.Trade;
+using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.FormPage.UControl;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;
-using BrariNex.Biz.Trade;
+using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.Utility;
 
 namespace BrariNex.FormPage.Trade

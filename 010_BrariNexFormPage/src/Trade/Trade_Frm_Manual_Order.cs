@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.Utility;
-using BrariNex.Biz.Trade;
+using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.FormPage.UControl;
 using BrariNex.BusinessLogic.ViewLogicHelper;
 
@@ -500,7 +500,7 @@ namespace BrariNex.FormPage.Trade
                     apply.OriginalSerialNo = string.Empty;
                 }
 
-                var returnMessage = Trade_Biz_ManualOrder.ManualOrder(MainForm._loginUser, apply);
+                var returnMessage = Trade_Biz_ManualOrder.ManualOrder(MainForm._loginUser, new BusinAppWithUserAgreementInput { BusinApp = apply });
                 if (returnMessage.result == 1)
                 {
                     // Clearing these boxes fires their TextChanged handlers, which blank

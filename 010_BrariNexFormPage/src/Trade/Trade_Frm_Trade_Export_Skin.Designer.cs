@@ -205,7 +205,7 @@ namespace BrariNex.FormPage.Trade
             // 
             // trade_Ent_DataExportBindingSource
             // 
-            this.trade_Ent_DataExportBindingSource.DataSource = typeof(BrariNex.Entity.Trade.Trade_Ent_DataExport);
+            this.trade_Ent_DataExportBindingSource.DataSource = typeof(BrariNex.BusinessLogic.TradeManager.Entity.Trade_Ent_DataExport);
             // 
             // customGridView1
             // 
@@ -620,7 +620,7 @@ namespace BrariNex.FormPage.Trade
             // 
             // trade_Ent_032DataExportBindingSource
             // 
-            this.trade_Ent_032DataExportBindingSource.DataSource = typeof(BrariNex.Entity.Trade.Trade_Ent_032DataExport);
+            this.trade_Ent_032DataExportBindingSource.DataSource = typeof(BrariNex.BusinessLogic.TradeManager.Entity.Trade_Ent_032DataExport);
             // 
             // customGridView2
             // 

@@ -1,9 +1,9 @@
 using DevExpress.XtraEditors;
-using BrariNex.Biz.Trade;
+using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BraleVo.LogManager;
-using BrariNex.Entity.Trade;
+using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.UI.UICommon.CustomUserControl;
 using System;
 using System.Collections.Generic;
@@ -141,7 +141,7 @@ namespace BrariNex.FormPage.Trade
                 DateTime beginTime = dtp_BeginTime2.DateTime;
                 // Only one date is sent for this query, formatted as "yyyy-MM-dd".
                 PageResultInfo<List<Trade_Ent_032DataExport>> queryResultInfo = Trade_Biz_Apply.BusinCfmBuinessExport(TransferHelper.LoginUser
-                    , beginTime.ToString( "yyyy-MM-dd" ));
+                    , beginTime.ToString( "yyyy-MM-dd" ), beginTime.ToString( "yyyy-MM-dd" ));
                 if ( queryResultInfo != null && queryResultInfo.result == 1 )
                 {
                     if ( queryResultInfo.data != null && queryResultInfo.data.Count > 0 )

@@ -8,7 +8,6 @@ using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity.WCF;
 using ObvaRia.Business.Entity.PageEntity.O32Info;
-using ObvaRia.Business.Entity.WCF2;
 using ObvaRia.Business.Entity.Model;
 using ObvaRia.Business.Entity.PageEntity.Account;
 

@@ -7,7 +7,6 @@ using ObvaRia.Business.Entity.WCF;
 using BraleVo.LogManager;
 using System;
 using System.Collections.Generic;
-using ObvaRia.Business.Entity.WCF2;
 using System.Linq.Expressions;
 
 namespace BrariNex.BusinessLogic.AccountManager.Biz

@@ -4,13 +4,11 @@ using ObvaRia.Business.Entity.WCF;
 using BrariNex.Utility;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity.Model;
-using ObvaRia.Business.Entity.WCF2;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using BrariNex.BusinessLogic.AccountManager.Entity;
 using ObvaRia.Business.Entity.PageEntity.O32Info;
-using ObvaRia.Business.Entity.PageEntity.O32Info.FileSearchView5;
 using ObvaRia.Business.Entity.PageEntity.ProductEntity;
 
 namespace BrariNex.BusinessLogic.AccountManager.Biz

@@ -1,0 +1,40 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using CoreService;
+
+namespace Client.Tests
+{
+    /// <summary>
+    /// Starts the core service stand-in on a free loopback port, with a fresh store, and points the client
+    /// endpoints of app.config (WSHttpBinding_&lt;Interface&gt;) at it before the first call.
+    /// </summary>
+    public class CoreServiceFixture : IDisposable
+    {
+        private readonly ServiceHost _host;
+
+        public CoreServiceFixture()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            _host = CoreServiceHost.Open(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "store.json"));
+            ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            foreach (ChannelEndpointElement endpoint in client.Endpoints)
+            {
+                endpoint.Address = new UriBuilder(endpoint.Address) { Port = port }.Uri;
+            }
+        }
+
+        public void Dispose()
+        {
+            _host.Close();
+        }
+    }
+}
