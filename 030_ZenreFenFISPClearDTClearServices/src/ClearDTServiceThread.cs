@@ -784,13 +784,13 @@ namespace ZenreFen.FISP.ClearDT.ClearServices
         /// </summary>
         public void RestoreData()
         {
+            DatabaseConnection conn = null;
             try
             {
                 DateTime today = DateTime.Today;
                 object syncObj = new object();
                 object syncObj1 = new object();
                 List<BusinCfm> businCfmList = BussinCfmManage.GetBussinCfmList(today);
-                DatabaseConnection conn = null;
                 conn = DbManager.CreateEMFISPDBConnection();
                 // All restore calls share one transaction on this connection.
                 conn.BeginTrasaction();
@@ -861,11 +861,17 @@ namespace ZenreFen.FISP.ClearDT.ClearServices
                         }
                     }
                 }
+                conn.Commit();
             }
             catch (Exception ex)
             {
+                if (conn != null) conn.RollBack();
                 SimpleLogger.Log(MonitorConstValues._pathName, _folderName_Error, ex.Message + ex.StackTrace);
                 throw ex;
+            }
+            finally
+            {
+                if (conn != null) conn.Close();
             }
         }
     }
