@@ -246,7 +246,6 @@ namespace DevExpress.XtraTreeList
             _grid.CellPainting += OnCellPainting;
             _grid.KeyDown += OnGridKeyDown;
             _grid.DataError += (s, e) => e.ThrowException = false;
-            foreach (var ev in new[] { "Click", "DoubleClick" }) { }
             _grid.Click += (s, e) => OnClick(e);
             _grid.DoubleClick += (s, e) => OnDoubleClick(e);
             _grid.MouseDown += (s, e) => OnMouseDown(e);

@@ -41,8 +41,8 @@ namespace Biz.Tests
         {
             using (FakeService.Host<IFundPool>(new FundPoolHandler()))
             {
-                // scale "2": more than 2亿 up to 10亿; purchase limit "2": at most 0.1亿 a day
-                var condition = new FilterFundRequest { FundScale = "2", SGUpLimit = "2", RefundDay = "1", QGAmount = "0" };
+                // scale "2": more than 2亿 up to 10亿; purchase limit "2": at most 0.1亿 a day; no return-rate filter
+                var condition = new FilterFundRequest { FundScale = "2", SGUpLimit = "2", RefundDay = "1", QGAmount = "0", ProfitRate = null };
                 var result = FundPool_Biz_Basic.GetZenreFenList(new LoginUser { UserNO = "U001" }, condition, "P-TEST");
                 Assert.True(result.Succeed);
                 Assert.Equal(new[] { "SCALE-5", "SCALE-10" }, result.Result.Select(f => f.FundCode));

@@ -1,4 +1,3 @@
-using BrariNex.Entity.Trade;
 
 namespace BrariNex.Entity.Sys
 {
