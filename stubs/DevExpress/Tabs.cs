@@ -246,7 +246,7 @@ namespace DevExpress.XtraTab
             int i = HeaderAt(e.Location);
             if (i < 0 || e.Button != MouseButtons.Left) return;
             var p = TabPages[i];
-            if (ShowsClose(p) && CloseRect(_headers[i]).Contains(e.Location)) { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(p, p)); return; }
+            if (ShowsClose(p) && CloseRect(_headers[i]).Contains(e.Location)) { CloseButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(p, p)); return; }
             if (p.PageEnabled) SelectedTabPage = p;
         }
         protected override void OnMouseMove(MouseEventArgs e)
