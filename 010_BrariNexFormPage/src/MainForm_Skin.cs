@@ -249,6 +249,7 @@ namespace BrariNex.FormPage
                     case OpenViewType.OpenExternalProcess:
                         OpenExternalProcess(menu.FormKey, string.Empty);
                         break;
+                    case OpenViewType.TransferView:
                     default:
                         TransferView(menu.Caption, menu.FormKey);
                         break;

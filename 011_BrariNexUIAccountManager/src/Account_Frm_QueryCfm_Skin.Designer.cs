@@ -1,3 +1,5 @@
+using Fisp = ObvaRia;
+
 namespace BrariNex.UI.AccountManager
 {
     partial class Account_Frm_QueryCfm_Skin

@@ -27,6 +27,7 @@ using BrariNex.BusinessLogic.AccountManager.Biz;
 using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.CustomUserControl;
 using DevExpress.XtraSplashScreen;
+using BrariNex.UI.TradeReport;
 
 #endregion
 namespace BrariNex.UI.AccountManager

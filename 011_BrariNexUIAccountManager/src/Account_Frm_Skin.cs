@@ -10,6 +10,7 @@ using BrariNex.BusinessLogic.AccountManager.Entity;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ViewLogicHelper;
+using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
 using System;

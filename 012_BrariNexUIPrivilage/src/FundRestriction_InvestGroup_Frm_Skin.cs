@@ -22,6 +22,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity.WCF;
 using BrariNex.BusinessLogic.MainFormService;
+using Biz = BrariNex.BusinessLogic.LogicCommon.Biz;
 
 namespace BrariNex.UI.Privilage
 {

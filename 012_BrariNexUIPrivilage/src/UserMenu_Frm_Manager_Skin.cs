@@ -24,6 +24,7 @@ using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Model;
 using ObvaRia.Business.Entity.PageEntity.Privilage;
 using DevExpress.XtraGrid.Columns;
+using FixedStyle = DevExpress.XtraGrid.Columns.FixedStyle;
 
 
 namespace BrariNex.UI.Privilage

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using BrariNex.UI.UICommon.BasicForm;
 using DevExpress.XtraEditors.Container;
-using BrariNex.UI.UICommon.Helper;
-using BrariNex.UI.ProductManager.Properties;
 using DevExpress.XtraLayout.Customization;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;

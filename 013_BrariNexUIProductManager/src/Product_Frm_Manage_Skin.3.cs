@@ -19,8 +19,6 @@ using System.IO;
 
 namespace BrariNex.UI.ProductManager
 {
-    [Export("Product_Frm_Manage_Skin", typeof(BaseForm))]
-    [PartCreationPolicy(CreationPolicy.NonShared)]
     public partial class Product_Frm_Manage_Skin : BaseForm
     {
         #region Business Method

@@ -17,15 +17,12 @@ using BrariNex.BusinessLogic.LogicCommon.Entity;
 using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ViewLogicHelper;
 using BrariNex.UI.ProductManager.Controls;
-using BrariNex.UI.ShareResources;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.UI.UICommon.CustomUserControl;
-using BrariNex.UI.UICommon.Dialog;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity;
 using Newtonsoft.Json;
 using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
-using LogHelper = BrariNex.BusinessLogic.LogicCommon.LogHelper;
 
 namespace BrariNex.UI.ProductManager
 {

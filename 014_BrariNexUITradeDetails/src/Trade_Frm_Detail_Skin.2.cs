@@ -23,7 +23,6 @@ namespace BrariNex.UI.TradeDetails
     using System.Linq;
     using System.Windows.Forms;
 
-    [PartCreationPolicy(CreationPolicy.NonShared), Export("Trade_Frm_Detail_Skin", typeof(BaseDialogForm))]
     public partial class Trade_Frm_Detail_Skin : BaseDialogForm
     {
         /// <summary>

@@ -8,10 +8,8 @@ using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.UI.UICommon.CustomUserControl;
 using BrariNex.Utility;
-using ObvaRia.Business.ConstantModel;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;
-using Fisp.ETrade.Utilities.Log;
 
 namespace BrariNex.UI.TradeDetails
 {

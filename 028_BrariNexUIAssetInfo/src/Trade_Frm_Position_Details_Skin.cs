@@ -13,6 +13,7 @@ using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.BusinessLogic.ViewLogicHelper;
 using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
+using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
@@ -356,7 +357,7 @@ namespace BrariNex.UI.AssetInfo
             //获取投资单元，投资组合数据
             PageResultInfo<List<InvestmentUnitModel>> reuslt =
                 Data_UnitPortfolio.GetUnitPortfolioListByProductCode(TransferHelper.LoginUser, productCode,
-                    IsForApp: true);
+                    isByUser: true);
             if (reuslt.result == 1)
             {
                 if (reuslt.data != null && reuslt.data.Count > 0)

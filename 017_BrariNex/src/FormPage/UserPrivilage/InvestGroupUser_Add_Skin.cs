@@ -7,7 +7,6 @@ using BrariNex.BusinessLogic.UserPrivilage.Biz;
 using BrariNex.BusinessLogic.UserPrivilage.Entity;
 using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.BasicForm;
-using BrariNex.UI.UICommon.ComponentParts;
 using BrariNex.Utility;
 using BraleVo.LogManager;
 using ObvaRia.Business.Entity;
@@ -18,6 +17,7 @@ using System.Windows.Forms;
 using ObvaRia.Business.Entity.WCF;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel.Composition;
+using UserInfo = ObvaRia.Business.Entity.PageEntity.UserInfo;
 
 namespace BrariNex.FormPage.UserPrivilage
 {

@@ -44,7 +44,7 @@ namespace BrariNex.UI.UserPrivilage
         if (rows != null && rows.Count > 0)
         {
           // Only the first selected node counts as the current group.
-          return treeInvestGroup.GetDataByNode<Priv_InvestGroup>(rows[0]);
+          return DevTreeListHelper.GetDataByNode<Priv_InvestGroup>(treeInvestGroup, rows[0]);
         }
         else
         {
@@ -149,7 +149,7 @@ namespace BrariNex.UI.UserPrivilage
         {
           foreach (TreeListNode node in treeInvestGroup.Nodes)
           {
-            var node1 = treeInvestGroup.GetDataByNode<Priv_InvestGroup>(node);
+            var node1 = DevTreeListHelper.GetDataByNode<Priv_InvestGroup>(treeInvestGroup, node);
 
             if (node1.InvestGroupID == curSelection.InvestGroupID)
             {
@@ -201,7 +201,7 @@ namespace BrariNex.UI.UserPrivilage
       {
         if (e.Node != null)
         {
-          Priv_InvestGroup row = treeInvestGroup.GetDataByNode<Priv_InvestGroup>(e.Node);
+          Priv_InvestGroup row = DevTreeListHelper.GetDataByNode<Priv_InvestGroup>(treeInvestGroup, e.Node);
           LoadData(TransferHelper.LoginUser, row.InvestGroupID);
 
           lbInvestGroup.Text = string.Format("{0}({1})", row.InvestGroupName, row.InvestGroupID);

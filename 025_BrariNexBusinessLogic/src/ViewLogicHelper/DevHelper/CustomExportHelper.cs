@@ -116,7 +116,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
         /// <param name="businessName"></param>
         /// <param name="businessCode"></param>
         /// <returns></returns>
-        public static string GetGongYinC_DT_CODE(string businessName, string businessCode)
+        public static string GetSelraLiaC_DT_CODE(string businessName, string businessCode)
         {
             Dictionary<string, string> dic = new Dictionary<string, string>()
             {
@@ -156,7 +156,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
         /// </summary>
         /// <param name="classfication"></param>
         /// <returns></returns>
-        public static string GetGongYinC_SEC_TYPE(string classfication)
+        public static string GetSelraLiaC_SEC_TYPE(string classfication)
         {
             if (classfication == ObvaRia.Business.Entity.Enums.FundTypeEnum.MoneyFund)
                 return "JJ_KFS_HBX"; //货币基金

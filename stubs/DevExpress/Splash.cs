@@ -1,0 +1,94 @@
+// Stand-in for DevExpress WinForms (XtraSplashScreen, XtraWaitForm.WaitForm): a wait form or splash screen is
+// shown modeless and on top, on the calling (UI) thread, until it is closed; one is open at a time.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraWaitForm
+{
+    /// <summary>A small borderless form that shows a caption and description while work goes on.</summary>
+    public class WaitForm : XtraForm
+    {
+        public WaitForm() { FormBorderStyle = FormBorderStyle.FixedSingle; ControlBox = false; ShowInTaskbar = false; StartPosition = FormStartPosition.CenterScreen; TopMost = true; }
+        public virtual void SetCaption(string caption) { foreach (var p in Panels()) p.Caption = caption; }
+        public virtual void SetDescription(string description) { foreach (var p in Panels()) p.Description = description; }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+        private System.Collections.Generic.IEnumerable<ProgressPanel> Panels() { foreach (Control c in Controls) if (c is ProgressPanel p) yield return p; }
+    }
+}
+
+namespace DevExpress.XtraSplashScreen
+{
+    public class SplashScreen : XtraForm
+    {
+        public SplashScreen() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.CenterScreen; TopMost = true; }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+
+    /// <summary>Shows and closes a wait form or splash screen.</summary>
+    public class SplashScreenManager : Component
+    {
+        private static Form _open;
+        private readonly Form _parent;
+        private readonly Type _type;
+
+        public SplashScreenManager() { }
+        public SplashScreenManager(IContainer container) { container?.Add(this); }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { _parent = parentForm; _type = splashFormType; }
+
+        /// <summary>The manager of the form now open (so callers can close it).</summary>
+        public static SplashScreenManager Default { get; private set; }
+        public bool IsSplashFormVisible { get { return _open != null && !_open.IsDisposed && _open.Visible; } }
+        public int ClosingDelay { get; set; }
+
+        public static void ShowForm(Type type) { ShowForm(null, type, true, true, true); }
+        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) { ShowForm(parentForm, type, useFadeIn, useFadeOut, true); }
+        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
+        {
+            if (_open != null && !_open.IsDisposed)
+            {
+                if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("Splash Form has already been opened.");
+                return;
+            }
+            var form = (Form)Activator.CreateInstance(type);
+            form.ShowInTaskbar = false;
+            form.TopMost = true;
+            if (parentForm != null && parentForm.Visible)
+            {
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new System.Drawing.Point(parentForm.Left + (parentForm.Width - form.Width) / 2, parentForm.Top + (parentForm.Height - form.Height) / 2);
+            }
+            else form.StartPosition = FormStartPosition.CenterScreen;
+            _open = form;
+            Default = Default ?? new SplashScreenManager();
+            form.Show();
+            form.Refresh();
+        }
+
+        public static void CloseForm() { CloseForm(true); }
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed)
+        {
+            if (_open == null || _open.IsDisposed)
+            {
+                _open = null;
+                if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Splash Form has not been opened.");
+                return;
+            }
+            var f = _open;
+            _open = null;
+            Default = null;
+            if (f.InvokeRequired) f.BeginInvoke(new MethodInvoker(f.Close)); else f.Close();
+        }
+
+        public void ShowWaitForm() { ShowForm(_parent, _type ?? typeof(DevExpress.XtraWaitForm.WaitForm), true, true, false); Default = this; }
+        public void CloseWaitForm() { CloseForm(false); }
+        public void SetWaitFormCaption(string caption) { (_open as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption); }
+        public void SetWaitFormDescription(string description) { (_open as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); }
+        public void SendCommand(Enum cmd, object arg)
+        {
+            if (_open is DevExpress.XtraWaitForm.WaitForm w) w.ProcessCommand(cmd, arg);
+            else if (_open is SplashScreen s) s.ProcessCommand(cmd, arg);
+        }
+    }
+}
