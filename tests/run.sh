@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build BrariNex.sln -nologo -v q -clp:ErrorsOnly || { echo "build failed"; exit 1; }
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
-dlls=$(ls tests/*/bin/Debug/*.Tests.dll 2>/dev/null)
+dlls=$(grep -o 'tests\\[A-Za-z.]*\\' BrariNex.sln | tr '\\' / | while read -r d; do ls "$d"bin/Debug/*.Tests.dll; done)
 [ -n "$dlls" ] || { echo "no test assemblies"; exit 1; }
 xml=$(mktemp --suffix .xml)
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" $dlls -noshadow -xml "$xml"

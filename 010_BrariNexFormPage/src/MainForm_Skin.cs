@@ -141,7 +141,7 @@ namespace BrariNex.FormPage
             BaseDialogForm form = FormServiceHelper.GetViewByFormKey<BaseDialogForm>(formKey);
             if (form == null)
             {
-                Helper_XtraMessageBox.ShowWarning(this, string.Format("界面【{0}】不存在", caption));
+                Helper_XtraMessageBox.ShowWarning(this, string.Format("打开界面【{0}】失败", caption));
                 return DialogResult.None;
             }
             using (form)
@@ -191,7 +191,7 @@ namespace BrariNex.FormPage
             BaseForm form = FormServiceHelper.GetViewByFormKey<BaseForm>(formKey);
             if (form == null)
             {
-                Helper_XtraMessageBox.ShowWarning(this, string.Format("界面【{0}】不存在", caption));
+                Helper_XtraMessageBox.ShowWarning(this, string.Format("打开界面【{0}】失败", caption));
                 return;
             }
             form.Caption = caption;

@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ViewLogicHelper;
+using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 
 namespace BrariNex.UI.TradeIndex
 {

@@ -35,7 +35,7 @@ namespace BrariNex.UI.TradeIndex
         private Dictionary<string, string> DicLargeRedemptionFlag { get { return Data_LargeRedemptionFlag.GetData(); } }
 
         private string ProductCode { get { return comboBoxInvestProduct.GetEditValue<string>(); } }
-        private string BusinessCode { get { return cbBusinType.GetValue(); } }
+        private string BusinessCode { get { return DevHelper_ComboBoxEdit.GetValue(cbBusinType); } }
         /// <summary>
         /// Returns an empty string when no business type is selected or the code is not one of
         /// those in InitBusinType.
@@ -474,7 +474,7 @@ namespace BrariNex.UI.TradeIndex
             BusinApp.TransactionAccountID = portfolio.TransactionAccountID;
             BusinApp.VirtualAccountNo = portfolio.VirtualAccountNo;
             BusinApp.InvestProductCodeName = product.InvestorName;
-            BusinApp.BusinessCode = cbBusinType.GetValue();
+            BusinApp.BusinessCode = DevHelper_ComboBoxEdit.GetValue(cbBusinType);
             // Only conversion (036) and redemption (024) store a volume. Only subscription (020)
             // and purchase (022) store an amount, and only 029 stores a dividend method. Fields
             // outside the selected type keep whatever value BusinApp already held.
@@ -484,13 +484,13 @@ namespace BrariNex.UI.TradeIndex
                 {
                     BusinApp.CodeOfTargetFund = CodeOfTargetFund;
                     BusinApp.CodeOfTargetFundName = txtCodeOfTargetFundName.Text.Trim();
-                    BusinApp.LargeRedemptionFlag = cbLargeRedemptionFlag.GetValue();
+                    BusinApp.LargeRedemptionFlag = DevHelper_ComboBoxEdit.GetValue(cbLargeRedemptionFlag);
                 }
                 else if (BusinApp.BusinessCode == "024")
                 {
                     BusinApp.CodeOfTargetFund = "";
                     BusinApp.CodeOfTargetFundName = "";
-                    BusinApp.LargeRedemptionFlag = cbLargeRedemptionFlag.GetValue();
+                    BusinApp.LargeRedemptionFlag = DevHelper_ComboBoxEdit.GetValue(cbLargeRedemptionFlag);
                 }
 
                 BusinApp.ApplicationVol = BrariNex.Utility.Helper_DataTypeParse.GetDecimal(this.txtApplicationVol.Text.Trim(), 0);
@@ -507,7 +507,7 @@ namespace BrariNex.UI.TradeIndex
                 }
                 else if (BusinApp.BusinessCode == "029")
                 {
-                    BusinApp.DefDividendMethod = cbDividendMethod.GetValue();
+                    BusinApp.DefDividendMethod = DevHelper_ComboBoxEdit.GetValue(cbDividendMethod);
                 }
             }
 
@@ -554,11 +554,11 @@ namespace BrariNex.UI.TradeIndex
 
                 var innerPortfolio = DicPortfolio == null || !DicPortfolio.ContainsKey(BusinApp.PortfolioId.ToString()) ? null : DicPortfolio[BusinApp.PortfolioId.ToString()] as DevCbSource<PortfolioInfo>;
 
-                cbUnit.SetSelectedItem(unit);
-                cbPortfolio.SetSelectedItem(innerPortfolio);
-                cbBusinType.SetValue(BusinApp.BusinessCode);
-                cbLargeRedemptionFlag.SetValue(BusinApp.LargeRedemptionFlag);
-                cbDividendMethod.SetValue(BusinApp.DefDividendMethod);
+                DevComboBoxHelper.SetSelectedItem(cbUnit, unit);
+                DevComboBoxHelper.SetSelectedItem(cbPortfolio, innerPortfolio);
+                DevHelper_ComboBoxEdit.SetValue(cbBusinType, BusinApp.BusinessCode);
+                DevHelper_ComboBoxEdit.SetValue(cbLargeRedemptionFlag, BusinApp.LargeRedemptionFlag);
+                DevHelper_ComboBoxEdit.SetValue(cbDividendMethod, BusinApp.DefDividendMethod);
                 this.txtFund.Text = BusinApp.FundCode;
                 this.txtFundName.Text = BusinApp.FundName;
                 this.txtApplicationVol.Text = BusinApp.ApplicationVol.ToString("f2");
@@ -659,7 +659,7 @@ namespace BrariNex.UI.TradeIndex
                 }
             }
 
-            if (businessCode == "029" && string.IsNullOrWhiteSpace(cbDividendMethod.GetValue()))
+            if (businessCode == "029" && string.IsNullOrWhiteSpace(DevHelper_ComboBoxEdit.GetValue(cbDividendMethod)))
             {
                 ShowWarning("请选择分红方式");
                 this.cbDividendMethod.Focus();

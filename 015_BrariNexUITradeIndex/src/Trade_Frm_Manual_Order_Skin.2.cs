@@ -16,6 +16,7 @@ using BrariNex.BusinessLogic.TradeManager;
 using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.BusinessLogic.ViewLogicHelper;
+using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
@@ -273,7 +274,7 @@ namespace BrariNex.UI.TradeIndex
 			}
 			catch (Exception ex)
 			{
-				ex.WriteWinformErorrLog("持仓明细查询异常");
+				LogTrigger.WriteWinformErorrLog(ex, "持仓明细查询异常");
 			}
 			finally
 			{

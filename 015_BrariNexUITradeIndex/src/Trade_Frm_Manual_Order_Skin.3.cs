@@ -157,7 +157,7 @@ namespace BrariNex.UI.TradeIndex
             simple1.CodeOfTargetFund = this.txt_TargetFundCode.Text.Trim();
             simple1.TargetDistributorCode = this.txt_TargetSale.Text.Trim();
             simple1.TargetBranchCode = this.txt_NetWork.Text.Trim();
-            simple1.LargeRedemptionFlag = this.cmb_LargeRedemptionFlag.GetValue();
+            simple1.LargeRedemptionFlag = DevHelper_ComboBoxEdit.GetValue(this.cmb_LargeRedemptionFlag);
             simple1.TargetTransactionAccountID = this.txt_TargetTransactionAccountID.Text.Trim();
             simple1.ProductCode = this.ProductCode;
             simple1.UnitId = this.UnitInfo.UnitId;
@@ -176,7 +176,7 @@ namespace BrariNex.UI.TradeIndex
             }
             if (((selectBusinType == "029") || (selectBusinType == "022")) || (selectBusinType == "020"))
             {
-                simple1.DefDividendMethod = this.cmb_DividendMethod.GetValue();
+                simple1.DefDividendMethod = DevHelper_ComboBoxEdit.GetValue(this.cmb_DividendMethod);
             }
             return simple1;
         }
@@ -240,7 +240,7 @@ namespace BrariNex.UI.TradeIndex
                 string dividendMethod = Trade_Biz_Apply.GetDividendMethod(TransferHelper.LoginUser, transactionAccountId, fundCode);
                 if (!string.IsNullOrEmpty(dividendMethod))
                 {
-                    this.cmb_DividendMethod.SetValue(dividendMethod);
+                    DevHelper_ComboBoxEdit.SetValue(this.cmb_DividendMethod, dividendMethod);
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace BrariNex.UI.TradeIndex
                     // is changed in place, so it no longer describes the first order.
                     input.BusinApp.BusinessCode = "029";
                     input.BusinApp.ApplicationAmount = decimal.Zero;
-                    input.BusinApp.DefDividendMethod = this.cmb_DividendMethod.GetValue();
+                    input.BusinApp.DefDividendMethod = DevHelper_ComboBoxEdit.GetValue(this.cmb_DividendMethod);
                     // info is reassigned after this line, so the sheet number must be read before
                     // the second call.
                     input.BusinApp.ReservedField1 = info.data.BusinApp.InvestAppSheetNo;
@@ -453,7 +453,7 @@ namespace BrariNex.UI.TradeIndex
                     return false;
                 }
             }
-            if ((businessCode == "029") && string.IsNullOrWhiteSpace(this.cmb_DividendMethod.GetValue()))
+            if ((businessCode == "029") && string.IsNullOrWhiteSpace(DevHelper_ComboBoxEdit.GetValue(this.cmb_DividendMethod)))
             {
                 base.ShowWarning("请选择分红方式", "", true);
                 this.cmb_DividendMethod.Focus();

@@ -13,6 +13,7 @@ namespace BrariNex.UI.TradeIndex
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
+    using LayoutVisibility = DevExpress.XtraLayout.Utils.LayoutVisibility;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Windows.Forms;

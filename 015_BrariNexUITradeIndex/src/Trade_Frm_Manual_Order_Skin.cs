@@ -11,18 +11,14 @@ using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using DevExpress.XtraGrid.Columns;
 using BrariNex.UI.UICommon.CustomUserControl;
-using ObvaRia.Business.Entity.Enum;
 using ObvaRia.Business.Entity.Model;
 using BrariNex.BusinessLogic.TradeManager.Biz;
 using System.Data.SqlTypes;
 using DevExpress.XtraEditors.Controls;
-using ObvaRia.Business.Entity.PersistentObject;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
 using BraleVo.LogManager;
 using DevExpress.XtraEditors.Repository;
-using BrariNex.BusinessLogic.Biz;
-using BrariNex.UI.ShareResources.IconContants;
 using BrariNex.BusinessLogic.ViewLogicHelper;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
@@ -240,8 +236,8 @@ namespace BrariNex.UI.TradeIndex
         }
 
 
-        private int temSelUnitId;
-        private int temSelPortfolioId;
+        private int? temSelUnitId;
+        private int? temSelPortfolioId;
 
         private Dictionary<string, string> BusinTypeDic
         {

@@ -1,6 +1,7 @@
 using BrariNex.BusinessLogic.LogicCommon.Entity;
 using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.BusinessLogic.ViewLogicHelper;
+using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.BasicForm;
 using ObvaRia.Business.Entity;
 using System;
@@ -328,7 +329,7 @@ namespace BrariNex.UI.TradeIndex
                     // chosen orders.
                     submit.O32DataList = Enumerable.ToList(Enumerable.Where(submit.O32DataList, o => o.IsSelected == 1));
 
-                    BrariNex.Utility.PageResultInfo<Trade_Ent_O32Detail> result1 = BrariNex.BusinessLogic.TradeManager.Biz.Trade_Biz_O32.SubmitO32(BusinessLogic.MainFormService.TransferHelper.LoginUser, submit);
+                    BrariNex.Utility.PageResultInfo<BusinAppResponse> result1 = BrariNex.BusinessLogic.TradeManager.Biz.Trade_Biz_O32.SubmitO32(BusinessLogic.MainFormService.TransferHelper.LoginUser, submit);
                     if (result1.result == 1)
                     {
                         this.lbl_HeadTitle.Text = "指令导入处理成功";

@@ -4,7 +4,6 @@ using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.UI.UICommon.BasicForm;
-using BrariNex.UI.UICommon.CommUserControl;
 using BrariNex.Utility;
 using BrariNex.UI.UICommon.CustomUserControl;
 using ObvaRia.Business.Entity.PageEntity;
@@ -19,6 +18,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using BraleVo.LogManager;
+using ETrade = BrariNex;
+using MainFormService = BrariNex.BusinessLogic.MainFormService;
 
 namespace BrariNex.UI.TradeIndex
 

@@ -123,7 +123,7 @@ namespace BrariNex.UI.TradeIndex
             }
             else
             {
-                cmb_Unit.BindingDataSource<InvestmentUnitModel>();
+                cmb_Unit.BindingDataSource<InvestmentUnitModel>(null);
                 cmb_Portfolios.BindingDataSource<PortfolioInfo>(null);
                 ShowWarning(unitData.message,unitData.errorcode);
             }
@@ -155,7 +155,7 @@ namespace BrariNex.UI.TradeIndex
             }
             else
             {
-                cmb_Portfolios.BindingDataSource<PortfolioInfo>();
+                cmb_Portfolios.BindingDataSource<PortfolioInfo>(null);
             }
         }
 

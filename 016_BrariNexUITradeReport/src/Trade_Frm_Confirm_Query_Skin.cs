@@ -29,10 +29,7 @@ using BraleVo.LogManager;
 using BrariNex.Utility;
 using System.IO;
 using ObvaRia.Business.Entity;
-using BrariNex.BusinessLogic.LogicCommon.Entity.Request;
-using BrariNex.BusinessLogic.LogicCommon.Biz.Manager;
 using BrariNex.UI.UICommon.CustomUserControl;
-using BrariNex.BusinessLogic.ViewLogicHelper.Model;
 using DevHelper = BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 
 #endregion

@@ -1,6 +1,4 @@
-using BrariNex.BusinessLogic.Domain;
 using BrariNex.BusinessLogic.TradeManager.Entity;
-using BrariNex.ServiceInterface.TradeReport;
 using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
 using System;
@@ -10,7 +8,6 @@ using System.ComponentModel.Composition;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BrariNex.BusinessLogic.Report;
-using BrariNex.Utility.Para;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Export;

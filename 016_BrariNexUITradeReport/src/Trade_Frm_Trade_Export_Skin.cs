@@ -6,7 +6,6 @@ namespace BrariNex.UI.TradeReport
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
-    using BrariNex.BusinessLogic.LogicCommon.Exceptions;
     using BrariNex.BusinessLogic.MainFormService;
     using BrariNex.BusinessLogic.TradeManager.Biz;
     using BrariNex.BusinessLogic.TradeManager.Entity;
@@ -24,8 +23,6 @@ namespace BrariNex.UI.TradeReport
     using System.Windows.Forms;
     using BusinessLogic.TradeManager;
     using System.Linq;
-    using Common;
-    using UICommon.Common;
     using DevExpress.XtraEditors.DXErrorProvider;
 
     [PartCreationPolicy(CreationPolicy.NonShared), Export("Trade_Frm_Trade_Export_Skin", typeof(BaseForm))]

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.Threading;
 using System.Xml;
 
 namespace CoreService
@@ -28,6 +29,11 @@ namespace CoreService
                 _serviceType = ServiceTypeBuilder.Build(contracts, out operations);
                 Dispatcher.Operations = operations;
             }
+
+            // Mono's WCF keeps one thread-pool thread waiting per endpoint: leave room for them and the calls
+            int workers, ports;
+            ThreadPool.GetMinThreads(out workers, out ports);
+            ThreadPool.SetMinThreads(Math.Max(workers, 4 * contracts.Length), Math.Max(ports, 4 * contracts.Length));
 
             ServiceHost host = new ServiceHost(_serviceType, new Uri(string.Format("http://127.0.0.1:{0}/", port)));
             BasicHttpBinding binding = new BasicHttpBinding

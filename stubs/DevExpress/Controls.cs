@@ -39,6 +39,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool AllowFormSkin { get; set; }
+        public Color ActiveGlowColor { get; set; }
+        public Color InactiveGlowColor { get; set; }
+        /// <summary>Without a close box the title bar shows no buttons.</summary>
+        public bool CloseBox { get { return ControlBox; } set { ControlBox = value; } }
     }
 
     /// <summary>A UserControl with the DevExpress appearance members.</summary>
@@ -110,6 +114,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool AllowHtmlString { get; set; }
+        public object StyleController { get; set; }
         public bool LineVisible { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
@@ -149,7 +154,12 @@ namespace DevExpress.XtraEditors
     {
         private static readonly Regex Href = new Regex(@"<href\s*=?\s*([^>]*)>(.*?)</href>", RegexOptions.IgnoreCase);
         private string _markup = "";
-        public HyperlinkLabelControl() { Cursor = Cursors.Hand; ForeColor = Color.RoyalBlue; }
+        public HyperlinkLabelControl()
+        {
+            Cursor = Cursors.Hand; ForeColor = Color.RoyalBlue;
+            Appearance.Changed += (s, e) => { if (Appearance.Options.UseLinkColor && !Appearance.LinkColor.IsEmpty) ForeColor = Appearance.LinkColor; };
+        }
+        public LinkBehavior LinkBehavior { get; set; }
         public event HyperlinkClickEventHandler HyperlinkClick;
         public override string Text
         {
@@ -196,6 +206,7 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
         public BorderStyles ButtonStyle { get; set; }
         public bool AllowGlyphSkinning { get; set; }
+        public object StyleController { get; set; }
         public string ToolTip { get { return Tips.Shared.GetToolTip(this); } set { Tips.Set(this, value); } }
         public ToolTipController ToolTipController { get; set; }
         public bool AllowFocus { get { return _allowFocus; } set { _allowFocus = value; SetStyle(ControlStyles.Selectable, value); TabStop = value; } }
@@ -226,6 +237,12 @@ namespace DevExpress.XtraEditors
     public class SplitGroupPanel : PanelControl
     {
         public SplitGroupPanel() { Dock = DockStyle.Fill; BorderStyle = BorderStyles.NoBorder; }
+        /// <summary>The least size of the panel, kept by the split container.</summary>
+        public int MinSize
+        {
+            get { var s = Parent?.Parent as SplitContainer; return s == null ? 0 : Parent == s.Panel1 ? s.Panel1MinSize : s.Panel2MinSize; }
+            set { var s = Parent?.Parent as SplitContainer; if (s == null) return; try { if (Parent == s.Panel1) s.Panel1MinSize = value; else s.Panel2MinSize = value; } catch (ArgumentException) { } catch (InvalidOperationException) { } }
+        }
     }
 
     /// <summary>A SplitContainer. Horizontal (true) puts the panels side by side; SplitterPosition is the size of the fixed panel.</summary>

@@ -35,6 +35,8 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get { return Tips.Shared.GetToolTip(this); } set { Tips.Set(this, value); } }
         public ToolTipController ToolTipController { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        /// <summary>Shared appearance settings; kept only.</summary>
+        public object StyleController { get; set; }
     }
 
     /// <summary>An editor: its value (EditValue), its settings (Properties) and the change events.</summary>
@@ -177,6 +179,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(MaskBox);
             Forward(MaskBox);
             BackColor = SystemColors.Window;
+            OnPropertiesChanged();
         }
         protected virtual TextBox CreateMaskBox() { return new TextBox(); }
 
@@ -308,10 +311,11 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Tag = eb, Text = eb.DisplayText, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled && (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph), FlatStyle = FlatStyle.Flat, TabStop = false, Margin = Padding.Empty, Padding = Padding.Empty };
+                var b = new Button { Tag = eb, Text = eb.DisplayText, Image = eb.ImageOptions?.Image ?? KindImage(eb), Enabled = eb.Enabled && (!Properties.ReadOnly || eb.Kind == ButtonPredefines.Glyph), FlatStyle = FlatStyle.Flat, TabStop = false, Margin = Padding.Empty, Padding = Padding.Empty };
                 b.FlatAppearance.BorderSize = 0;
                 if (eb.Appearance.HasForeColor) b.ForeColor = eb.Appearance.ForeColor;
                 if (eb.Appearance.HasFont) b.Font = eb.Appearance.Font;
+                if (b.Image != null && string.IsNullOrEmpty(eb.Caption)) b.Text = "";
                 if (eb.Image() != null && !string.IsNullOrEmpty(eb.Caption)) b.TextImageRelation = TextImageRelation.ImageBeforeText;
                 Tips.Set(b, eb.ToolTip);
                 b.Click += (s, e) => OnEditorButtonClick((EditorButton)((Button)s).Tag);
@@ -323,6 +327,19 @@ namespace DevExpress.XtraEditors
         internal virtual void OnEditorButtonClick(EditorButton button)
         {
             Properties.RaiseButtonClick(this, button);
+        }
+
+        private static Bitmap _arrow;
+        /// <summary>A drawn down-arrow for the drop-down buttons (they show no text then).</summary>
+        private static Image KindImage(EditorButton eb)
+        {
+            if (eb.Kind != ButtonPredefines.Combo && eb.Kind != ButtonPredefines.DropDown && eb.Kind != ButtonPredefines.Down) return null;
+            if (_arrow == null)
+            {
+                _arrow = new Bitmap(9, 5);
+                using (var g = Graphics.FromImage(_arrow)) g.FillPolygon(Brushes.Black, new[] { new Point(0, 0), new Point(9, 0), new Point(4, 5) });
+            }
+            return _arrow;
         }
 
         public void PerformClick(EditorButton button) { OnEditorButtonClick(button); }
@@ -532,11 +549,13 @@ namespace DevExpress.XtraEditors
             panel.Controls.Add(find);
             height = Math.Max(200, Properties.PopupFormSize.Height);
             if (Properties.PopupFormWidth > 0) Properties.PopupFormMinSize = new Size(Math.Max(Properties.PopupFormMinSize.Width, Properties.PopupFormWidth), Properties.PopupFormMinSize.Height);
-            panel.Tag = find;
+            _find = find;
             return panel;
         }
+        private TextBox _find;
         internal override void OnPopupShown()
         {
+            _find?.Focus();
             var row = GetSelectedDataRow();
             var view = Properties.View;
             if (row != null) for (int h = 0; h < view.RowCount; h++) if (view.GetRow(h) == row) { view.FocusedRowHandle = h; break; }
@@ -569,7 +588,7 @@ namespace DevExpress.XtraEditors
         private void ParseText()
         {
             var text = MaskBox.Text.Trim();
-            if (text.Length == 0) { if (Properties.AllowNullInput) EditValue = null; else UpdateDisplay(); return; }
+            if (text.Length == 0) { if (Properties.AllowNullInput != DefaultBoolean.False) EditValue = null; else UpdateDisplay(); return; }
             if (DateTime.TryParseExact(text, Properties.DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) || DateTime.TryParse(text, out d))
                 EditValue = d;
             else UpdateDisplay();
@@ -577,19 +596,72 @@ namespace DevExpress.XtraEditors
 
         internal override Control CreatePopupContent(out int height)
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
-            if (EditValue is DateTime d) { cal.SelectionStart = d; cal.SelectionEnd = d; }
-            if (Properties.MinValue > DateTime.MinValue) cal.MinDate = Properties.MinValue;
-            if (Properties.MaxValue > Properties.MinValue) cal.MaxDate = Properties.MaxValue;
-            cal.DateSelected += (s, e) =>
+            var cal = new DateCalendar(EditValue is DateTime d ? d : DateTime.Today, Properties.MinValue, Properties.MaxValue) { Font = Font };
+            cal.Picked = picked =>
             {
                 var old = EditValue is DateTime o ? o : DateTime.MinValue;
                 ClosePopup();
-                EditValue = e.Start.Date + old.TimeOfDay;
+                if (picked == null) { if (Properties.AllowNullInput != DefaultBoolean.False) EditValue = null; }
+                else EditValue = picked.Value.Date + old.TimeOfDay;
             };
-            height = cal.PreferredSize.Height + 2;
-            Properties.PopupFormMinSize = new Size(Math.Max(Properties.PopupFormMinSize.Width, cal.PreferredSize.Width + 2), Properties.PopupFormMinSize.Height);
+            height = cal.PreferredHeight;
+            Properties.PopupFormMinSize = new Size(Math.Max(Properties.PopupFormMinSize.Width, cal.PreferredWidth), Properties.PopupFormMinSize.Height);
             return cal;
+        }
+    }
+
+    /// <summary>The month grid of the date drop-down: arrows change the month, a click picks a day; Today and Clear below.</summary>
+    internal class DateCalendar : Control
+    {
+        private DateTime _month, _selected;
+        private readonly DateTime _min, _max;
+        internal Action<DateTime?> Picked;
+        public DateCalendar(DateTime selected, DateTime min, DateTime max)
+        {
+            _selected = selected.Date; _month = new DateTime(selected.Year, selected.Month, 1); _min = min; _max = max > min ? max : DateTime.MaxValue;
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
+            BackColor = SystemColors.Window;
+        }
+        private int Cell { get { return Font.Height + 8; } }
+        internal int PreferredWidth { get { return Cell * 7 + 2 + 8; } }
+        internal int PreferredHeight { get { return Cell * 9 + 2; } }
+        private Rectangle DayRect(int i) { int x0 = (Width - Cell * 7) / 2; return new Rectangle(x0 + i % 7 * Cell, Cell * 2 + i / 7 * Cell, Cell, Cell); }
+        private DateTime DayAt(int i) { int lead = (int)_month.DayOfWeek; return _month.AddDays(i - lead); }
+        private Rectangle PrevRect { get { return new Rectangle(2, 0, Cell, Cell); } }
+        private Rectangle NextRect { get { return new Rectangle(Width - Cell - 2, 0, Cell, Cell); } }
+        private Rectangle TodayRect { get { return new Rectangle(0, Cell * 8, Width / 2, Cell); } }
+        private Rectangle ClearRect { get { return new Rectangle(Width / 2, Cell * 8, Width / 2, Cell); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var g = e.Graphics;
+            var center = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix;
+            using (var b = new SolidBrush(SystemColors.Control)) g.FillRectangle(b, 0, 0, Width, Cell);
+            TextRenderer.DrawText(g, _month.ToString("yyyy-MM"), Font, new Rectangle(0, 0, Width, Cell), ForeColor, center);
+            TextRenderer.DrawText(g, "<", Font, PrevRect, ForeColor, center);
+            TextRenderer.DrawText(g, ">", Font, NextRect, ForeColor, center);
+            var names = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortestDayNames;
+            for (int i = 0; i < 7; i++) { var r = DayRect(i); r.Y = Cell; TextRenderer.DrawText(g, names[i], Font, r, SystemColors.GrayText, center); }
+            for (int i = 0; i < 42; i++)
+            {
+                var day = DayAt(i); var r = DayRect(i);
+                if (day == _selected) using (var b = new SolidBrush(SystemColors.Highlight)) g.FillRectangle(b, r);
+                else if (day == DateTime.Today) using (var p = new Pen(SystemColors.Highlight)) g.DrawRectangle(p, r.X, r.Y, r.Width - 1, r.Height - 1);
+                var color = day == _selected ? SystemColors.HighlightText : day.Month != _month.Month || day < _min || day > _max ? SystemColors.GrayText : ForeColor;
+                TextRenderer.DrawText(g, day.Day.ToString(), Font, r, color, center);
+            }
+            TextRenderer.DrawText(g, "Today", Font, TodayRect, ForeColor, center);
+            TextRenderer.DrawText(g, "Clear", Font, ClearRect, ForeColor, center);
+            using (var p = new Pen(SystemColors.ControlDark)) g.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
+        }
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (PrevRect.Contains(e.Location)) { _month = _month.AddMonths(-1); Invalidate(); return; }
+            if (NextRect.Contains(e.Location)) { _month = _month.AddMonths(1); Invalidate(); return; }
+            if (TodayRect.Contains(e.Location)) { Picked?.Invoke(DateTime.Today); return; }
+            if (ClearRect.Contains(e.Location)) { Picked?.Invoke(null); return; }
+            for (int i = 0; i < 42; i++)
+                if (DayRect(i).Contains(e.Location)) { var d = DayAt(i); if (d >= _min && d <= _max) Picked?.Invoke(d); return; }
         }
     }
 
@@ -607,7 +679,7 @@ namespace DevExpress.XtraEditors
         private void ParseText()
         {
             var text = MaskBox.Text.Trim();
-            if (text.Length == 0 && Properties.AllowNullInput) { EditValue = null; return; }
+            if (text.Length == 0 && Properties.AllowNullInput != DefaultBoolean.False) { EditValue = null; return; }
             if (DateTime.TryParseExact(text, Properties.TimeFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d) || DateTime.TryParse(text, out d))
                 EditValue = (EditValue is DateTime old ? old.Date : DateTime.Today) + d.TimeOfDay;
             else UpdateDisplay();

@@ -263,6 +263,8 @@ namespace DevExpress.XtraGrid.Columns
         public FixedStyle Fixed { get; set; }
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
+        public bool ShowUnboundExpressionMenu { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public GridSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; } }
         public int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } }
@@ -487,6 +489,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AutoExpandAllGroups { get; set; }
         public bool AllowPixelScrolling { get; set; }
         public bool KeepFocusedRowOnUpdate { get; set; } = true;
+        public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
     }
 
     /// <summary>A view of rows and columns: the data, the focused row, the selection and their events.</summary>
@@ -623,6 +626,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var keep = new HashSet<int>();
             foreach (var h in _selected) if (h < _rows.Length) keep.Add(h);
             _selected.Clear(); _selected.UnionWith(keep);
+            LoadSelectionFromField();
             OnRowsChanged();
             int focus = _focused;
             if (_rows.Length == 0) focus = GridControl.InvalidRowHandle;
@@ -886,6 +890,27 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool CheckBoxSelection { get { return false; } }
         private bool _inSelectionSync;
 
+        /// <summary>The rows' own bool field that holds their selection, when the view names one.</summary>
+        internal virtual string SelectorField { get { return null; } }
+        private void LoadSelectionFromField()
+        {
+            var field = SelectorField;
+            if (string.IsNullOrEmpty(field)) return;
+            _selected.Clear();
+            for (int h = 0; h < _rows.Length; h++) if (GetRowCellValue(h, field) is bool b && b) _selected.Add(h);
+        }
+        private void StoreSelection()
+        {
+            var field = SelectorField;
+            if (string.IsNullOrEmpty(field)) return;
+            for (int h = 0; h < _rows.Length; h++)
+            {
+                var row = GetRow(h);
+                var p = FindProperty(row, field);
+                if (p != null && !p.IsReadOnly && p.PropertyType == typeof(bool)) p.SetValue(row, _selected.Contains(h));
+            }
+        }
+
         public int[] GetSelectedRows()
         {
             if (!OptionsMultiSelect) return IsValidRowHandle(_focused) ? new[] { _focused } : new int[0];
@@ -898,18 +923,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle) || !OptionsMultiSelect || !_selected.Add(rowHandle)) return;
+            StoreSelection();
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Add, rowHandle));
         }
         public void UnselectRow(int rowHandle)
         {
             if (!_selected.Remove(rowHandle)) return;
+            StoreSelection();
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Remove, rowHandle));
         }
         public void SelectRange(int startRowHandle, int endRowHandle)
         {
             for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsValidRowHandle(h)) _selected.Add(h);
+            StoreSelection();
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
@@ -917,6 +945,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!OptionsMultiSelect) return;
             for (int h = 0; h < _rows.Length; h++) _selected.Add(h);
+            StoreSelection();
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
@@ -924,6 +953,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (_selected.Count == 0) return;
             _selected.Clear();
+            StoreSelection();
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
@@ -934,6 +964,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var set = new HashSet<int>(handles);
             if (set.SetEquals(_selected)) return;
             _selected.Clear(); _selected.UnionWith(set);
+            StoreSelection();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
         internal virtual void OnSelectionShown() { Invalidate(); }

@@ -20,6 +20,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum ScrollVisibility { Never, Always, Auto }
+    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
 
     public class GridViewAppearances
     {
@@ -97,6 +98,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int CheckBoxSelectorColumnWidth { get; set; }
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public bool UseIndicatorForSelection { get; set; } = true;
+        /// <summary>A bool field of the rows that holds whether each row is selected (check-box selection).</summary>
+        public string CheckBoxSelectorField { get { return _selectorField; } set { _selectorField = value ?? ""; Changed?.Invoke(); } }
+        private string _selectorField = "";
     }
 
     public class GridOptionsCustomization
@@ -118,6 +122,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableGroupPanelMenu { get; set; } = true;
         public bool ShowAutoFilterRowItem { get; set; } = true;
+        public bool ShowGroupSortSummaryItems { get; set; } = true;
     }
     public class GridOptionsDetail
     {
@@ -187,6 +192,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int ImageIndex { get; set; } = -1;
         public Rectangle Bounds { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool IsRowIndicator { get; internal set; } = true;
     }
     public class RowIndicatorCustomDrawEventArgs : CustomDrawEventArgs
     {
@@ -275,6 +281,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         internal override bool OptionsMultiSelect { get { return OptionsSelection.MultiSelect; } }
+        internal override string SelectorField { get { return CheckBoxSelection && OptionsSelection.CheckBoxSelectorField.Length > 0 ? OptionsSelection.CheckBoxSelectorField : null; } }
         internal override bool CheckBoxSelection { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
 
         internal override Control Display
@@ -483,6 +490,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private bool IsEditable(GridColumn c)
         {
+            if (_view.GridControl != null && _view.GridControl.PopupOwner) return false;
             if (!_view.OptionsBehavior.Editable || _view.OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) return false;
             if (c.ColumnEdit != null && (c.ColumnEdit.ReadOnly || c.ColumnEdit is RepositoryItemButtonEdit && !(c.ColumnEdit is RepositoryItemPopupBase))) return false;
             return true;
@@ -698,7 +706,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return;
                 }
             }
-            e.PaintBackground(e.ClipBounds, selected);
+            using (var b = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(b, e.CellBounds);
             var size = e.CellBounds.Size;
             if (be.TextEditStyle != TextEditStyles.HideTextEditor && be.Buttons.Count > 0 || be.Buttons.Count == 0)
             {

@@ -71,7 +71,7 @@ namespace DevExpress.XtraLayout
     }
     public class OptionsToolTip { public string ToolTip { get; set; } public string ToolTipTitle { get; set; } }
     public class OptionsItemText { public int TextToControlDistance { get; set; } = 5; public TextAlignModeGroup TextAlignMode { get; set; } }
-    public class OptionsCustomizationForm { public bool ShowPropertyGrid { get; set; } public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public bool ShowRedoButton { get; set; } = true; public bool ShowLayoutTreeView { get; set; } = true; }
+    public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } public bool ShowPropertyGrid { get; set; } public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public bool ShowRedoButton { get; set; } = true; public bool ShowLayoutTreeView { get; set; } = true; }
 
     public class ItemCustomDrawEventArgs : EventArgs
     {
@@ -87,7 +87,7 @@ namespace DevExpress.XtraLayout
     /// <summary>An item of a layout: its place in its group (Location, Size), caption and visibility.</summary>
     public class BaseLayoutItem : Component, ISupportInitialize
     {
-        private string _text = "";
+        private string _text;
         private bool _textVisible = true;
         private LayoutVisibility _visibility;
         private Point _location;
@@ -100,7 +100,9 @@ namespace DevExpress.XtraLayout
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public string CustomizationFormText { get; set; }
-        public string Text { get { return _text; } set { _text = value ?? ""; Changed(); } }
+        public string Text { get { return _text ?? GetDefaultText() ?? ""; } set { _text = value ?? ""; Changed(); } }
+        /// <summary>The caption an item has until one is given.</summary>
+        public virtual string GetDefaultText() { return ""; }
         public bool TextVisible { get { return _textVisible; } set { _textVisible = value; Changed(); } }
         public Size TextSize { get; set; }
         public Locations TextLocation { get; set; }
@@ -434,14 +436,22 @@ namespace DevExpress.XtraLayout
             double design = 0, flexDesign = 0;
             for (int s = 0; s < n; s++)
             {
-                bool covered = false;
+                // A stretch grows with a stretchable item in it; an empty space item alone makes it grow only when
+                // nothing beside it is of fixed size.
+                bool covered = false, growItem = false, growEmpty = false, allGrow = true;
                 foreach (var i in items)
                 {
                     if (i.Hidden) continue;
                     var d = i.DesignRect;
                     int a = vertical ? d.Y : d.X, z = vertical ? d.Bottom : d.Right;
-                    if (a <= b[s] && z >= b[s + 1]) { covered = true; if (i.CanGrow(vertical)) flex[s] = true; }
+                    if (a > b[s] || z < b[s + 1]) continue;
+                    covered = true;
+                    bool grow = i.CanGrow(vertical);
+                    if (!grow) allGrow = false;
+                    else if (i is EmptySpaceItem) growEmpty = true;
+                    else growItem = true;
                 }
+                flex[s] = growItem || growEmpty && allGrow;
                 size[s] = covered ? b[s + 1] - b[s] : 0;
                 design += size[s];
                 if (flex[s]) flexDesign += size[s];

@@ -19,13 +19,13 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum ProgressViewStyle { Solid, Broken }
-    public enum PopupFilterMode { Default, StartsWith, Contains }
 
     public class EditorButtonImageOptions
     {
         public Image Image { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
 
     /// <summary>A button of a ButtonEdit (or of a button/hyperlink cell in a grid).</summary>
@@ -135,6 +135,11 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ComboBoxItemCollection : NotifyingList<object> { }
     public class RadioGroupItemCollection : NotifyingList<RadioGroupItem> { }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum PopupFilterMode { Default, StartsWith, Contains, None }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -302,7 +307,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "DateEdit"; } }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
@@ -331,7 +336,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "TimeEdit"; } }
         protected override EditorButton CreateDefaultButton() { return null; }
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         internal string TimeFormat
         {
             get
@@ -423,6 +428,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get { return _displayMember; } set { _displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get { return _valueMember; } set { _valueMember = value ?? ""; OnPropertiesChanged(); } }
         public int PopupFormWidth { get; set; }
+        public bool AutoComplete { get; set; } = true;
         public bool ShowFooter { get; set; }
 
         internal IList Rows { get { return ListBindingHelper.GetList(_dataSource) as IList ?? new object[0]; } }

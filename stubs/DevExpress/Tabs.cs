@@ -30,6 +30,15 @@ namespace DevExpress.XtraTab
     }
     public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
+    public class PageEventArgs : EventArgs
+    {
+        public PageEventArgs(XtraTabPage page) { Page = page; }
+        public XtraTabPage Page { get; }
+    }
+    public delegate void PageEventHandler(object sender, PageEventArgs e);
+
+    public class TabPageImageOptions { public Image Image { get; set; } }
+
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
@@ -51,7 +60,8 @@ namespace DevExpress.XtraTab
         public bool PageEnabled { get { return _pageEnabled; } set { _pageEnabled = value; TabControl?.Invalidate(); } }
         public DefaultBoolean ShowCloseButton { get; set; }
         public string Tooltip { get; set; }
-        public Image Image { get; set; }
+        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+        public TabPageImageOptions ImageOptions { get; } = new TabPageImageOptions();
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text { get { return base.Text; } set { base.Text = value; TabControl?.Invalidate(); } }
     }
@@ -301,6 +311,7 @@ namespace DevExpress.XtraBars.Navigation
         public string PageText { get { return Caption; } set { Caption = value; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Image Image { get; set; }
+        public Padding BackgroundPadding { get; set; }
     }
     public class TabNavigationPage : NavigationPageBase { }
 

@@ -318,6 +318,7 @@ namespace DevExpress.XtraTreeList
                     return n;
                 }
                 foreach (var row in _list) if (row != null && !(nodeOf.TryGetValue(row, out var done) && done != null)) Make(row);
+                if (OptionsBehavior.AllowRecursiveNodeChecking && !string.IsNullOrEmpty(CheckBoxFieldName)) foreach (var n in AllNodes()) if (!n.HasChildren) UpdateParents(n, false);
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             }
             RefreshRows();
@@ -411,14 +412,20 @@ namespace DevExpress.XtraTreeList
             {
                 void Down(TreeListNode n) { foreach (TreeListNode c in n.Nodes) { Apply(c, state); Down(c); } }
                 Down(node);
-                for (var p = node.ParentNode; p != null; p = p.ParentNode)
-                {
-                    int on = 0, part = 0;
-                    foreach (TreeListNode c in p.Nodes) { if (c.CheckState == CheckState.Checked) on++; else if (c.CheckState == CheckState.Indeterminate) part++; }
-                    Apply(p, on == p.Nodes.Count ? CheckState.Checked : on + part > 0 ? CheckState.Indeterminate : CheckState.Unchecked);
-                }
+                UpdateParents(node, true);
             }
             if (raise) { RefreshCheckCells(); AfterCheckNode?.Invoke(this, new NodeEventArgs(node)); }
+        }
+        /// <summary>A parent is checked when all its children are, partly when some are.</summary>
+        private void UpdateParents(TreeListNode node, bool store)
+        {
+            for (var p = node.ParentNode; p != null; p = p.ParentNode)
+            {
+                int on = 0, part = 0;
+                foreach (TreeListNode c in p.Nodes) { if (c.CheckState == CheckState.Checked) on++; else if (c.CheckState == CheckState.Indeterminate) part++; }
+                var state = on == p.Nodes.Count ? CheckState.Checked : on + part > 0 ? CheckState.Indeterminate : CheckState.Unchecked;
+                if (store) Apply(p, state); else p.SetCheckStateQuiet(state);
+            }
         }
         private void Apply(TreeListNode n, CheckState state)
         {
@@ -554,7 +561,7 @@ namespace DevExpress.XtraTreeList
             if (e.RowIndex < 0 || e.RowIndex >= _rows.Count || e.ColumnIndex != TreeColumn || e.ColumnIndex >= _cols.Count) return;
             var n = _rows[e.RowIndex];
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            e.PaintBackground(e.ClipBounds, selected);
+            using (var b = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(b, e.CellBounds);
             var g = GlyphRect(e.RowIndex, e.CellBounds);
             if (n.HasChildren)
             {

@@ -16,6 +16,7 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipAnchor { Default, Object, Cursor }
     public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
 
     /// <summary>Formats a value for display: FormatString as a composite ("{0:N2}") or a plain format ("N2").</summary>
@@ -50,6 +51,8 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseImage { get; set; }
+        public bool UseImageAlign { get; set; }
+        public bool UseLinkColor { get; set; }
     }
 
     public class TextOptions
@@ -74,7 +77,21 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public Font Font { get { return _font ?? Control.DefaultFont; } set { _font = value; Options.UseFont = value != null; OnChanged(); } }
         public Image Image { get; set; }
+        public ContentAlignment ImageAlign { get; set; }
+        public Color LinkColor { get { return _linkColor; } set { _linkColor = value; Options.UseLinkColor = !value.IsEmpty; OnChanged(); } }
+        private Color _linkColor = Color.Empty;
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+
+        /// <summary>Draws a text in the bounds with this font, colour and alignment.</summary>
+        public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
+        {
+            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
+            flags |= TextOptions.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : TextOptions.VAlignment == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
+            if (TextOptions.HAlignment == HorzAlignment.Center) flags |= TextFormatFlags.HorizontalCenter;
+            else if (TextOptions.HAlignment == HorzAlignment.Far) flags |= TextFormatFlags.Right;
+            if (TextOptions.WordWrap == WordWrap.Wrap) flags |= TextFormatFlags.WordBreak;
+            TextRenderer.DrawText(cache.Graphics, text ?? "", Font, bounds, HasForeColor ? ForeColor : SystemColors.ControlText, flags);
+        }
 
         internal bool HasFont { get { return _font != null && Options.UseFont; } }
         internal bool HasBackColor { get { return !_backColor.IsEmpty && Options.UseBackColor; } }
@@ -125,12 +142,23 @@ namespace DevExpress.Utils
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
-    /// <summary>Tool tips of the controls that name it; it keeps its settings only.</summary>
+    /// <summary>Tool tips: ShowHint shows a text by the mouse pointer, in the active form.</summary>
     public class ToolTipController : Component
     {
+        private readonly ToolTip _tip = new ToolTip();
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public ToolTipLocation ToolTipLocation { get; set; }
+        public void ShowHint(string toolTip)
+        {
+            var form = Form.ActiveForm;
+            if (form == null) return;
+            var p = form.PointToClient(Control.MousePosition);
+            _tip.Show(toolTip, form, p.X, p.Y + 20, 3000);
+        }
+        public void HideHint() { if (Form.ActiveForm != null) _tip.Hide(Form.ActiveForm); }
+        protected override void Dispose(bool disposing) { if (disposing) _tip.Dispose(); base.Dispose(disposing); }
     }
 }
 

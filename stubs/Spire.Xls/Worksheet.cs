@@ -18,11 +18,6 @@ namespace Spire.Xls
             _sheet = sheet;
         }
 
-        public string Name
-        {
-            get { return _sheet.SheetName; }
-        }
-
         /// <summary>
         /// The used range as a table of text: the first row gives the column names (a blank one
         /// becomes "Column" plus its number, a repeated one gets its number appended), every

@@ -13,7 +13,7 @@ namespace Spire.Xls
             _workbook = workbook;
         }
 
-        public int Count
+        private int Count
         {
             get { return _workbook.Book == null ? 0 : _workbook.Book.NumberOfSheets; }
         }
