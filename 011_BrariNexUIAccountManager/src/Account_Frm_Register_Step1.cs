@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using BrariNex.BusinessLogic.AccountManager.Entity;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.MainFormService;
-using BrariNex.BusinessLogic.ViewLogicHelper.DevHelper;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using System;
@@ -209,7 +208,6 @@ namespace BrariNex.UI.AccountManager
             // gridTa
             // 
             this.gridTa.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.gridTa.DataSource = this._taInfoList;
             this.gridTa.Location = new System.Drawing.Point(12, 72);
             this.gridTa.MainView = this.gridViewTa;
             this.gridTa.Name = "gridTa";
@@ -239,6 +237,7 @@ namespace BrariNex.UI.AccountManager
             this.Controls.Add(this.lbProduct);
             this.Name = "Account_Frm_Register_Step1";
             this.Size = new System.Drawing.Size(652, 307);
+            this.gridTa.DataSource = this._taInfoList;
             this.ResumeLayout(false);
         }
     }

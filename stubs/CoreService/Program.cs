@@ -4,8 +4,6 @@
 using System;
 using System.Configuration;
 using System.IO;
-using System.ServiceModel;
-using System.ServiceModel.Description;
 using System.Threading;
 
 namespace CoreService
@@ -17,11 +15,11 @@ namespace CoreService
             string setting = args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["Port"];
             int port = string.IsNullOrWhiteSpace(setting) ? 8733 : int.Parse(setting);
             string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "store.json");
-            ServiceHost host = CoreServiceHost.Open(port, dataFile);
+            CoreServiceHost host = CoreServiceHost.Open(port, dataFile);
             Console.WriteLine("核心服务替身：{0}", dataFile);
-            foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
+            foreach (Uri address in host.Addresses)
             {
-                Console.WriteLine("  {0}", endpoint.Address.Uri);
+                Console.WriteLine("  {0}", address);
             }
             new ManualResetEvent(false).WaitOne();
         }

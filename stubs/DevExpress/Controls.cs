@@ -61,8 +61,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A Panel whose border is drawn after its BorderStyles value.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private BorderStyles _borderStyle;
         public PanelControl() { Appearance.Changed += (s, e) => { Appearance.ApplyTo(this); Invalidate(); }; SetStyle(ControlStyles.ResizeRedraw, true); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -246,8 +248,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A SplitContainer. Horizontal (true) puts the panels side by side; SplitterPosition is the size of the fixed panel.</summary>
-    public class SplitContainerControl : SplitContainer
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { ApplyPosition(); }
         private readonly SplitGroupPanel _panel1 = new SplitGroupPanel(), _panel2 = new SplitGroupPanel();
         private int _position = -1;
         private SplitFixedPanel _fixedPanel = SplitFixedPanel.Panel1;

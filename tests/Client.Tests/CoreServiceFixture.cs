@@ -3,7 +3,6 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using CoreService;
 
@@ -15,7 +14,7 @@ namespace Client.Tests
     /// </summary>
     public class CoreServiceFixture : IDisposable
     {
-        private readonly ServiceHost _host;
+        private readonly CoreServiceHost _host;
 
         public CoreServiceFixture()
         {
@@ -34,7 +33,7 @@ namespace Client.Tests
 
         public void Dispose()
         {
-            _host.Close();
+            _host.Dispose();
         }
     }
 }
