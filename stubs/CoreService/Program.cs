@@ -4,6 +4,8 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
+using System.ServiceModel;
 using System.Threading;
 
 namespace CoreService
@@ -15,11 +17,11 @@ namespace CoreService
             string setting = args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["Port"];
             int port = string.IsNullOrWhiteSpace(setting) ? 8733 : int.Parse(setting);
             string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "store.json");
-            CoreServiceHost host = CoreServiceHost.Open(port, dataFile);
+            ServiceHost host = CoreServiceHost.Open(port, dataFile);
             Console.WriteLine("核心服务替身：{0}", dataFile);
-            foreach (Uri address in host.Addresses)
+            foreach (Type contract in host.Description.Endpoints[0].Contract.ContractType.GetInterfaces().OrderBy(p => p.Name))
             {
-                Console.WriteLine("  {0}", address);
+                Console.WriteLine("  {0}{1}", host.BaseAddresses[0], contract.Name);
             }
             new ManualResetEvent(false).WaitOne();
         }

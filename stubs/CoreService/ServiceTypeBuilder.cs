@@ -1,27 +1,33 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. This file builds, at start,
-// the one service class that implements every contract; each operation packs its arguments and hands them
-// to Dispatcher.Invoke, which does the work on the store.
+// one contract ICoreService deriving from every contract (hosted as one endpoint: Mono's WCF hands every request
+// on a port to the first endpoint of a host), and the one service class that implements them; each operation
+// packs its arguments and hands them to Dispatcher.Invoke, which does the work on the store.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.ServiceModel;
 
 namespace CoreService
 {
     internal static class ServiceTypeBuilder
     {
         /// <summary>
-        /// A class implementing every contract; operations[i] is the contract method whose implementation
-        /// calls Dispatcher.Invoke(i, args).
+        /// A class implementing every contract and the contract deriving from them all; operations[i] is the
+        /// contract method whose implementation calls Dispatcher.Invoke(i, args).
         /// </summary>
-        public static Type Build(Type[] contracts, out MethodInfo[] operations)
+        public static Type Build(Type[] contracts, out Type allContracts, out MethodInfo[] operations)
         {
             var ops = new List<MethodInfo>();
             var module = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("CoreService.Operations"), AssemblyBuilderAccess.Run)
                 .DefineDynamicModule("CoreService.Operations");
+            var all = module.DefineType("CoreService.Operations.ICoreService",
+                TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract, null, contracts);
+            all.SetCustomAttribute(new CustomAttributeBuilder(typeof(ServiceContractAttribute).GetConstructor(Type.EmptyTypes), new object[0]));
+            allContracts = all.CreateType();
             var type = module.DefineType("CoreService.Operations.CoreServiceImpl",
-                TypeAttributes.Public | TypeAttributes.Class | TypeAttributes.Sealed, typeof(object), contracts);
+                TypeAttributes.Public | TypeAttributes.Class | TypeAttributes.Sealed, typeof(object), contracts.Concat(new[] { allContracts }).ToArray());
             type.DefineDefaultConstructor(MethodAttributes.Public);
             MethodInfo invoke = typeof(Dispatcher).GetMethod("Invoke");
 

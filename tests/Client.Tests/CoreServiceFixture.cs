@@ -3,8 +3,13 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.ServiceModel;
 using System.ServiceModel.Configuration;
 using CoreService;
+using Xunit;
+
+// The client keeps its login token and the MEF container in statics: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Client.Tests
 {
@@ -14,7 +19,7 @@ namespace Client.Tests
     /// </summary>
     public class CoreServiceFixture : IDisposable
     {
-        private readonly CoreServiceHost _host;
+        private readonly ServiceHost _host;
 
         public CoreServiceFixture()
         {
@@ -33,7 +38,12 @@ namespace Client.Tests
 
         public void Dispose()
         {
-            _host.Dispose();
+            _host.Close();
         }
+    }
+
+    [CollectionDefinition("CoreService")]
+    public class CoreServiceCollection : ICollectionFixture<CoreServiceFixture>
+    {
     }
 }

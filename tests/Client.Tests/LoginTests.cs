@@ -14,7 +14,8 @@ namespace Client.Tests
     /// core service stand-in. Users of stubs/CoreService/data/store.json: zhangsan (ordinary), lisi (must
     /// reset his password), wangwu (locked).
     /// </summary>
-    public class LoginTests : IClassFixture<CoreServiceFixture>
+    [Collection("CoreService")]
+    public class LoginTests
     {
         [Fact]
         public void LoginSucceedsAndYieldsTheUsersMenus()
