@@ -1,7 +1,7 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. The operations CoreOperations
 // does not have get plain work on the store where the store has the entity type they answer or take:
 //   Get/Search/Query/Fetch… answering T or List<T>: the rows of table T matching the arguments whose names are
-//     columns of T (directly or as members of a condition object), of the caller's company, paged by
+//     (or end) columns of T (directly or as members of a condition object), of the caller's company, paged by
 //     pageIndex/pageSize;
 //   Add/Create…, Update/Edit/Modify/Rename… taking a T or List<T>: append, or replace the row of the same key;
 //   Delete<T>(…, key): remove the rows whose key column equals the argument of that name.
@@ -112,7 +112,8 @@ namespace CoreService
 
         /// <summary>
         /// The rows of the caller's company (when the type has CompanyId) whose columns equal the arguments
-        /// of the same name (for …Name columns: contain them); blank, zero and false arguments do not filter
+        /// of the same name, or of the one column ending in that name (for …Name columns: contain them);
+        /// blank, zero and false arguments do not filter
         /// </summary>
         private static IEnumerable<object> Filter(IEnumerable<object> rows, Type entity, LoginUser caller, ParameterInfo[] parameters, object[] args)
         {
@@ -140,7 +141,8 @@ namespace CoreService
             }
             foreach (KeyValuePair<string, object> criterion in criteria)
             {
-                PropertyInfo column = entity.GetProperty(criterion.Key, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                PropertyInfo column = entity.GetProperty(criterion.Key, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
+                    ?? Single(entity.GetProperties().Where(p => p.Name.EndsWith(criterion.Key, StringComparison.OrdinalIgnoreCase)));
                 string text = Text(criterion.Value);
                 if (column == null || IsEntity(column.PropertyType) || string.IsNullOrEmpty(text) || text == "0" || text == "False"
                     || criterion.Value is DateTime)
@@ -151,6 +153,12 @@ namespace CoreService
                 rows = rows.Where(p => contains ? (Text(column.GetValue(p)) ?? string.Empty).Contains(text) : Text(column.GetValue(p)) == text).ToList();
             }
             return rows;
+        }
+
+        private static PropertyInfo Single(IEnumerable<PropertyInfo> columns)
+        {
+            List<PropertyInfo> list = columns.ToList();
+            return list.Count == 1 ? list[0] : null;
         }
 
         private static object Argument(ParameterInfo[] parameters, object[] args, string name)
