@@ -30,6 +30,10 @@ namespace ObvaRia.Business.Entity.PageEntity
                 // FundList still passes.
                 return FundLites != null && FundLites.Count > 0 && FundLites.All(o=>o.FundList!=null);
             }
+            set
+            {
+                
+            }
         }
 
         public FundLiteModel()

@@ -220,16 +220,19 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 是否存在权限
         /// </summary>
+        [DataMember]
         public bool IsHavedPrivilage { get; set; }
 
         /// <summary>
         /// 是否需要进行产品权限校验
         /// </summary>
+        [DataMember]
         public bool IsNeedCheckProduct { get; set; }
 
         /// <summary>
         /// 用户具有权限的产品列表
         /// </summary>
+        [DataMember]
         public List<Product> ProductList { get; set; }
 
         /// <summary>
