@@ -176,18 +176,19 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem
+    public class EmptySpaceItem : LayoutControlItem
     {
         public EmptySpaceItem() { TextVisible = false; }
         public EmptySpaceItem(LayoutControlGroup parent) : this() { Parent = parent; }
     }
 
-    public class SimpleLabelItem : BaseLayoutItem
+    public class SimpleLabelItem : EmptySpaceItem
     {
+        public SimpleLabelItem() { TextVisible = true; }
         internal override bool CanGrow(bool vertical) { return !vertical && base.CanGrow(false); }
     }
 
-    public class SimpleSeparator : BaseLayoutItem
+    public class SimpleSeparator : EmptySpaceItem
     {
         public SimpleSeparator() { TextVisible = false; }
         internal override bool CanGrow(bool vertical) { return base.CanGrow(vertical) && (Width >= Height) != vertical; }
@@ -547,22 +548,6 @@ namespace DevExpress.XtraLayout
                 switch (i)
                 {
                     case LayoutControlGroup sub: PaintGroup(g, sub, false); break;
-                    case LayoutControlItem li:
-                        var inner = new Rectangle(li.Bounds.X + li.Padding.Left, li.Bounds.Y + li.Padding.Top, Math.Max(0, li.Bounds.Width - li.Padding.Width), Math.Max(0, li.Bounds.Height - li.Padding.Height));
-                        var tr = TextRect(li, inner, out var cr);
-                        if (tr.Width > 0)
-                        {
-                            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
-                            if (li.TextLocation != Locations.Top)
-                            {
-                                if (ap.TextOptions.VAlignment == VertAlignment.Top) { tr.Y = li.Control != null ? li.Control.Top + 2 : tr.Y; }
-                                else { flags |= TextFormatFlags.VerticalCenter; if (li.Control != null) { tr.Y = li.Control.Top; tr.Height = li.Control.Height; } }
-                            }
-                            if (ap.TextOptions.HAlignment == HorzAlignment.Far) flags |= TextFormatFlags.Right;
-                            else if (ap.TextOptions.HAlignment == HorzAlignment.Center) flags |= TextFormatFlags.HorizontalCenter;
-                            TextRenderer.DrawText(g, li.Text, font, tr, color, flags);
-                        }
-                        break;
                     case SimpleLabelItem sl:
                         if (sl.TextVisible)
                         {
@@ -579,6 +564,22 @@ namespace DevExpress.XtraLayout
                             var r = sep.Bounds;
                             if (r.Width >= r.Height) g.DrawLine(p, r.X, r.Y + r.Height / 2, r.Right, r.Y + r.Height / 2);
                             else g.DrawLine(p, r.X + r.Width / 2, r.Y, r.X + r.Width / 2, r.Bottom);
+                        }
+                        break;
+                    case LayoutControlItem li when li.Control != null:
+                        var inner = new Rectangle(li.Bounds.X + li.Padding.Left, li.Bounds.Y + li.Padding.Top, Math.Max(0, li.Bounds.Width - li.Padding.Width), Math.Max(0, li.Bounds.Height - li.Padding.Height));
+                        var tr = TextRect(li, inner, out var cr);
+                        if (tr.Width > 0)
+                        {
+                            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
+                            if (li.TextLocation != Locations.Top)
+                            {
+                                if (ap.TextOptions.VAlignment == VertAlignment.Top) { tr.Y = li.Control != null ? li.Control.Top + 2 : tr.Y; }
+                                else { flags |= TextFormatFlags.VerticalCenter; if (li.Control != null) { tr.Y = li.Control.Top; tr.Height = li.Control.Height; } }
+                            }
+                            if (ap.TextOptions.HAlignment == HorzAlignment.Far) flags |= TextFormatFlags.Right;
+                            else if (ap.TextOptions.HAlignment == HorzAlignment.Center) flags |= TextFormatFlags.HorizontalCenter;
+                            TextRenderer.DrawText(g, li.Text, font, tr, color, flags);
                         }
                         break;
                 }

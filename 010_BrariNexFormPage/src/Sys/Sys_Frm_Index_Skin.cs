@@ -6,10 +6,13 @@ using ObvaRia.Business.Entity.PageEntity;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.MainFormService;
 using BraleVo.LogManager;
+using BrariNex.UI.UICommon.BasicForm;
+using System.ComponentModel.Composition;
 
 namespace BrariNex.FormPage.Sys
 {
-    public partial class Sys_Frm_Index_Skin: XtraUserControl
+    [Export("Sys_Frm_Index_Skin", typeof(BaseForm))]
+    public partial class Sys_Frm_Index_Skin: BaseForm
     {
 
         /// <summary>
