@@ -134,15 +134,25 @@ namespace DevExpress.XtraEditors
             if (Appearance.HasBackColor && Appearance.BackColor == Color.Transparent) BackColor = Color.Transparent;
             FitHeight();
         }
+        private bool _fitting;
+        private int _fitWidth = -1;
+        private string _fitText;
+        /// <summary>Vertical mode: the height follows the text at the current width (once per width and text, so a parent that sets the height wins).</summary>
         private void FitHeight()
         {
-            if (_autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
-            var h = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
-            if (h != Height) Height = h;
+            if (_autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0 || _fitting || Width == _fitWidth && Text == _fitText) return;
+            _fitting = true;
+            try
+            {
+                _fitWidth = Width; _fitText = Text;
+                var h = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
+                if (h != Height) Height = h;
+            }
+            finally { _fitting = false; }
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); _fitWidth = -1; FitHeight(); }
     }
 
     public class LabelControlImageOptions
@@ -217,6 +227,47 @@ namespace DevExpress.XtraEditors
             Appearance.ApplyTo(this);
             if (Appearance.HasBackColor) UseVisualStyleBackColor = false;
             if (Appearance.Options.UseTextOptions) TextAlign = Appearance.Alignment(ContentAlignment.MiddleCenter);
+            Invalidate();
+        }
+
+        private bool _hot, _pressed;
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); _hot = true; Invalidate(); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); _hot = false; Invalidate(); }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); _pressed = e.Button == MouseButtons.Left; Invalidate(); }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); _pressed = false; Invalidate(); }
+
+        /// <summary>Drawn here (not by the plain button) so the text shows even when the button is lower than a line of the CJK font.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var g = e.Graphics;
+            var r = ClientRectangle;
+            var ap = !Enabled && AppearanceDisabled.HasBackColor ? AppearanceDisabled : _pressed && AppearancePressed.HasBackColor ? AppearancePressed : _hot && AppearanceHovered.HasBackColor ? AppearanceHovered : Appearance;
+            if (ap.HasBackColor && ap.BackColor != Color.Transparent)
+            {
+                using (var b = new SolidBrush(ap.BackColor)) g.FillRectangle(b, r);
+                using (var p = new Pen(Appearance.Options.UseBorderColor && !Appearance.BorderColor.IsEmpty ? Appearance.BorderColor : SystemColors.ControlDark)) g.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
+            }
+            else
+            {
+                if (Parent != null && (ap.HasBackColor || BackColor == Color.Transparent)) using (var b = new SolidBrush(Parent.BackColor)) g.FillRectangle(b, r);
+                ButtonRenderer.DrawButton(g, r, !Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Disabled : _pressed ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed : _hot ? System.Windows.Forms.VisualStyles.PushButtonState.Hot : System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+            }
+            var content = Rectangle.Inflate(r, -3, -2);
+            var img = ImageOptions.Image;
+            if (img != null)
+            {
+                var loc = ImageOptions.Location;
+                int x = loc == ImageLocation.MiddleCenter || loc == ImageLocation.TopCenter || loc == ImageLocation.BottomCenter ? content.X + (content.Width - img.Width) / 2
+                    : loc == ImageLocation.MiddleRight || loc == ImageLocation.TopRight || loc == ImageLocation.BottomRight ? content.Right - img.Width : content.X;
+                g.DrawImage(img, new Rectangle(x, content.Y + (content.Height - img.Height) / 2, img.Width, img.Height));
+                if (loc == ImageLocation.Default || loc == ImageLocation.MiddleLeft) content = new Rectangle(content.X + img.Width + 2, content.Y, Math.Max(0, content.Width - img.Width - 2), content.Height);
+                else if (loc == ImageLocation.MiddleRight) content.Width = Math.Max(0, content.Width - img.Width - 2);
+            }
+            var flags = TextFormatFlags.NoClipping | TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix;
+            var a = Appearance.TextOptions.HAlignment;
+            flags |= a == HorzAlignment.Near ? TextFormatFlags.Left : a == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter;
+            TextRenderer.DrawText(g, Text, ap.HasFont ? ap.Font : Font, content, !Enabled ? SystemColors.GrayText : ap.HasForeColor ? ap.ForeColor : ForeColor, flags);
+            if (Focused && ShowFocusCues && _allowFocus) ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -3, -3));
         }
         private static ContentAlignment ToAlign(ImageLocation l)
         {
