@@ -107,7 +107,9 @@ namespace CoreService
                 }
             }
 
-            return Results.Fail(resultType, string.Format("核心服务替身不提供此操作：{0}.{1}", operation.DeclaringType.Name, operation.Name));
+            string message = string.Format("核心服务替身不提供此操作：{0}.{1}", operation.DeclaringType.Name, operation.Name);
+            Console.WriteLine(message);
+            return Results.Fail(resultType, message);
         }
 
         /// <summary>

@@ -19,7 +19,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public GridBand OwnerBand { get; internal set; }
         public int RowIndex { get; set; }
-        public bool AutoFillDown { get; set; }
     }
 
     public class OptionsBand
@@ -29,7 +28,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowPress { get; set; } = true;
     }
 
     /// <summary>A header over a group of columns.</summary>
@@ -69,7 +67,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal GridBandCollection(BandedGridView view) { _view = view; }
         public GridBand this[int index] { get { return (GridBand)List[index]; } }
         public int Add(GridBand band) { band.View = _view; int i = List.Add(band); _view?.LayoutChanged(); return i; }
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
         public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
         internal IEnumerable<GridBand> Items { get { foreach (GridBand b in List) yield return b; } }
     }
@@ -151,13 +148,10 @@ namespace DevExpress.XtraEditors.TableLayout
     {
         public TableDefinitionLength Length { get; } = new TableDefinitionLength();
         public int PaddingLeft { get; set; }
-        public int PaddingRight { get; set; }
     }
     public class TableRowDefinition
     {
         public TableDefinitionLength Length { get; } = new TableDefinitionLength();
-        public int PaddingTop { get; set; }
-        public int PaddingBottom { get; set; }
     }
     public class TableSpan
     {
@@ -241,7 +235,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public AppearanceObject ItemPressed { get; } = new AppearanceObject();
         public AppearanceObject ItemSelected { get; } = new AppearanceObject();
         public AppearanceObject EmptySpace { get; } = new AppearanceObject();
-        public AppearanceObject GroupText { get; } = new AppearanceObject();
     }
 
     public class TileViewOptionsTiles
@@ -251,7 +244,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public bool HighlightFocusedTileOnGridLoad { get; set; }
         public HighlightFocusedTileStyle HighlightFocusedTileStyle { get; set; }
         public int IndentBetweenItems { get; set; } = 10;
-        public int IndentBetweenGroups { get; set; }
         public TileItemBorderVisibility ItemBorderVisibility { get; set; }
         public Padding ItemPadding { get; set; } = new Padding(6);
         public Size ItemSize { get; set; } = new Size(248, 120);
@@ -376,7 +368,7 @@ namespace DevExpress.XtraGrid.Views.Tile
             int x = inner.X, y = inner.Y, w = 0, hgt = 0;
             for (int i = 0; i < cw.Length; i++) { if (i < el.ColumnIndex) x += cw[i]; else if (i < el.ColumnIndex + colSpan) w += cw[i]; }
             for (int i = 0; i < rh.Length; i++) { if (i < el.RowIndex) y += rh[i]; else if (i < el.RowIndex + rowSpan) hgt += rh[i]; }
-            if (el.ColumnIndex < _view.TileColumns.Count) { var c = _view.TileColumns[el.ColumnIndex]; x += c.PaddingLeft; w -= c.PaddingLeft + c.PaddingRight; }
+            if (el.ColumnIndex < _view.TileColumns.Count) { var c = _view.TileColumns[el.ColumnIndex]; x += c.PaddingLeft; w -= c.PaddingLeft; }
             return new Rectangle(x, y, Math.Max(0, w), Math.Max(0, hgt));
         }
         private static void DrawImage(Graphics g, Image img, TileViewItemElement el, Rectangle cell)

@@ -38,9 +38,7 @@ namespace DevExpress.XtraEditors
         public XtraForm() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AllowFormSkin { get; set; }
         public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
         /// <summary>Without a close box the title bar shows no buttons.</summary>
         public bool CloseBox { get { return ControlBox; } set { ControlBox = value; } }
     }
@@ -70,11 +68,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public new BorderStyles BorderStyle { get { return _borderStyle; } set { _borderStyle = value; Invalidate(); } }
-        public Image ContentImage { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (ContentImage != null) e.Graphics.DrawImage(ContentImage, 0, 0);
             if (_borderStyle != BorderStyles.NoBorder)
                 using (var p = new Pen(Appearance.Options.UseBorderColor && !Appearance.BorderColor.IsEmpty ? Appearance.BorderColor : SystemColors.ControlDark))
                     e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
@@ -88,7 +84,6 @@ namespace DevExpress.XtraEditors
         public GroupControl() { AppearanceCaption.Changed += (s, e) => Invalidate(); Padding = new Padding(2, CaptionHeight, 2, 2); }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get { return _showCaption; } set { _showCaption = value; Padding = new Padding(2, value ? CaptionHeight : 2, 2, 2); Invalidate(); } }
-        public Locations CaptionLocation { get; set; }
         private int CaptionHeight { get { return Font.Height + 8; } }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
@@ -115,9 +110,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AllowHtmlString { get; set; }
         public object StyleController { get; set; }
-        public bool LineVisible { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public string ToolTip { get { return Tips.Shared.GetToolTip(this); } set { Tips.Set(this, value); } }
@@ -182,7 +175,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnMouseClick(e);
             var m = Href.Match(_markup);
-            HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = m.Success ? m.Groups[1].Value.Trim('"', ' ') : _markup, Text = base.Text, MouseArgs = e });
+            HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = m.Success ? m.Groups[1].Value.Trim('"', ' ') : _markup, Text = base.Text });
         }
     }
 
@@ -194,7 +187,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get { return _image; } set { _image = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public ImageLocation Location { get { return _location; } set { _location = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public ImageAlignToText ImageToTextAlignment { get; set; }
-        public object ImageList { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
 
@@ -360,7 +352,6 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar Properties { get { return (DevExpress.XtraEditors.Repository.RepositoryItemProgressBar)base.Properties; } }
         public int Position { get { return Convert.ToInt32(EditValue ?? 0); } set { EditValue = value; } }
         public void Increment(int value) { Position = Position + value; }
-        public void PerformStep() { Increment(Properties.Step); }
         protected internal override void OnPropertiesChanged()
         {
             _bar.Minimum = Properties.Minimum; _bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
@@ -537,7 +528,7 @@ namespace DevExpress.XtraEditors
     public class XtraOpenFileDialog : Component
     {
         private readonly OpenFileDialog _dialog = new OpenFileDialog();
-        public XtraOpenFileDialog() { _dialog.FileOk += (s, e) => FileOk?.Invoke(this, e); }
+        public XtraOpenFileDialog() { }
         public XtraOpenFileDialog(IContainer container) : this() { container?.Add(this); }
         public string Filter { get { return _dialog.Filter; } set { _dialog.Filter = value; } }
         public int FilterIndex { get { return _dialog.FilterIndex; } set { _dialog.FilterIndex = value; } }
@@ -545,11 +536,7 @@ namespace DevExpress.XtraEditors
         public string[] FileNames { get { return _dialog.FileNames; } }
         public string Title { get { return _dialog.Title; } set { _dialog.Title = value; } }
         public string InitialDirectory { get { return _dialog.InitialDirectory; } set { _dialog.InitialDirectory = value; } }
-        public bool Multiselect { get { return _dialog.Multiselect; } set { _dialog.Multiselect = value; } }
         public bool RestoreDirectory { get { return _dialog.RestoreDirectory; } set { _dialog.RestoreDirectory = value; } }
-        public bool CheckFileExists { get { return _dialog.CheckFileExists; } set { _dialog.CheckFileExists = value; } }
-        public string DefaultExt { get { return _dialog.DefaultExt; } set { _dialog.DefaultExt = value; } }
-        public event CancelEventHandler FileOk;
         public DialogResult ShowDialog() { return _dialog.ShowDialog(); }
         public DialogResult ShowDialog(IWin32Window owner) { return _dialog.ShowDialog(owner); }
         protected override void Dispose(bool disposing) { if (disposing) _dialog.Dispose(); base.Dispose(disposing); }
@@ -580,17 +567,12 @@ namespace DevExpress.XtraWaitForm
             _caption.Text = "Please Wait"; _description.Text = "Loading ...";
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
             AppearanceCaption.Changed += (s, e) => AppearanceCaption.ApplyTo(_caption);
-            AppearanceDescription.Changed += (s, e) => AppearanceDescription.ApplyTo(_description);
         }
         public string Caption { get { return _caption.Text; } set { _caption.Text = value; } }
         public string Description { get { return _description.Text; } set { _description.Text = value; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public bool ShowCaption { get { return _caption.Visible; } set { _caption.Visible = value; } }
-        public bool ShowDescription { get { return _description.Visible; } set { _description.Visible = value; } }
-        public int ImageHorzOffset { get; set; }
-        public int AnimationToTextDistance { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraBars.Docking2010
         public DocumentManager() { ViewCollection = new Views.BaseViewCollection(this); }
         public DocumentManager(IContainer container) : this() { container?.Add(this); }
         public Control ContainerControl { get { return _container; } set { _container = value; _view?.Attach(this); } }
-        public Form MdiParent { get { return _mdiParent; } set { _mdiParent = value; _view?.Attach(this); } }
         public Views.BaseView View
         {
             get { return _view; }
@@ -65,7 +64,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public object Tag { get; set; }
         public Image Image { get; set; }
         public bool IsVisible { get { return Page != null && Page.Visible; } }
-        public bool IsActive { get { return Page != null && Page.TabControl?.SelectedTabPage == Page; } }
     }
 
     public class DocumentCollection : IEnumerable<BaseDocument>, IEnumerable
@@ -111,11 +109,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public DocumentCollection Documents { get; } = new DocumentCollection();
         public IBaseViewController Controller { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean UseLoadingIndicator { get; set; }
-        public BaseDocument ActiveDocument { get { return _tabs.SelectedTabPage == null ? null : FindByPage(_tabs.SelectedTabPage); } }
+        public DefaultBoolean UseLoadingIndicator { get; set; } = DefaultBoolean.Default;
         public event DocumentEventHandler DocumentActivated;
-        public event DocumentEventHandler DocumentAdded;
-        public event DocumentEventHandler DocumentRemoved;
         public event DocumentCancelEventHandler DocumentClosing;
         public event DocumentEventHandler DocumentClosed;
         internal XtraTabControl Tabs { get { return _tabs; } }
@@ -132,12 +127,11 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
 
         private BaseDocument FindByPage(XtraTabPage page) { foreach (var d in Documents.List) if (d.Page == page) return d; return null; }
-        public BaseDocument GetDocument(Control control) { foreach (var d in Documents.List) if (d.Control == control) return d; return null; }
 
         /// <summary>Puts a control (or a form) on a new tab and activates it.</summary>
         public BaseDocument AddDocument(Control control)
         {
-            var existing = GetDocument(control);
+            BaseDocument existing = null; foreach (var doc in Documents.List) if (doc.Control == control) existing = doc;
             if (existing != null) return existing;
             var d = CreateDocument(control);
             if (control is Form f) { f.TopLevel = false; f.FormBorderStyle = FormBorderStyle.None; }
@@ -149,14 +143,12 @@ namespace DevExpress.XtraBars.Docking2010.Views
             _switching = true;
             try { _tabs.TabPages.Add(d.Page); } finally { _switching = false; }
             control.Visible = true;
-            DocumentAdded?.Invoke(this, new DocumentEventArgs(d));
             Activate(d);
             return d;
         }
         public BaseDocument AddDocument(Control control, string caption) { var d = AddDocument(control); d.Caption = caption; return d; }
         internal virtual BaseDocument CreateDocument(Control control) { return new BaseDocument(control); }
 
-        public void ActivateDocument(Control control) { var d = GetDocument(control); if (d != null) Activate(d); }
         internal bool Activate(BaseDocument d)
         {
             if (d?.Page == null) return false;
@@ -175,7 +167,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
             _tabs.TabPages.Remove(d.Page);
             d.Page.Controls.Remove(d.Control);
             d.Page.Dispose();
-            DocumentRemoved?.Invoke(this, new DocumentEventArgs(d));
             DocumentClosed?.Invoke(this, new DocumentEventArgs(d));
             if (!d.Control.IsDisposed) d.Control.Dispose();
             return true;
@@ -222,7 +213,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public bool AllowFloatOnDoubleClick { get; set; } = true;
         public bool ShowInDocumentSelector { get; set; } = true;
         public bool AllowClose { get; set; } = true;
-        public bool AllowActivate { get; set; } = true;
     }
 
     /// <summary>Documents on tabs; the page appearance colours the tab headers.</summary>
@@ -233,8 +223,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public TabbedViewPageAppearance AppearancePage { get; } = new TabbedViewPageAppearance();
         public DocumentGroupProperties DocumentGroupProperties { get; } = new DocumentGroupProperties();
         public DocumentProperties DocumentProperties { get; } = new DocumentProperties();
-        public DefaultBoolean UseDocumentSelector { get; set; }
-        public DefaultBoolean UseSnappingEmulation { get; set; }
+        public DefaultBoolean UseDocumentSelector { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean UseSnappingEmulation { get; set; } = DefaultBoolean.Default;
         internal override BaseDocument CreateDocument(Control control)
         {
             Copy(AppearancePage.Header, Tabs.AppearancePage.Header);

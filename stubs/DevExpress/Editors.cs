@@ -127,13 +127,9 @@ namespace DevExpress.XtraEditors
         }
 
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
-        public bool IsModified { get; set; }
-        public string ErrorText { get; set; }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
 
-        public virtual void Reset() { EditValue = null; }
-        public bool DoValidate() { return true; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -202,7 +198,7 @@ namespace DevExpress.XtraEditors
             object value = text;
             if (Properties.Mask.MaskType == Mask.MaskType.Numeric && decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) value = d;
             Syncing = true;
-            try { IsModified = true; SetEditValue(value); }
+            try { SetEditValue(value); }
             finally { Syncing = false; }
         }
         protected virtual void OnMaskBoxLeave() { }
@@ -237,9 +233,7 @@ namespace DevExpress.XtraEditors
             var p = Properties;
             MaskBox.ReadOnly = p.ReadOnly || IsTextReadOnly;
             MaskBox.PasswordChar = p.PasswordChar;
-            MaskBox.UseSystemPasswordChar = p.UseSystemPasswordChar;
             MaskBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
-            MaskBox.CharacterCasing = p.CharacterCasing;
             MaskBox.TabStop = p.AllowFocused;
             MaskBox.BackColor = p.Appearance.HasBackColor && p.Appearance.BackColor != Color.Transparent ? p.Appearance.BackColor : SystemColors.Window;
             if (p.Appearance.HasForeColor) MaskBox.ForeColor = p.Appearance.ForeColor;
@@ -292,7 +286,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
 
         public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
-        public event ButtonPressedEventHandler ButtonPressed { add { Properties.ButtonPressed += value; } remove { Properties.ButtonPressed -= value; } }
 
         internal override bool IsTextReadOnly { get { return Properties.TextEditStyle != TextEditStyles.Standard; } }
 
@@ -342,7 +335,6 @@ namespace DevExpress.XtraEditors
             return _arrow;
         }
 
-        public void PerformClick(EditorButton button) { OnEditorButtonClick(button); }
 
         internal int ButtonWidth(Button b)
         {
@@ -385,6 +377,7 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         private PopupBaseForm _popup;
+        private bool PopupOpen { get { return _popup != null && _popup.Visible; } }
         private DateTime _closedAt;
 
         public PopupBaseEdit()
@@ -394,7 +387,6 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
         internal override RepositoryItem CreateDefaultProperties() { return new RepositoryItemPopupBase(); }
-        public bool IsPopupOpen { get { return _popup != null && _popup.Visible; } }
         public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
         public event EventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
 
@@ -411,13 +403,13 @@ namespace DevExpress.XtraEditors
 
         private void TogglePopup()
         {
-            if (IsPopupOpen) ClosePopup();
+            if (PopupOpen) ClosePopup();
             else if ((DateTime.Now - _closedAt).TotalMilliseconds > 250) ShowPopup();
         }
 
         public void ShowPopup()
         {
-            if (IsPopupOpen || !IsHandleCreated) return;
+            if (PopupOpen || !IsHandleCreated) return;
             var content = CreatePopupContent(out int height);
             if (content == null) return;
             _popup = CreatePopupForm();
@@ -446,7 +438,6 @@ namespace DevExpress.XtraEditors
             if (MaskBox.Visible && MaskBox.CanFocus) MaskBox.Focus();
         }
 
-        public void CancelPopup() { ClosePopup(); }
     }
 
     /// <summary>A drop-down list of Properties.Items; the value is the chosen item.</summary>
@@ -466,14 +457,12 @@ namespace DevExpress.XtraEditors
         }
         public object SelectedItem { get { return SelectedIndex >= 0 ? EditValue : null; } set { EditValue = value; } }
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         protected override PopupBaseForm CreatePopupForm() { return new ComboBoxPopupListBoxForm(this); }
 
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
             int i = SelectedIndex;
             if (i != _lastIndex)
             {
@@ -490,7 +479,7 @@ namespace DevExpress.XtraEditors
             var list = new ListBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, IntegralHeight = false, Font = MaskBox.Font };
             foreach (var o in Properties.Items) list.Items.Add(o);
             list.SelectedIndex = SelectedIndex;
-            int rows = Math.Max(1, Math.Min(Properties.Items.Count, Math.Max(Properties.DropDownRows, 7)));
+            int rows = Math.Max(1, Math.Min(Properties.Items.Count, 7));
             height = rows * list.ItemHeight + 4;
             list.MouseClick += (s, e) => { int i = list.IndexFromPoint(e.Location); if (i >= 0) { ClosePopup(); SelectedIndex = i; } };
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { int i = list.SelectedIndex; ClosePopup(); SelectedIndex = i; } };
@@ -547,7 +536,7 @@ namespace DevExpress.XtraEditors
             view.RowActivated = h => Choose(view.GetRow(h));
             panel.Controls.Add(grid);
             panel.Controls.Add(find);
-            height = Math.Max(200, Properties.PopupFormSize.Height);
+            height = 200;
             if (Properties.PopupFormWidth > 0) Properties.PopupFormMinSize = new Size(Math.Max(Properties.PopupFormMinSize.Width, Properties.PopupFormWidth), Properties.PopupFormMinSize.Height);
             _find = find;
             return panel;
@@ -581,7 +570,7 @@ namespace DevExpress.XtraEditors
         }
         public DateTime? DateTimeOffset { get { return EditValue as DateTime?; } }
 
-        protected override void OnMaskBoxTextChanged() { IsModified = true; }
+        protected override void OnMaskBoxTextChanged() { }
         protected override void OnMaskBoxLeave() { ParseText(); }
         protected override string DisplayText(object value) { return value == null || value is DBNull ? "" : Properties.GetDisplayText(value); }
 
@@ -673,7 +662,7 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateDefaultProperties() { return new RepositoryItemTimeEdit(); }
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
         public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
-        protected override void OnMaskBoxTextChanged() { IsModified = true; }
+        protected override void OnMaskBoxTextChanged() { }
         protected override void OnMaskBoxLeave() { ParseText(); }
         protected override string DisplayText(object value) { return Properties.GetDisplayText(value); }
         private void ParseText()
@@ -736,16 +725,13 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateDefaultProperties() { return new RepositoryItemCheckEdit(); }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
         public bool Checked { get { return Properties.IsChecked(EditValue); } set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; } }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
             Properties.RaiseCheckedChanged(this);
             CheckedChanged?.Invoke(this, EventArgs.Empty);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void UpdateDisplay()
         {

@@ -43,8 +43,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         private BaseView _mainView;
         private object _dataSource;
@@ -74,7 +72,6 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         public BaseView MainView
         {
@@ -102,8 +99,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView FocusedView { get { return MainView; } set { } }
-        public BaseView DefaultView { get { return MainView; } }
 
         [AttributeProvider(typeof(IListSource))]
         public object DataSource
@@ -125,7 +120,6 @@ namespace DevExpress.XtraGrid
 
         public void BeginUpdate() { _update++; }
         public void EndUpdate() { if (--_update <= 0) { _update = 0; (MainView as ColumnView)?.RefreshData(); } }
-        public void ForceInitialize() { var v = MainView; }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
 
@@ -214,18 +208,14 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
     }
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
     }
 
     /// <summary>A column: shows the row's FieldName value under Caption at VisibleIndex (hidden when -1).</summary>
@@ -249,30 +239,22 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public string ToolTip { get; set; }
-        public string CustomizationCaption { get; set; }
         public string Caption { get { return _caption ?? _fieldName; } set { _caption = value; Changed(); } }
         public string FieldName { get { return _fieldName; } set { _fieldName = value ?? ""; View?.OnColumnFieldChanged(); } }
         public int Width { get { return _width; } set { _width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FixedStyle Fixed { get; set; }
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public bool ShowUnboundExpressionMenu { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public GridSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; } }
-        public int AbsoluteIndex { get { return View?.Columns.IndexOf(this) ?? -1; } }
-        public Type ColumnType { get { return View?.GetColumnType(this) ?? typeof(object); } }
         public RepositoryItem ColumnEdit { get { return _columnEdit; } set { _columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit { get { return _columnEdit; } }
         public ColumnSortOrder SortOrder { get { return _sortOrder; } set { _sortOrder = value; View?.RebuildRows(); } }
-        public int SortIndex { get { return _sortOrder == ColumnSortOrder.None ? -1 : 0; } set { } }
 
         /// <summary>Visible columns are ordered by VisibleIndex; setting one moves the column there.</summary>
         public int VisibleIndex
@@ -297,9 +279,6 @@ namespace DevExpress.XtraGrid.Columns
                 else VisibleIndex = View == null ? 0 : View.VisibleColumns.Count;
             }
         }
-        public string GetCaption() { return Caption; }
-        public string GetTextCaption() { return Caption; }
-        public void BestFit() { View?.BestFitColumn(this); }
         internal void Changed() { View?.LayoutChanged(); }
         internal void SetWidthQuiet(int width) { _width = width; }
         internal void SortOrderQuiet(ColumnSortOrder order) { _sortOrder = order; }
@@ -314,11 +293,7 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The column showing a field.</summary>
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
         public GridColumn ColumnByFieldName(string fieldName) { foreach (GridColumn c in List) if (c.FieldName == fieldName) return c; return null; }
-        public GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
         public int Add(GridColumn column) { return List.Add(column); }
-        public GridColumn AddField(string fieldName) { var c = _view.CreateColumn(); c.FieldName = fieldName; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddField(fieldName); c.Caption = caption; c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) if (!List.Contains(c)) List.Add(c); }
         public void Remove(GridColumn column) { List.Remove(column); }
         public int IndexOf(GridColumn column) { return List.IndexOf(column); }
@@ -375,7 +350,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; internal set; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; internal set; }
-        public bool IsForGroupRow { get { return false; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -398,7 +372,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; }
         public object CellValue { get; }
         public string DisplayText { get; set; }
-        public void DefaultDraw() { Painted = true; }
         internal bool Painted;
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
@@ -421,17 +394,15 @@ namespace DevExpress.XtraGrid.Views.Base
         void ISupportInitialize.BeginInit() { _init++; }
         void ISupportInitialize.EndInit() { if (--_init <= 0) { _init = 0; OnEndInit(); } }
         public virtual void BeginUpdate() { _update++; }
-        public virtual void EndUpdate() { if (--_update <= 0) { _update = 0; OnEndInit(); } }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); }
+        public virtual void EndUpdate() { if (--_update <= 0) { _update = 0; OnEndUpdate(); } }
         internal virtual void OnEndInit() { }
+        internal virtual void OnEndUpdate() { }
 
         /// <summary>The control that draws the view inside the GridControl.</summary>
         internal virtual Control Display { get { return null; } }
         internal virtual void OnDataSourceChanged() { }
         public virtual void Invalidate() { Display?.Invalidate(true); }
         public void Focus() { Display?.Focus(); }
-        public bool IsFocusedView { get { return Display != null && Display.ContainsFocus; } }
 
         public event EventHandler Click;
         public event EventHandler DoubleClick;
@@ -440,10 +411,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseMove;
         public event MouseEventHandler MouseWheel;
         public event KeyEventHandler KeyDown;
-        public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
         internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
         internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
@@ -451,10 +419,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
         internal void RaiseMouseWheel(MouseEventArgs e) { MouseWheel?.Invoke(this, e); }
         internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
-        internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
         internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
-        internal void RaiseGotFocus() { GotFocus?.Invoke(this, EventArgs.Empty); }
-        internal void RaiseLostFocus() { LostFocus?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>Forwards a plain control's input events as the view's own.</summary>
         internal void HookInput(Control c)
@@ -466,10 +431,7 @@ namespace DevExpress.XtraGrid.Views.Base
             c.MouseMove += (s, e) => RaiseMouseMove(DXMouseEventArgs.GetMouseArgs(e));
             c.MouseWheel += (s, e) => RaiseMouseWheel(DXMouseEventArgs.GetMouseArgs(e));
             c.KeyDown += (s, e) => RaiseKeyDown(e);
-            c.KeyUp += (s, e) => RaiseKeyUp(e);
             c.KeyPress += (s, e) => RaiseKeyPress(e);
-            c.GotFocus += (s, e) => RaiseGotFocus();
-            c.LostFocus += (s, e) => RaiseLostFocus();
         }
     }
 
@@ -480,15 +442,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get { return _editable; } set { _editable = value; Changed?.Invoke(); } }
         public bool ReadOnly { get { return _readOnly; } set { _readOnly = value; Changed?.Invoke(); } }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
-        public bool AllowPixelScrolling { get; set; }
-        public bool KeepFocusedRowOnUpdate { get; set; } = true;
         public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
     }
 
@@ -515,7 +469,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get; }
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
-        public GridColumn FocusedColumn { get; set; }
         internal virtual GridColumn CreateColumn() { return new GridColumn(); }
 
         /// <summary>The visible columns in VisibleIndex order.</summary>
@@ -551,7 +504,15 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (GridColumn c in Columns) if (c.RawVisibleIndex >= 0) cols.Add(c);
             cols.Sort((a, b) => a.RawVisibleIndex != b.RawVisibleIndex ? a.RawVisibleIndex.CompareTo(b.RawVisibleIndex) : Columns.IndexOf(a).CompareTo(Columns.IndexOf(b)));
             for (int i = 0; i < cols.Count; i++) cols[i].RawVisibleIndex = i;
+            OnLayoutChanged();
             OnDataSourceChanged();
+        }
+        internal override void OnEndUpdate()
+        {
+            if (SuppressEvents || IsUpdating) return;
+            NormalizeVisibleIndexes(null);
+            OnLayoutChanged();
+            RebuildRows();
         }
         internal void OnColumnsChanged() { if (!IsUpdating) { NormalizeVisibleIndexes(null); LayoutChanged(); } }
         internal void OnColumnFieldChanged() { LayoutChanged(); }
@@ -559,7 +520,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void LayoutChanged() { if (!IsUpdating) OnLayoutChanged(); }
         internal virtual void OnLayoutChanged() { }
         internal virtual void BestFitColumn(GridColumn column) { }
-        public void BestFitColumns() { foreach (var c in VisibleColumns) BestFitColumn(c); }
 
         // ---- data ----
         public object DataSource { get { return GridControl?.DataSource; } }
@@ -646,23 +606,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>Narrows the rows to those with a visible cell containing the text (the find panel, a SearchControl).</summary>
         public string FindFilterText { get { return _findFilterText; } set { _findFilterText = value ?? ""; RebuildRows(); } }
-        public void ApplyFindFilter(string text) { FindFilterText = text; }
 
         public int RowCount { get { return _rows.Length; } }
         public int DataRowCount { get { return _rows.Length; } }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < _rows.Length; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
-        public bool IsEmpty { get { return _rows.Length == 0; } }
-        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? _rows[rowHandle] : -1; }
-        public int GetRowHandle(int dataSourceIndex) { return Array.IndexOf(_rows, dataSourceIndex) is int h && h >= 0 ? h : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
 
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? _list[_rows[rowHandle]] : null; }
-        public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
         public object GetFocusedRow() { return GetRow(_focused); }
-        public DataRow GetFocusedDataRow() { return GetDataRow(_focused); }
 
         internal PropertyDescriptor FindProperty(object row, string field)
         {
@@ -722,11 +672,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             return FindProperty(row, fieldName)?.GetValue(row);
         }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(_focused, column); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(_focused, fieldName); }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return IsValidRowHandle(rowHandle) ? GetDisplayTextByIndex(_rows[rowHandle], column) : ""; }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName)); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(_focused, column); }
 
         /// <summary>The text of a cell: the column's format, else its editor's, then CustomColumnDisplayText.</summary>
         internal string GetDisplayTextByIndex(int listIndex, GridColumn column)
@@ -750,8 +697,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (!IsValidRowHandle(rowHandle) || column == null) return;
-            var changing = new CellValueChangedEventArgs(rowHandle, column, value);
-            CellValueChanging?.Invoke(this, changing);
             SetValueByIndex(_rows[rowHandle], column, value);
             RefreshRowCell(rowHandle, column);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
@@ -764,8 +709,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var p = FindProperty(row, fieldName);
             if (p != null && !p.IsReadOnly) { p.SetValue(row, ConvertTo(value, p.PropertyType)); RefreshRow(rowHandle); }
         }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(_focused, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(_focused, fieldName, value); }
 
         public virtual void RefreshRow(int rowHandle) { Invalidate(); }
         public virtual void RefreshRowCell(int rowHandle, GridColumn column) { Invalidate(); }
@@ -817,13 +760,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_notifier == null) RebuildRows();
             if (item != null) for (int h = 0; h < _rows.Length; h++) if (_list[_rows[h]] == item) { FocusedRowHandle = h; break; }
         }
-        public bool PostEditor() { return true; }
-        public void CloseEditor() { }
-        public bool UpdateCurrentRow() { return true; }
-        public void ShowEditor() { }
-        public void HideEditor() { }
-        public void ClearSorting() { foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None; }
-        public void ClearColumnsFilter() { FindFilterText = ""; }
 
         // ---- focus ----
         /// <summary>The focused row; FocusedRowChanged (and FocusedRowObjectChanged) follow a change.</summary>
@@ -862,11 +798,10 @@ namespace DevExpress.XtraGrid.Views.Base
         private static bool ControlHeld { get { return (Control.ModifierKeys & (Keys.Control | Keys.Shift)) != 0; } }
         internal virtual void OnFocusedRowShown(int handle) { }
         public void MoveFirst() { FocusedRowHandle = 0; }
+        internal void MoveBy(int delta) { if (RowCount > 0) FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, _focused + delta)); }
         public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { if (_focused + 1 < RowCount) FocusedRowHandle = _focused + 1; }
         public void MovePrev() { if (_focused > 0) FocusedRowHandle = _focused - 1; }
-        public void MoveBy(int delta) { if (RowCount > 0) FocusedRowHandle = Math.Max(0, Math.Min(RowCount - 1, _focused + delta)); }
-        public virtual void MakeRowVisible(int rowHandle) { }
 
         /// <summary>The built-in navigator buttons move the focus, add and remove rows.</summary>
         internal void NavigatorAction(NavigatorButtonBase b)
@@ -977,10 +912,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event SelectionChangedEventHandler SelectionChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
-        public event CancelEventHandler ShowingEditor;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel; }
     }
 
     public class CustomColumnDataEventArgs : EventArgs

@@ -28,30 +28,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         private AppearanceObject Make() { var a = new AppearanceObject(); a.Changed += (s, e) => Changed?.Invoke(this, e); return a; }
         public GridViewAppearances()
         {
-            HeaderPanel = Make(); Row = Make(); FocusedRow = Make(); SelectedRow = Make(); HideSelectionRow = Make(); EvenRow = Make(); OddRow = Make();
-            FooterPanel = Make(); Empty = Make(); GroupPanel = Make(); FocusedCell = Make(); HorzLine = Make(); VertLine = Make(); ViewCaption = Make();
-            GroupRow = Make(); Preview = Make(); RowSeparator = Make(); TopNewRow = Make(); DetailTip = Make(); ColumnFilterButton = Make(); BandPanel = Make();
+            HeaderPanel = Make(); Row = Make(); FocusedRow = Make(); SelectedRow = Make(); OddRow = Make();
+            FooterPanel = Make(); Empty = Make(); GroupPanel = Make(); FocusedCell = Make(); ViewCaption = Make();
         }
         public AppearanceObject HeaderPanel { get; }
         public AppearanceObject Row { get; }
         public AppearanceObject FocusedRow { get; }
         public AppearanceObject SelectedRow { get; }
-        public AppearanceObject HideSelectionRow { get; }
-        public AppearanceObject EvenRow { get; }
         public AppearanceObject OddRow { get; }
         public AppearanceObject FooterPanel { get; }
         public AppearanceObject Empty { get; }
         public AppearanceObject GroupPanel { get; }
         public AppearanceObject FocusedCell { get; }
-        public AppearanceObject HorzLine { get; }
-        public AppearanceObject VertLine { get; }
         public AppearanceObject ViewCaption { get; }
-        public AppearanceObject GroupRow { get; }
-        public AppearanceObject Preview { get; }
-        public AppearanceObject RowSeparator { get; }
-        public AppearanceObject TopNewRow { get; }
-        public AppearanceObject DetailTip { get; }
-        public AppearanceObject ColumnFilterButton { get; }
         public AppearanceObject BandPanel { get; }
     }
 
@@ -67,22 +56,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool RowAutoHeight { get { return _rowAutoHeight; } set { _rowAutoHeight = value; Changed?.Invoke(); } }
         public bool ShowBands { get { return _showBands; } set { _showBands = value; Changed?.Invoke(); } }
         public bool AllowCellMerge { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public DefaultBoolean ShowHorizontalLines { get; set; }
-        public DefaultBoolean ShowVerticalLines { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
         public bool ShowViewCaption { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowPreview { get; set; }
-        public bool AllowHtmlDrawHeaders { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public int BestFitMaxRowCount { get; set; } = -1;
-        public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowChildrenInGroupPanel { get; set; }
-        public bool ShowColumnBandsInCustomizationForm { get; set; } = true;
     }
-    public enum NewItemRowPosition { None, Top, Bottom }
 
     public class GridOptionsSelection
     {
@@ -92,12 +69,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool MultiSelect { get { return _multiSelect; } set { _multiSelect = value; Changed?.Invoke(); } }
         public GridMultiSelectMode MultiSelectMode { get { return _mode; } set { _mode = value; Changed?.Invoke(); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
-        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public bool UseIndicatorForSelection { get; set; } = true;
         /// <summary>A bool field of the rows that holds whether each row is selected (check-box selection).</summary>
         public string CheckBoxSelectorField { get { return _selectorField; } set { _selectorField = value ?? ""; Changed?.Invoke(); } }
         private string _selectorField = "";
@@ -106,45 +79,28 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsCustomization
     {
         public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
         public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowChangeColumnParent { get; set; }
     }
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
         public bool ShowGroupSortSummaryItems { get; set; } = true;
     }
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
-        public bool ShowDetailTabs { get; set; } = true;
-        public bool AllowZoomDetail { get; set; } = true;
     }
     public class GridOptionsClipboard
     {
-        public DefaultBoolean CopyColumnHeaders { get; set; }
-        public DefaultBoolean AllowCopy { get; set; }
+        public DefaultBoolean CopyColumnHeaders { get; set; } = DefaultBoolean.Default;
     }
     public class GridOptionsFind
     {
-        public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
     }
     public class GridOptionsPrint
     {
-        public bool AutoWidth { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
     }
 
     public class RowCellClickEventArgs : MouseEventArgs
@@ -172,7 +128,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -234,17 +189,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
-        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
-        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
         public int RowHeight { get; set; } = -1;
         public int IndicatorWidth { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
-        public int FooterPanelHeight { get; set; } = -1;
         public string GroupPanelText { get; set; }
-        public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
-        public int TopRowIndex { get { return _display?.TopRow ?? 0; } set { if (_display != null) _display.TopRow = value; } }
 
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
@@ -252,20 +200,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
         public event RowStyleEventHandler RowStyle;
-        public event RowCellStyleEventHandler RowCellStyle;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
 
         internal bool HasCustomDrawCell { get { return CustomDrawCell != null; } }
         internal bool HasCustomDrawEmpty { get { return CustomDrawEmptyForeground != null; } }
         internal bool HasCustomDrawIndicator { get { return CustomDrawRowIndicator != null; } }
-        internal bool HasRowStyle { get { return RowStyle != null || RowCellStyle != null; } }
+        internal bool HasRowStyle { get { return RowStyle != null; } }
         internal void RaiseRowCellClick(RowCellClickEventArgs e) { RowCellClick?.Invoke(this, e); }
         internal void RaiseRowClick(RowClickEventArgs e) { RowClick?.Invoke(this, e); }
         internal void RaiseCustomDrawCell(RowCellCustomDrawEventArgs e) { CustomDrawCell?.Invoke(this, e); }
         internal void RaiseCustomDrawRowIndicator(RowIndicatorCustomDrawEventArgs e) { CustomDrawRowIndicator?.Invoke(this, e); }
         internal void RaiseCustomDrawEmptyForeground(CustomDrawEventArgs e) { CustomDrawEmptyForeground?.Invoke(this, e); }
         internal void RaiseRowStyle(RowStyleEventArgs e) { RowStyle?.Invoke(this, e); }
-        internal void RaiseRowCellStyle(RowCellStyleEventArgs e) { RowCellStyle?.Invoke(this, e); }
 
         /// <summary>The editor of a cell: the column's, or the one CustomRowCellEdit gives the cell.</summary>
         internal RepositoryItem GetCellEdit(int rowHandle, GridColumn column)
@@ -301,14 +247,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void BestFitColumn(GridColumn column) { _display?.BestFit(column); }
         public override void RefreshRow(int rowHandle) { _display?.RefreshRow(rowHandle); }
         public override void RefreshRowCell(int rowHandle, GridColumn column) { _display?.RefreshCell(rowHandle, column); }
-        public override void MakeRowVisible(int rowHandle) { _display?.ShowFocusedRow(rowHandle); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         /// <summary>What lies at a point of the grid (in the grid control's coordinates).</summary>
         public GridHitInfo CalcHitInfo(Point pt) { return _display != null ? _display.HitTest(pt) : new GridHitInfo { View = this, HitPoint = pt }; }
         public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
-        public GridViewInfo GetViewInfo() { return new GridViewInfo(this); }
     }
 }
 
@@ -325,10 +267,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public Point HitPoint { get; internal set; }
         public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.CheckBoxSelector; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
-        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; } }
-        public bool InFooter { get { return HitTest == GridHitTest.Footer; } }
         public bool IsValid { get { return HitTest != GridHitTest.None; } }
     }
 
@@ -389,7 +328,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.ColumnHeaderMouseClick += OnHeaderClick;
             _grid.CellFormatting += OnCellFormatting;
             _grid.CellPainting += OnCellPainting;
-            _grid.CellBeginEdit += (s, e) => { if (!_view.RaiseShowingEditor()) e.Cancel = true; };
             _grid.CellValueChanged += OnCellValueChanged;
             _grid.DataError += (s, e) => { e.ThrowException = false; };
             _grid.Paint += OnGridPaint;
@@ -659,7 +597,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = _columns[e.ColumnIndex];
             var ap = new AppearanceObject();
             _view.RaiseRowStyle(new RowStyleEventArgs(e.RowIndex, ap));
-            if (c != null) _view.RaiseRowCellStyle(new RowCellStyleEventArgs(e.RowIndex, c, _view.GetRowCellValue(e.RowIndex, c), ap));
             if (ap.HasBackColor) e.CellStyle.BackColor = ap.BackColor;
             if (ap.HasForeColor) e.CellStyle.ForeColor = ap.ForeColor;
             if (ap.HasFont) e.CellStyle.Font = ap.Font;

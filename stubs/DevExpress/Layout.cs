@@ -121,7 +121,6 @@ namespace DevExpress.XtraLayout
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
-        public Utils.Padding Spacing { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public OptionsToolTip OptionsToolTip { get; } = new OptionsToolTip();
@@ -216,13 +215,11 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); AppearanceGroup.Changed += (s, e) => Changed(); Padding = new Utils.Padding(-1); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public LayoutMode LayoutMode { get; set; }
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public bool ExpandButtonVisible { get; set; }
-        public bool Expanded { get; set; } = true;
         public int Count { get { return Items.Count; } }
         public BaseLayoutItem this[int index] { get { return Items[index]; } }
         public void Clear() { Items.Clear(); }
@@ -276,8 +273,6 @@ namespace DevExpress.XtraLayout
             AddItem(item, baseItem, insertType);
             return item;
         }
-        public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); var ext = Extent(); g.Location = new Point(0, ext.Height); g.Size = new Size(ext.Width, 60); Items.Add(g); return g; }
-        public LayoutControlGroup AddGroup(string text) { var g = AddGroup(); g.Text = text; return g; }
 
         internal Size Extent()
         {
@@ -310,7 +305,6 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
-        public bool AllowCustomization { get; set; }
         public object StyleController { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ArrayList Items { get { var l = new ArrayList(); Collect(_root, l); return l; } }
@@ -320,13 +314,11 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() { if (--_update <= 0) { _update = 0; Relayout(); } }
         void ISupportInitialize.BeginInit() { BeginUpdate(); }
         void ISupportInitialize.EndInit() { EndUpdate(); }
-        public void BestFit() { Relayout(); }
 
         public LayoutControlItem AddItem(string text, Control control) { return Root.AddItem(text, control); }
         public LayoutControlItem AddItem() { return Root.AddItem(); }
         public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType) { return (baseItem?.Parent ?? Root).AddItem(item, baseItem, insertType); }
         public LayoutControlItem AddItem(string text, Control control, BaseLayoutItem baseItem, InsertType insertType) { return (baseItem?.Parent ?? Root).AddItem(text, control, baseItem, insertType); }
-        public LayoutControlGroup AddGroup() { return Root.AddGroup(); }
         public LayoutControlItem GetItemByControl(Control control)
         {
             foreach (var i in Items) if (i is LayoutControlItem li && li.Control == control) return li;
@@ -378,7 +370,7 @@ namespace DevExpress.XtraLayout
                 top = g.Size.Height - ext.Height - bottom;
             }
             else if (g.GroupBordersVisible) { side = 7; bottom = 7; top = CaptionHeight(g) + 4; }
-            else { side = g.EnableIndentsWithoutBorders == DefaultBoolean.True ? 10 : 0; top = bottom = side; }
+            else { side = g.EnableIndentsWithoutBorders == DefaultBoolean.True || g == _root && g.EnableIndentsWithoutBorders != DefaultBoolean.False ? 10 : 0; top = bottom = side; }
             return new Rectangle(r.X + side, r.Y + top, Math.Max(0, r.Width - 2 * side), Math.Max(0, r.Height - top - bottom));
         }
 
@@ -590,12 +582,7 @@ namespace DevExpress.XtraLayout
     public class LayoutAppearanceCollection
     {
         public AppearanceObject Control { get; } = new AppearanceObject();
-        public AppearanceObject ControlFocused { get; } = new AppearanceObject();
-        public AppearanceObject ControlReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject ControlDisabled { get; } = new AppearanceObject();
         internal Color ControlForeColor(Color dflt) { return dflt; }
     }
 }
 
-namespace DevExpress.XtraLayout.Helpers { internal class HelpersNamespace { } }
-namespace DevExpress.XtraLayout.Customization { internal class CustomizationNamespace { } }

@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors.Controls
         public Image Image { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
-        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>A button of a ButtonEdit (or of a button/hyperlink cell in a grid).</summary>
@@ -150,12 +150,6 @@ namespace DevExpress.XtraEditors.Mask
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
-        public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public bool BeepOnError { get; set; }
         public AutoCompleteType AutoComplete { get; set; }
     }
     public enum AutoCompleteType { Default, None, Strong, Optimistic }
@@ -236,8 +230,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get { return _nullValuePrompt; } set { _nullValuePrompt = value ?? ""; OnPropertiesChanged(); } }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
-        public bool UseSystemPasswordChar { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -255,11 +247,9 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get { return _textEditStyle; } set { _textEditStyle = value; OnPropertiesChanged(); } }
         public BorderStyles ButtonsStyle { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(sender, e);
             ButtonClick?.Invoke(sender, e);
         }
     }
@@ -269,7 +259,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override EditorButton CreateDefaultButton() { return null; }
         public override string EditorTypeName { get { return "HyperLinkEdit"; } }
         public string Caption { get; set; } = "";
-        public bool SingleClick { get; set; }
         public Color LinkColor { get; set; } = Color.Blue;
         public event EventHandler OpenLink;
         internal void RaiseOpenLink(object sender) { OpenLink?.Invoke(sender, EventArgs.Empty); }
@@ -279,8 +268,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override EditorButton CreateDefaultButton() { return new EditorButton(ButtonPredefines.Combo); }
         public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
         public event EventHandler Popup;
         public event EventHandler Closed;
         internal void RaisePopup(object sender) { Popup?.Invoke(sender, EventArgs.Empty); }
@@ -292,7 +279,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemComboBox() { Items.Changed += (s, e) => OnPropertiesChanged(); }
         public override string EditorTypeName { get { return "ComboBoxEdit"; } }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
         public bool AutoComplete { get; set; } = true;
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
@@ -307,13 +293,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "DateEdit"; } }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public DefaultBoolean AllowNullInput { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
 
         /// <summary>The format the date shows in: DisplayFormat, else the mask, else the culture's short date.</summary>
         internal string DateFormat
@@ -336,7 +318,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "TimeEdit"; } }
         protected override EditorButton CreateDefaultButton() { return null; }
-        public DefaultBoolean AllowNullInput { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         internal string TimeFormat
         {
             get
@@ -360,7 +342,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName { get { return "MemoEdit"; } }
         public ScrollBars ScrollBars { get { return _scrollBars; } set { _scrollBars = value; OnPropertiesChanged(); } }
         public bool WordWrap { get; set; } = true;
-        public bool AcceptsReturn { get; set; } = true;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -370,8 +351,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return _caption; } set { _caption = value; OnPropertiesChanged(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public VertAlignment GlyphVerticalAlignment { get; set; }
         public event EventHandler CheckedChanged;
@@ -403,7 +382,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get { return _sizeMode; } set { _sizeMode = value; OnPropertiesChanged(); } }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -416,8 +394,6 @@ namespace DevExpress.XtraEditors.Repository
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
-        public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
     }
 
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -466,7 +442,6 @@ namespace DevExpress.XtraEditors.Repository
         public PopupFilterMode PopupFilterMode { get { return _filterMode; } set { _filterMode = value; } }
         private PopupFilterMode _filterMode;
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowAddNewButton { get; set; }
         public ValueExpression ValueExpression { get; set; }
     }
 
@@ -476,9 +451,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override EditorButton CreateDefaultButton() { return null; }
         public override string EditorTypeName { get { return "SearchControl"; } }
-        public bool ShowSearchButton { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;
-        public int FindDelay { get; set; } = 1000;
     }
 
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Clear) { } }
@@ -593,13 +566,13 @@ namespace DevExpress.XtraEditors.Popup
     /// <summary>The drop-down of a popup editor: a borderless form holding the popup's content.</summary>
     public class PopupBaseForm : Form
     {
+        private readonly DevExpress.XtraEditors.PopupBaseEdit OwnerEdit;
         public PopupBaseForm(DevExpress.XtraEditors.PopupBaseEdit ownerEdit)
         {
             OwnerEdit = ownerEdit;
             FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; TopMost = true;
             KeyPreview = true;
         }
-        public DevExpress.XtraEditors.PopupBaseEdit OwnerEdit { get; }
         protected override bool ShowWithoutActivation { get { return false; } }
         protected override void OnDeactivate(EventArgs e) { base.OnDeactivate(e); OwnerEdit?.ClosePopup(); }
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (e.KeyCode == Keys.Escape) OwnerEdit?.ClosePopup(); }

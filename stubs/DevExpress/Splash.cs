@@ -40,7 +40,6 @@ namespace DevExpress.XtraSplashScreen
         /// <summary>The manager of the form now open (so callers can close it).</summary>
         public static SplashScreenManager Default { get; private set; }
         public bool IsSplashFormVisible { get { return _open != null && !_open.IsDisposed && _open.Visible; } }
-        public int ClosingDelay { get; set; }
 
         public static void ShowForm(Type type) { ShowForm(null, type, true, true, true); }
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) { ShowForm(parentForm, type, useFadeIn, useFadeOut, true); }
@@ -83,8 +82,6 @@ namespace DevExpress.XtraSplashScreen
 
         public void ShowWaitForm() { ShowForm(_parent, _type ?? typeof(DevExpress.XtraWaitForm.WaitForm), true, true, false); Default = this; }
         public void CloseWaitForm() { CloseForm(false); }
-        public void SetWaitFormCaption(string caption) { (_open as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption); }
-        public void SetWaitFormDescription(string description) { (_open as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); }
         public void SendCommand(Enum cmd, object arg)
         {
             if (_open is DevExpress.XtraWaitForm.WaitForm w) w.ProcessCommand(cmd, arg);

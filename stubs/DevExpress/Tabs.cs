@@ -58,8 +58,7 @@ namespace DevExpress.XtraTab
         public PageAppearance Appearance { get; } = new PageAppearance();
         public bool PageVisible { get { return _pageVisible; } set { _pageVisible = value; TabControl?.OnPagesChanged(); } }
         public bool PageEnabled { get { return _pageEnabled; } set { _pageEnabled = value; TabControl?.Invalidate(); } }
-        public DefaultBoolean ShowCloseButton { get; set; }
-        public string Tooltip { get; set; }
+        public DefaultBoolean ShowCloseButton { get; set; } = DefaultBoolean.Default;
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public TabPageImageOptions ImageOptions { get; } = new TabPageImageOptions();
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
@@ -107,17 +106,13 @@ namespace DevExpress.XtraTab
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public TabHeaderLocation HeaderLocation { get; set; }
         public TabOrientation HeaderOrientation { get; set; }
-        public DefaultBoolean ShowToolTips { get; set; }
-        public DefaultBoolean MultiLine { get; set; }
+        public DefaultBoolean ShowToolTips { get; set; } = DefaultBoolean.Default;
         public int TabPageWidth { get; set; }
-        public string PaintStyleName { get; set; }
         public DefaultBoolean ShowTabHeader { get { return _showTabHeader; } set { _showTabHeader = value; PerformLayout(); Invalidate(); } }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
         public event EventHandler CloseButtonClick;
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { if (_selected == null) SelectFirstVisible(); }
@@ -128,9 +123,6 @@ namespace DevExpress.XtraTab
             set
             {
                 if (value == _selected || value != null && !TabPages.Contains(value)) return;
-                var args = new TabPageChangingEventArgs(_selected, value);
-                SelectedPageChanging?.Invoke(this, args);
-                if (args.Cancel) return;
                 var prev = _selected;
                 _selected = value;
                 foreach (var p in TabPages) p.Visible = p == value;
@@ -266,7 +258,6 @@ namespace DevExpress.XtraTab
             if (i != _hot)
             {
                 _hot = i; Invalidate();
-                _tip.SetToolTip(this, i >= 0 ? TabPages[i].Tooltip : null);
             }
         }
         protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); if (_hot >= 0) { _hot = -1; Invalidate(); } }
@@ -308,7 +299,6 @@ namespace DevExpress.XtraBars.Navigation
         private string _caption = "";
         public NavigationPageBase() { Visible = false; }
         public string Caption { get { return _caption; } set { _caption = value ?? ""; Parent?.Invalidate(); } }
-        public string PageText { get { return Caption; } set { Caption = value; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Image Image { get; set; }
         public Padding BackgroundPadding { get; set; }
@@ -342,7 +332,7 @@ namespace DevExpress.XtraBars.Navigation
         public ButtonAppearances AppearanceButton { get; } = new ButtonAppearances();
         public Padding BackgroundPadding { get; set; }
         public Size RegularSize { get; set; }
-        public DefaultBoolean AllowCollapse { get; set; }
+        public DefaultBoolean AllowCollapse { get; set; } = DefaultBoolean.Default;
         public event SelectedPageChangedEventHandler SelectedPageChanged;
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { if (_selected == null && Pages.Count > 0) SelectedPage = Pages[0]; }
@@ -360,7 +350,6 @@ namespace DevExpress.XtraBars.Navigation
                 SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
             }
         }
-        public int SelectedPageIndex { get { return _selected == null ? -1 : Pages.IndexOf(_selected); } set { SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; } }
 
         internal void OnPageAdded(NavigationPageBase page)
         {

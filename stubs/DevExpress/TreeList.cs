@@ -25,9 +25,8 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public DefaultBoolean AllowMerge { get; set; }
+        public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
         public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class TreeListColumn : Component
@@ -87,9 +86,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool Expanded { get; set; }
         public int Level { get { int l = 0; for (var p = ParentNode; p != null; p = p.ParentNode) l++; return l; } }
         public bool HasChildren { get { return Nodes.Count > 0; } }
-        public TreeListNode RootNode { get { var n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
         public bool Selected { get { return TreeList.Selection.Contains(this); } set { TreeList.SetSelected(this, value); } }
-        public bool Focused { get { return TreeList.FocusedNode == this; } }
         public bool Checked { get { return _checkState == CheckState.Checked; } set { TreeList.SetNodeCheckState(this, value ? CheckState.Checked : CheckState.Unchecked, true); } }
         public CheckState CheckState { get { return _checkState; } set { TreeList.SetNodeCheckState(this, value, true); } }
         internal void SetCheckStateQuiet(CheckState state) { _checkState = state; }
@@ -117,8 +114,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode { get; }
         public int Count { get { return _list.Count; } }
         public TreeListNode this[int index] { get { return _list[index]; } }
-        public TreeListNode FirstNode { get { return _list.Count > 0 ? _list[0] : null; } }
-        public TreeListNode LastNode { get { return _list.Count > 0 ? _list[_list.Count - 1] : null; } }
         internal void Add(TreeListNode node) { _list.Add(node); }
         internal void Clear() { _list.Clear(); }
         public int IndexOf(TreeListNode node) { return _list.IndexOf(node); }
@@ -171,22 +166,15 @@ namespace DevExpress.XtraTreeList
         public bool ShowCheckBoxes { get { return _showCheckBoxes; } set { _showCheckBoxes = value; Changed?.Invoke(); } }
         public bool ShowIndicator { get { return _showIndicator; } set { _showIndicator = value; Changed?.Invoke(); } }
         public bool ShowColumns { get { return _showColumns; } set { _showColumns = value; Changed?.Invoke(); } }
-        public DefaultBoolean ShowHierarchyIndentationLines { get; set; }
+        public DefaultBoolean ShowHierarchyIndentationLines { get; set; } = DefaultBoolean.Default;
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
         public bool AutoWidth { get; set; } = true;
-        public bool ShowButtons { get; set; } = true;
     }
     public class TreeListOptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowRecursiveNodeChecking { get; set; }
-        public bool AllowIndeterminateCheckState { get; set; }
-        public bool PopulateServiceColumns { get; set; }
-        public bool EnableFiltering { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
     }
     public class TreeListOptionsSelection
@@ -195,8 +183,6 @@ namespace DevExpress.XtraTreeList
         private bool _multiSelect;
         public bool MultiSelect { get { return _multiSelect; } set { _multiSelect = value; Changed?.Invoke(); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool InvertSelection { get; set; }
     }
 
     public class TreeListMultiSelection : IEnumerable<TreeListNode>, IEnumerable
@@ -263,12 +249,9 @@ namespace DevExpress.XtraTreeList
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
         public string CheckBoxFieldName { get; set; } = "";
-        public object RootValue { get; set; } = 0;
         public string DataMember { get; set; } = "";
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event BeforeFocusNodeEventHandler BeforeFocusNode;
-        public event NodeEventHandler AfterCheckNode;
-        public event CheckNodeEventHandler BeforeCheckNode;
         public event EventHandler SelectionChanged;
 
         void ISupportInitialize.BeginInit() { _init++; }
@@ -322,7 +305,7 @@ namespace DevExpress.XtraTreeList
                 if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             }
             RefreshRows();
-            var first = Nodes.FirstNode;
+            var first = Nodes.Count > 0 ? Nodes[0] : null;
             if (first != null) SetFocusedNode(first);
             else if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, null));
         }
@@ -351,7 +334,6 @@ namespace DevExpress.XtraTreeList
 
         public object GetDataRecordByNode(TreeListNode node) { return node?.Row; }
         public TreeListNode FocusedNode { get { return _focused; } set { SetFocusedNode(value); } }
-        public TreeListColumn FocusedColumn { get; set; }
         public TreeListNode FindNodeByKeyID(object keyID)
         {
             foreach (var n in AllNodes()) if (Equals(Convert.ToString(GetRowValue(n.Row, KeyFieldName)), Convert.ToString(keyID))) return n;
@@ -362,7 +344,6 @@ namespace DevExpress.XtraTreeList
             foreach (var n in AllNodes()) if (Equals(Convert.ToString(GetRowValue(n.Row, fieldName)), Convert.ToString(value))) return n;
             return null;
         }
-        public List<TreeListNode> GetNodeList() { return AllNodes(); }
         private List<TreeListNode> AllNodes()
         {
             var l = new List<TreeListNode>();
@@ -371,10 +352,6 @@ namespace DevExpress.XtraTreeList
             return l;
         }
         public void ExpandAll() { foreach (var n in AllNodes()) n.Expanded = true; RefreshRows(); }
-        public void CollapseAll() { foreach (var n in AllNodes()) n.Expanded = false; RefreshRows(); }
-        public void CheckAll() { foreach (var n in AllNodes()) SetNodeCheckState(n, CheckState.Checked, false); RefreshRows(); }
-        public void UncheckAll() { foreach (var n in AllNodes()) SetNodeCheckState(n, CheckState.Unchecked, false); RefreshRows(); }
-        public void BestFitColumns() { _grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
         public void SetFocusedNode(TreeListNode node)
         {
             if (node == _focused) return;
@@ -402,10 +379,6 @@ namespace DevExpress.XtraTreeList
         {
             if (raise)
             {
-                var before = new CheckNodeEventArgs(node, node.CheckState, state);
-                BeforeCheckNode?.Invoke(this, before);
-                if (!before.CanCheck) return;
-                state = before.State;
             }
             Apply(node, state);
             if (OptionsBehavior.AllowRecursiveNodeChecking)
@@ -414,7 +387,7 @@ namespace DevExpress.XtraTreeList
                 Down(node);
                 UpdateParents(node, true);
             }
-            if (raise) { RefreshCheckCells(); AfterCheckNode?.Invoke(this, new NodeEventArgs(node)); }
+            if (raise) RefreshCheckCells();
         }
         /// <summary>A parent is checked when all its children are, partly when some are.</summary>
         private void UpdateParents(TreeListNode node, bool store)

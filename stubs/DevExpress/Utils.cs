@@ -138,7 +138,6 @@ namespace DevExpress.Utils
     {
         public string Link { get; set; }
         public string Text { get; set; }
-        public MouseEventArgs MouseArgs { get; set; }
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
@@ -157,7 +156,6 @@ namespace DevExpress.Utils
             var p = form.PointToClient(Control.MousePosition);
             _tip.Show(toolTip, form, p.X, p.Y + 20, 3000);
         }
-        public void HideHint() { if (Form.ActiveForm != null) _tip.Hide(Form.ActiveForm); }
         protected override void Dispose(bool disposing) { if (disposing) _tip.Dispose(); base.Dispose(disposing); }
     }
 }
@@ -189,8 +187,7 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public string SkinName { get; private set; } = "";
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
+        public void SetSkinStyle(string skinName) { }
     }
 }
 
