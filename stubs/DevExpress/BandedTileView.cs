@@ -129,10 +129,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid.Drawing
 
 namespace DevExpress.XtraEditors
 {
-    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
-    public enum TileItemImageScaleMode { Default, NoScale, Stretch, StretchHorizontal, StretchVertical, ZoomInside, ZoomOutside, Squeeze }
+    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum TileItemImageScaleMode { Default, Stretch, Squeeze }
     public enum TileItemBorderVisibility { Auto, Always, Never }
-    public enum TileControlScrollMode { Default, None, ScrollButtons, ScrollBar, Touch }
+    public enum TileControlScrollMode { Default, None, ScrollBar }
 }
 
 namespace DevExpress.XtraEditors.TableLayout

@@ -13,12 +13,11 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { None, LeftCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomRight }
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
     public enum NavigatorButtonType { Custom, First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
-    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+    public enum NavigatorButtonsTextLocation { None, Center, End }
 
     [AttributeUsage(AttributeTargets.All)]
     public class DXCategoryAttribute : CategoryAttribute
@@ -298,7 +297,6 @@ namespace DevExpress.XtraEditors
         private readonly SplitGroupPanel _panel1 = new SplitGroupPanel(), _panel2 = new SplitGroupPanel();
         private int _position = -1;
         private SplitFixedPanel _fixedPanel = SplitFixedPanel.Panel1;
-        private SplitPanelVisibility _visibility;
 
         public SplitContainerControl()
         {
@@ -321,11 +319,6 @@ namespace DevExpress.XtraEditors
             set { _fixedPanel = value; base.FixedPanel = value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 : System.Windows.Forms.FixedPanel.None; ApplyPosition(); }
         }
         public int SplitterPosition { get { return _position; } set { _position = value; ApplyPosition(); } }
-        public SplitPanelVisibility PanelVisibility
-        {
-            get { return _visibility; }
-            set { _visibility = value; Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
-        }
         private int Extent { get { return Orientation == Orientation.Vertical ? Width : Height; } }
         private int PanelSize(int n) { var p = n == 1 ? (Control)base.Panel1 : base.Panel2; return Orientation == Orientation.Vertical ? p.Width : p.Height; }
         private bool _applying;

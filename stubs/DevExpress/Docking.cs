@@ -1,5 +1,5 @@
 // Stand-in for DevExpress WinForms (XtraBars.Docking2010: DocumentManager with a TabbedView): the view puts a
-// tab control into the manager's container (or MDI parent form); each document is a tab page holding a control
+// tab control into the manager's container; each document is a tab page holding a control
 // (a form is shown inside it). Activating a tab raises DocumentActivated; its close glyph or Controller.Close
 // raises DocumentClosing (cancelable) and DocumentClosed. Appearance settings are kept.
 using System;
@@ -13,12 +13,11 @@ using DevExpress.XtraTab;
 
 namespace DevExpress.XtraBars.Docking2010
 {
-    /// <summary>Hosts the documents of its View in ContainerControl (or MdiParent).</summary>
+    /// <summary>Hosts the documents of its View in ContainerControl.</summary>
     public class DocumentManager : Component, ISupportInitialize
     {
         private Views.BaseView _view;
         private Control _container;
-        private Form _mdiParent;
         public DocumentManager() { ViewCollection = new Views.BaseViewCollection(this); }
         public DocumentManager(IContainer container) : this() { container?.Add(this); }
         public Control ContainerControl { get { return _container; } set { _container = value; _view?.Attach(this); } }
@@ -29,7 +28,7 @@ namespace DevExpress.XtraBars.Docking2010
         }
         public Views.BaseViewCollection ViewCollection { get; }
         public object MenuManager { get; set; }
-        internal Control Host { get { return (Control)_mdiParent ?? _container; } }
+        internal Control Host { get { return _container; } }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { _view?.Attach(this); }
     }
@@ -81,7 +80,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
     {
         bool Close(BaseDocument document);
         bool Activate(BaseDocument document);
-        void CloseAll();
     }
 
     /// <summary>Shows the documents as tabs of a tab control filling the manager's container.</summary>
@@ -178,7 +176,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
             public ViewController(BaseView view) { _view = view; }
             public bool Close(BaseDocument document) { return _view.Close(document); }
             public bool Activate(BaseDocument document) { return _view.Activate(document); }
-            public void CloseAll() { foreach (var d in _view.Documents.ToArray()) _view.Close(d); }
         }
     }
 
@@ -206,13 +203,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public AppearanceObject HeaderSelected { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
-    public class DocumentGroupProperties { public bool ShowDocumentSelectorButton { get; set; } = true; public bool ShowTabHeader { get; set; } = true; }
+    public class DocumentGroupProperties { public bool ShowDocumentSelectorButton { get; set; } = true; }
     public class DocumentProperties
     {
         public bool AllowFloat { get; set; } = true;
         public bool AllowFloatOnDoubleClick { get; set; } = true;
         public bool ShowInDocumentSelector { get; set; } = true;
-        public bool AllowClose { get; set; } = true;
     }
 
     /// <summary>Documents on tabs; the page appearance colours the tab headers.</summary>
@@ -231,7 +227,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             Copy(AppearancePage.HeaderActive, Tabs.AppearancePage.HeaderActive);
             Copy(AppearancePage.HeaderHotTracked, Tabs.AppearancePage.HeaderHotTracked);
             if (Appearance.HasBackColor) Tabs.BackColor = Appearance.BackColor;
-            Tabs.ClosePageButtonShowMode = DocumentProperties.AllowClose ? ClosePageButtonShowMode.InAllTabPageHeaders : ClosePageButtonShowMode.Default;
+            
             return new Document(control);
         }
         private static void Copy(AppearanceObject from, AppearanceObject to)

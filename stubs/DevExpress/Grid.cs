@@ -213,10 +213,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public bool TabStop { get; set; } = true;
     }
-    public class OptionsColumnFilter
-    {
-        public bool AllowFilter { get; set; } = true;
-    }
 
     /// <summary>A column: shows the row's FieldName value under Caption at VisibleIndex (hidden when -1).</summary>
     public class GridColumn : Component
@@ -226,7 +222,7 @@ namespace DevExpress.XtraGrid.Columns
         private bool _setVisibleIndex;
         private RepositoryItem _columnEdit;
         private ColumnSortOrder _sortOrder;
-        internal long Stamp;
+        internal long Stamp { get; set; }
         private static long _stamps;
 
         public GridColumn()
@@ -317,7 +313,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowAlways }
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
@@ -335,14 +331,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedRowObjectChangedEventHandler(object sender, FocusedRowObjectChangedEventArgs e);
 
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object Value { get; }
-    }
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
@@ -634,9 +622,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var p = FindProperty(row, column.FieldName);
             if (p != null && column.UnboundType == UnboundColumnType.Bound) return p.GetValue(row);
             if (row != null && _unbound.TryGetValue(row, out var d) && d.TryGetValue(column, out var v)) return v;
-            var e = new CustomColumnDataEventArgs(column, listIndex, row, true);
-            CustomUnboundColumnData?.Invoke(this, e);
-            return e.Value;
+            return null;
         }
         private void SetValueByIndex(int listIndex, GridColumn column, object value)
         {
@@ -651,7 +637,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null) return;
             if (!_unbound.TryGetValue(row, out var d)) _unbound[row] = d = new Dictionary<GridColumn, object>();
             d[column] = value;
-            CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, row, false) { Value = value });
         }
         internal static object ConvertTo(object value, Type type)
         {
@@ -699,7 +684,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(rowHandle) || column == null) return;
             SetValueByIndex(_rows[rowHandle], column, value);
             RefreshRowCell(rowHandle, column);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
@@ -737,14 +721,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!IsValidRowHandle(rowHandle) || _list.IsReadOnly || _list.IsFixedSize) return;
             _list.RemoveAt(_rows[rowHandle]);
-            if (_notifier == null) RebuildRows();
-        }
-        public void DeleteSelectedRows()
-        {
-            var rows = GetSelectedRows();
-            var items = new List<object>();
-            foreach (var h in rows) items.Add(GetRow(h));
-            foreach (var o in items) _list?.Remove(o);
             if (_notifier == null) RebuildRows();
         }
         public void AddNewRow()
@@ -869,13 +845,6 @@ namespace DevExpress.XtraGrid.Views.Base
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Remove, rowHandle));
         }
-        public void SelectRange(int startRowHandle, int endRowHandle)
-        {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) if (IsValidRowHandle(h)) _selected.Add(h);
-            StoreSelection();
-            OnSelectionShown();
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
-        }
         public void SelectAll()
         {
             if (!OptionsMultiSelect) return;
@@ -911,21 +880,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
         public event SelectionChangedEventHandler SelectionChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event CellValueChangedEventHandler CellValueChanged;
-        public event CustomColumnDataEventHandler CustomUnboundColumnData;
     }
 
-    public class CustomColumnDataEventArgs : EventArgs
-    {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, bool isGetData) { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; IsGetData = isGetData; }
-        public GridColumn Column { get; }
-        public int ListSourceRowIndex { get; }
-        public object Row { get; }
-        public bool IsGetData { get; }
-        public bool IsSetData { get { return !IsGetData; } }
-        public object Value { get; set; }
-    }
-    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
     public class BaseViewPainter { public BaseViewPainter(BaseView view) { View = view; } public BaseView View { get; } }
 }

@@ -17,10 +17,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
-    public enum ScrollVisibility { Never, Always, Auto }
-    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
+    public enum GridEditingMode { Default, EditFormInplaceHideCurrentRow }
 
     public class GridViewAppearances
     {
@@ -96,12 +95,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public DefaultBoolean CopyColumnHeaders { get; set; } = DefaultBoolean.Default;
     }
-    public class GridOptionsFind
-    {
-    }
-    public class GridOptionsPrint
-    {
-    }
 
     public class RowCellClickEventArgs : MouseEventArgs
     {
@@ -131,15 +124,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
-    public class RowCellStyleEventArgs : EventArgs
-    {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; CellValue = cellValue; Appearance = appearance; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; }
-        public AppearanceObject Appearance { get; }
-    }
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class IndicatorObjectInfoArgs
     {
@@ -256,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnPanel, EmptyRow, Footer, RowFooter, ColumnEdge, VScrollBar, HScrollBar, CheckBoxSelector }
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnPanel, EmptyRow, Footer, VScrollBar, HScrollBar, CheckBoxSelector }
 
     public class GridHitInfo
     {
@@ -657,7 +641,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var r = pair.Value; r.Offset(e.CellBounds.Location);
                 var eb = pair.Key;
-                var color = eb.Appearance.HasForeColor ? eb.Appearance.ForeColor : (link ? ((RepositoryItemHyperLinkEdit)be).LinkColor : ap.ForeColor);
+                var color = selected ? ap.ForeColor : eb.Appearance.HasForeColor ? eb.Appearance.ForeColor : (link ? ((RepositoryItemHyperLinkEdit)be).LinkColor : ap.ForeColor);
                 if (link)
                     using (var f = new Font(eb.Appearance.HasFont ? eb.Appearance.Font : ap.Font, FontStyle.Underline))
                         TextRenderer.DrawText(e.Graphics, eb.DisplayText, f, r, eb.Enabled ? color : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);

@@ -15,7 +15,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never, OnlyInRuntime }
     public enum LayoutMode { Regular, Flow, Table }
     public enum InsertType { Left, Right, Top, Bottom }
 
@@ -37,9 +37,9 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, SupportVertAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+    public enum TextAlignModeGroup { UseParentOptions, AutoSize, CustomSize }
 
     public class OptionsTableLayoutItem
     {
@@ -69,9 +69,9 @@ namespace DevExpress.XtraLayout
         public ColumnDefinitions ColumnDefinitions { get; } = new ColumnDefinitions();
         public RowDefinitions RowDefinitions { get; } = new RowDefinitions();
     }
-    public class OptionsToolTip { public string ToolTip { get; set; } public string ToolTipTitle { get; set; } }
+    public class OptionsToolTip { public string ToolTip { get; set; } }
     public class OptionsItemText { public int TextToControlDistance { get; set; } = 5; public TextAlignModeGroup TextAlignMode { get; set; } }
-    public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } public bool ShowPropertyGrid { get; set; } public bool ShowLoadButton { get; set; } = true; public bool ShowSaveButton { get; set; } = true; public bool ShowUndoButton { get; set; } = true; public bool ShowRedoButton { get; set; } = true; public bool ShowLayoutTreeView { get; set; } = true; }
+    public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
 
     public class ItemCustomDrawEventArgs : EventArgs
     {
@@ -93,7 +93,7 @@ namespace DevExpress.XtraLayout
         private Point _location;
         private Size _size;
         private LayoutControl _owner;
-        internal Rectangle Bounds;
+        internal Rectangle Bounds { get; set; }
         internal bool Hidden;
 
         public BaseLayoutItem() { AppearanceItemCaption.Changed += (s, e) => Changed(); }
@@ -319,11 +319,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem() { return Root.AddItem(); }
         public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType) { return (baseItem?.Parent ?? Root).AddItem(item, baseItem, insertType); }
         public LayoutControlItem AddItem(string text, Control control, BaseLayoutItem baseItem, InsertType insertType) { return (baseItem?.Parent ?? Root).AddItem(text, control, baseItem, insertType); }
-        public LayoutControlItem GetItemByControl(Control control)
-        {
-            foreach (var i in Items) if (i is LayoutControlItem li && li.Control == control) return li;
-            return null;
-        }
 
         internal void Relayout()
         {

@@ -13,10 +13,10 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Delete, Search, Clear, Separator, Glyph, Combo, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft }
+    public enum ButtonPredefines { Ellipsis, Close, Right, Left, Down, OK, Plus, Minus, Delete, Search, Clear, Glyph, Combo, DropDown }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, UltraFlat, Office2003 }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum ProgressViewStyle { Solid, Broken }
 
@@ -144,15 +144,13 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, Numeric, DateTime, RegEx, Regular, Simple, Custom }
 
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
-        public AutoCompleteType AutoComplete { get; set; }
     }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -445,7 +443,7 @@ namespace DevExpress.XtraEditors.Repository
         public ValueExpression ValueExpression { get; set; }
     }
 
-    public enum ValueExpression { None, FromValue, FromDisplayText }
+    public enum ValueExpression { None, FromValue }
 
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {

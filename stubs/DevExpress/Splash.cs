@@ -11,10 +11,7 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : XtraForm
     {
         public WaitForm() { FormBorderStyle = FormBorderStyle.FixedSingle; ControlBox = false; ShowInTaskbar = false; StartPosition = FormStartPosition.CenterScreen; TopMost = true; }
-        public virtual void SetCaption(string caption) { foreach (var p in Panels()) p.Caption = caption; }
-        public virtual void SetDescription(string description) { foreach (var p in Panels()) p.Description = description; }
         public virtual void ProcessCommand(Enum cmd, object arg) { }
-        private System.Collections.Generic.IEnumerable<ProgressPanel> Panels() { foreach (Control c in Controls) if (c is ProgressPanel p) yield return p; }
     }
 }
 
@@ -82,10 +79,5 @@ namespace DevExpress.XtraSplashScreen
 
         public void ShowWaitForm() { ShowForm(_parent, _type ?? typeof(DevExpress.XtraWaitForm.WaitForm), true, true, false); Default = this; }
         public void CloseWaitForm() { CloseForm(false); }
-        public void SendCommand(Enum cmd, object arg)
-        {
-            if (_open is DevExpress.XtraWaitForm.WaitForm w) w.ProcessCommand(cmd, arg);
-            else if (_open is SplashScreen s) s.ProcessCommand(cmd, arg);
-        }
     }
 }

@@ -13,7 +13,7 @@ namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
     public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader, InTabControlHeader, InActiveTabPageAndTabControlHeader }
+    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndTabControlHeader, InActiveTabPageAndTabControlHeader }
 
     public class TabPageChangedEventArgs : EventArgs
     {
@@ -23,12 +23,6 @@ namespace DevExpress.XtraTab
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
-        public bool Cancel { get; set; }
-    }
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
     public class PageEventArgs : EventArgs
     {
@@ -51,13 +45,12 @@ namespace DevExpress.XtraTab
     /// <summary>A page: a panel shown while it is the selected page.</summary>
     public class XtraTabPage : Panel
     {
-        private bool _pageVisible = true, _pageEnabled = true;
+        private bool _pageVisible = true;
         public XtraTabPage() { Appearance.PageClient.Changed += (s, e) => Appearance.PageClient.ApplyTo(this); Visible = false; }
         public XtraTabPage(string text) : this() { Text = text; }
         public XtraTabControl TabControl { get { return Parent as XtraTabControl; } }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public bool PageVisible { get { return _pageVisible; } set { _pageVisible = value; TabControl?.OnPagesChanged(); } }
-        public bool PageEnabled { get { return _pageEnabled; } set { _pageEnabled = value; TabControl?.Invalidate(); } }
         public DefaultBoolean ShowCloseButton { get; set; } = DefaultBoolean.Default;
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public TabPageImageOptions ImageOptions { get; } = new TabPageImageOptions();
@@ -91,7 +84,6 @@ namespace DevExpress.XtraTab
     {
         private XtraTabPage _selected;
         private int _hot = -1;
-        private DefaultBoolean _showTabHeader = DefaultBoolean.Default;
         private readonly List<Rectangle> _headers = new List<Rectangle>();
         private readonly ToolTip _tip = new ToolTip();
 
@@ -111,7 +103,6 @@ namespace DevExpress.XtraTab
         public TabOrientation HeaderOrientation { get; set; }
         public DefaultBoolean ShowToolTips { get; set; } = DefaultBoolean.Default;
         public int TabPageWidth { get; set; }
-        public DefaultBoolean ShowTabHeader { get { return _showTabHeader; } set { _showTabHeader = value; PerformLayout(); Invalidate(); } }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
         void ISupportInitialize.BeginInit() { }
@@ -157,7 +148,7 @@ namespace DevExpress.XtraTab
         }
         private void SelectFirstVisible() { foreach (var p in TabPages) if (p.PageVisible) { SelectedTabPage = p; return; } }
 
-        private bool HeaderShown { get { return _showTabHeader != DefaultBoolean.False; } }
+        private bool HeaderShown { get { return true; } }
         private int HeaderHeight { get { return HeaderShown ? Font.Height + 10 : 0; } }
         private bool ShowsClose(XtraTabPage p)
         {
@@ -227,7 +218,7 @@ namespace DevExpress.XtraTab
                 var back = ap.HasBackColor ? ap.BackColor : active ? SystemColors.Window : hot ? SystemColors.ControlLight : SystemColors.Control;
                 using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
                 using (var pen = new Pen(SystemColors.ControlDark)) g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - (active ? 0 : 1));
-                var fore = !p.PageEnabled ? SystemColors.GrayText : ap.HasForeColor ? ap.ForeColor : AppearancePage.Header.HasForeColor ? AppearancePage.Header.ForeColor : ForeColor;
+                var fore = ap.HasForeColor ? ap.ForeColor : AppearancePage.Header.HasForeColor ? AppearancePage.Header.ForeColor : ForeColor;
                 var tr = new Rectangle(r.X + 8, r.Y, r.Width - 16 - (ShowsClose(p) ? 16 : 0), r.Height);
                 TextRenderer.DrawText(g, p.Text, HeaderFont(p), tr, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.NoPrefix);
                 if (ShowsClose(p))
@@ -249,7 +240,7 @@ namespace DevExpress.XtraTab
             if (i < 0 || e.Button != MouseButtons.Left) return;
             var p = TabPages[i];
             if (ShowsClose(p) && CloseRect(_headers[i]).Contains(e.Location)) { CloseButtonClick?.Invoke(this, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(p, p)); return; }
-            if (p.PageEnabled) SelectedTabPage = p;
+            SelectedTabPage = p;
         }
         protected override void OnMouseMove(MouseEventArgs e)
         {

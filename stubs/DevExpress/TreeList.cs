@@ -124,7 +124,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
 namespace DevExpress.XtraTreeList
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
@@ -143,21 +143,7 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void BeforeFocusNodeEventHandler(object sender, BeforeFocusNodeEventArgs e);
 
-    public class NodeEventArgs : EventArgs
-    {
-        public NodeEventArgs(TreeListNode node) { Node = node; }
-        public TreeListNode Node { get; }
-    }
-    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 
-    public class CheckNodeEventArgs : NodeEventArgs
-    {
-        public CheckNodeEventArgs(TreeListNode node, CheckState prevState, CheckState state) : base(node) { PrevState = prevState; State = state; }
-        public CheckState PrevState { get; }
-        public CheckState State { get; set; }
-        public bool CanCheck { get; set; } = true;
-    }
-    public delegate void CheckNodeEventHandler(object sender, CheckNodeEventArgs e);
 
     public class TreeListOptionsView
     {
@@ -333,17 +319,6 @@ namespace DevExpress.XtraTreeList
         }
 
         public object GetDataRecordByNode(TreeListNode node) { return node?.Row; }
-        public TreeListNode FocusedNode { get { return _focused; } set { SetFocusedNode(value); } }
-        public TreeListNode FindNodeByKeyID(object keyID)
-        {
-            foreach (var n in AllNodes()) if (Equals(Convert.ToString(GetRowValue(n.Row, KeyFieldName)), Convert.ToString(keyID))) return n;
-            return null;
-        }
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
-        {
-            foreach (var n in AllNodes()) if (Equals(Convert.ToString(GetRowValue(n.Row, fieldName)), Convert.ToString(value))) return n;
-            return null;
-        }
         private List<TreeListNode> AllNodes()
         {
             var l = new List<TreeListNode>();

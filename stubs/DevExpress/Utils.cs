@@ -16,8 +16,8 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipAnchor { Default, Object, Cursor }
     public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum ToolTipLocation { Default, BottomLeft, BottomRight, TopLeft, TopCenter, TopRight, LeftCenter, RightBottom }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click }
 
     /// <summary>Formats a value for display: FormatString as a composite ("{0:N2}") or a plain format ("N2").</summary>
     public class FormatInfo
@@ -179,7 +179,7 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Flat, UltraFlat, Office2003, Skin }
 
     /// <summary>Skins are not drawn by the stand-in: the calls keep their values.</summary>
     public class UserLookAndFeel
