@@ -1,14 +1,20 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. The store it works on: the
 // tables of data/store.json, one per entity type (keyed by the type's name), kept in memory; writes change the
-// memory only. Also the tokens handed out at login (em_token header) and each user's grants.
+// memory only. The file's dates are written as of its "Today" and are moved by the days since, so that what
+// is dated today in the file is dated today when the service runs. "Views" names entity types read as the rows
+// of another table (the columns of the same name). Also the tokens handed out at login (em_token header) and
+// each user's grants.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 using ObvaRia.Business.Entity;
 
 namespace CoreService
@@ -31,9 +37,26 @@ namespace CoreService
         private readonly Dictionary<Type, IList> _tables = new Dictionary<Type, IList>();
         private readonly ConcurrentDictionary<string, string> _tokens = new ConcurrentDictionary<string, string>();
 
+        /// <summary>
+        /// Every public property of an entity is a column, also where a data contract leaves it out of the wire
+        /// </summary>
+        private static readonly JsonSerializer Serializer = JsonSerializer.Create(new JsonSerializerSettings { ContractResolver = new ColumnResolver() });
+
         public Store(string path)
         {
-            _data = JObject.Parse(File.ReadAllText(path));
+            using (JsonTextReader reader = new JsonTextReader(new StringReader(File.ReadAllText(path))) { DateParseHandling = DateParseHandling.None })
+            {
+                _data = JObject.Load(reader);
+            }
+            string today = (string)_data["Today"];
+            if (!string.IsNullOrEmpty(today))
+            {
+                int days = (DateTime.Today - DateTime.Parse(today, CultureInfo.InvariantCulture)).Days;
+                foreach (JValue value in _data.Properties().Where(p => p.Value is JArray).SelectMany(p => ((JArray)p.Value).Descendants()).OfType<JValue>())
+                {
+                    value.Value = MoveDate(value.Value as string, days) ?? value.Value;
+                }
+            }
             Grants = (_data["Grants"] ?? new JArray()).ToObject<List<Grant>>();
         }
 
@@ -46,8 +69,17 @@ namespace CoreService
         {
             lock (_tables)
             {
-                return _tables.ContainsKey(type) || _data[type.Name] is JArray;
+                return _tables.ContainsKey(type) || _data[type.Name] is JArray || ViewOf(type) != null;
             }
+        }
+
+        /// <summary>
+        /// The table an entity type is a view of, or null
+        /// </summary>
+        public Type ViewOf(Type type)
+        {
+            string table = (string)_data["Views"]?[type.Name];
+            return table == null ? null : type.Assembly.GetTypes().FirstOrDefault(t => t.Name == table && _data[t.Name] is JArray);
         }
 
         /// <summary>
@@ -58,11 +90,16 @@ namespace CoreService
             lock (_tables)
             {
                 IList list;
+                Type listType = typeof(List<>).MakeGenericType(type);
+                Type source = ViewOf(type);
+                if (source != null)
+                {
+                    return (IList)JArray.FromObject(Table(source), Serializer).ToObject(listType, Serializer);
+                }
                 if (!_tables.TryGetValue(type, out list))
                 {
-                    Type listType = typeof(List<>).MakeGenericType(type);
                     JArray rows = _data[type.Name] as JArray;
-                    list = rows != null ? (IList)rows.ToObject(listType) : (IList)Activator.CreateInstance(listType);
+                    list = rows != null ? (IList)rows.ToObject(listType, Serializer) : (IList)Activator.CreateInstance(listType);
                     _tables[type] = list;
                 }
                 return list;
@@ -104,7 +141,30 @@ namespace CoreService
         /// </summary>
         public static T Copy<T>(T entity)
         {
-            return entity == null ? entity : (T)JsonConvert.DeserializeObject(JsonConvert.SerializeObject(entity), entity.GetType());
+            return entity == null ? entity : (T)JToken.FromObject(entity, Serializer).ToObject(entity.GetType(), Serializer);
+        }
+
+        /// <summary>
+        /// A date written yyyyMMdd, yyyy-MM-dd or yyyy-MM-ddTHH:mm:ss moved by days, in the same form; null for other text
+        /// </summary>
+        private static string MoveDate(string text, int days)
+        {
+            Match match = text == null ? null : Regex.Match(text, @"^((?:19|20)\d{2}-?\d{2}-?\d{2})(T[\d:.]+)?$");
+            DateTime date;
+            string format = match != null && match.Groups[1].Value.Length == 8 ? "yyyyMMdd" : "yyyy-MM-dd";
+            if (match == null || !match.Success || !DateTime.TryParseExact(match.Groups[1].Value, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+            {
+                return null;
+            }
+            return date.AddDays(days).ToString(format, CultureInfo.InvariantCulture) + match.Groups[2].Value;
+        }
+
+        private class ColumnResolver : DefaultContractResolver
+        {
+            protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
+            {
+                return base.CreateProperties(type, MemberSerialization.OptOut).Where(p => p.Writable).ToList();
+            }
         }
     }
 }

@@ -1,8 +1,11 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. The operations CoreOperations
 // does not have get plain work on the store where the store has the entity type they answer or take:
-//   Get/Search/Query/Fetch… answering T or List<T>: the rows of table T matching the arguments whose names are
-//     (or end) columns of T (directly or as members of a condition object), of the caller's company, paged by
-//     pageIndex/pageSize;
+//   Get/Search/Query/Fetch… answering T or List<T>: the rows of table T matching the arguments (and the members
+//     of condition objects) whose names are columns of T (or of an entity T holds), of the caller's company:
+//     a list argument (fooList, foos) keeps the rows whose Foo is in it, Start…/Begin…/End… dates bound T's first
+//     …Date (else …Day) column, other values must equal the column (…Name columns: contain them); paged by
+//     pageIndex/pageSize or a PagingEntity;
+//   Get… answering a result that holds lists of such rows (and its paging): each list filled that way;
 //   Add/Create…, Update/Edit/Modify/Rename… taking a T or List<T>: append, or replace the row of the same key;
 //   Delete<T>(…, key): remove the rows whose key column equals the argument of that name.
 // Any other operation is answered with a failed result saying the stand-in does not serve it.
@@ -12,7 +15,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
 
 namespace CoreService
@@ -33,21 +38,34 @@ namespace CoreService
             if (value != null && QueryVerbs.Contains(verb))
             {
                 Type entity = ElementOf(value) ?? value;
+                List<KeyValuePair<string, object>> criteria = Criteria(caller, parameters, args);
+                int total;
                 if (store.HasTable(entity))
                 {
-                    List<object> rows = Filter(store.Table(entity).Cast<object>(), entity, caller, parameters, args).ToList();
-                    int total = rows.Count;
-                    int pageSize = Convert.ToInt32(Argument(parameters, args, "pageSize") ?? 0);
-                    if (pageSize > 0)
-                    {
-                        int pageIndex = Math.Max(1, Convert.ToInt32(Argument(parameters, args, "pageIndex") ?? 1));
-                        rows = rows.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
-                    }
+                    IList rows = Query(store, entity, criteria, out total);
                     if (entity != value)
                     {
-                        return Ok(resultType, ToList(entity, rows), total);
+                        return Ok(resultType, rows, total);
                     }
                     return rows.Count > 0 ? Ok(resultType, rows[0], 1) : Results.Fail(resultType, "未找到符合条件的记录");
+                }
+                List<PropertyInfo> lists = IsEntity(value) ? value.GetProperties().Where(p => p.CanWrite && ElementOf(p.PropertyType) != null && store.HasTable(ElementOf(p.PropertyType))).ToList() : new List<PropertyInfo>();
+                if (lists.Count > 0)
+                {
+                    object result = Activator.CreateInstance(value);
+                    int count = 0;
+                    foreach (PropertyInfo list in lists)
+                    {
+                        list.SetValue(result, Query(store, ElementOf(list.PropertyType), criteria, out total));
+                        count = Math.Max(count, total);
+                    }
+                    PropertyInfo paging = value.GetProperties().FirstOrDefault(p => p.CanWrite && p.PropertyType == typeof(PagingEntity));
+                    if (paging != null)
+                    {
+                        PagingEntity page = (PagingEntity)criteria.Select(p => p.Value).FirstOrDefault(p => p is PagingEntity) ?? new PagingEntity { IsNoPaging = true };
+                        paging.SetValue(result, new PagingEntity { IsNoPaging = page.IsNoPaging, CurrentPageIndex = page.CurrentPageIndex, NumInPage = page.NumInPage, DataCount = count });
+                    }
+                    return Ok(resultType, result, count);
                 }
             }
 
@@ -113,48 +131,191 @@ namespace CoreService
         }
 
         /// <summary>
-        /// The rows of the caller's company (when the type has CompanyId) whose columns equal the arguments
-        /// of the same name, or of the one column ending in that name (for …Name columns: contain them);
-        /// blank, zero and false arguments do not filter
+        /// The arguments, and the members of condition objects (and of the objects these hold), by name; the
+        /// caller's company last
         /// </summary>
-        private static IEnumerable<object> Filter(IEnumerable<object> rows, Type entity, LoginUser caller, ParameterInfo[] parameters, object[] args)
+        private static List<KeyValuePair<string, object>> Criteria(LoginUser caller, ParameterInfo[] parameters, object[] args)
         {
             var criteria = new List<KeyValuePair<string, object>>();
             for (int i = 0; i < parameters.Length; i++)
             {
-                Type type = parameters[i].ParameterType;
-                if (args[i] == null || type == typeof(LoginUser))
+                if (args[i] != null && parameters[i].ParameterType != typeof(LoginUser))
                 {
-                    continue;
-                }
-                if (IsEntity(type) && ElementOf(type) == null)
-                {
-                    criteria.AddRange(type.GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && !IsEntity(p.PropertyType))
-                        .Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(args[i]))));
-                }
-                else if (!IsEntity(type))
-                {
-                    criteria.Add(new KeyValuePair<string, object>(parameters[i].Name, args[i]));
+                    AddCriteria(criteria, parameters[i].Name, args[i], 2);
                 }
             }
             if (caller != null)
             {
                 criteria.Add(new KeyValuePair<string, object>("CompanyId", caller.CompanyId));
             }
+            return criteria;
+        }
+
+        private static void AddCriteria(List<KeyValuePair<string, object>> criteria, string name, object value, int depth)
+        {
+            Type type = value.GetType();
+            criteria.Add(new KeyValuePair<string, object>(name, value));
+            if (depth > 0 && IsEntity(type) && ElementOf(type) == null && type != typeof(PagingEntity))
+            {
+                foreach (PropertyInfo member in type.GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
+                {
+                    object memberValue = member.GetValue(value);
+                    if (memberValue != null)
+                    {
+                        AddCriteria(criteria, member.Name, memberValue, depth - 1);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The rows of a table matching the criteria, paged; total is the count before paging
+        /// </summary>
+        private static IList Query(Store store, Type entity, List<KeyValuePair<string, object>> criteria, out int total)
+        {
+            List<object> rows = Filter(store.Table(entity).Cast<object>(), entity, criteria).ToList();
+            total = rows.Count;
+            PagingEntity page = (PagingEntity)criteria.Select(p => p.Value).FirstOrDefault(p => p is PagingEntity);
+            int pageSize = page != null ? (page.IsNoPaging ? 0 : page.NumInPage) : Convert.ToInt32(Criterion(criteria, "pageSize") ?? 0);
+            if (pageSize > 0)
+            {
+                int pageIndex = Math.Max(1, page != null ? page.CurrentPageIndex : Convert.ToInt32(Criterion(criteria, "pageIndex") ?? 1));
+                rows = rows.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
+            }
+            return ToList(entity, rows);
+        }
+
+        /// <summary>
+        /// The rows whose columns match the criteria of their names (the company's only by the column CompanyId);
+        /// blank, zero, false and empty criteria, and criteria naming no column, do not filter
+        /// </summary>
+        private static IEnumerable<object> Filter(IEnumerable<object> rows, Type entity, List<KeyValuePair<string, object>> criteria)
+        {
             foreach (KeyValuePair<string, object> criterion in criteria)
             {
-                PropertyInfo column = entity.GetProperty(criterion.Key, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
-                    ?? Single(entity.GetProperties().Where(p => p.Name.EndsWith(criterion.Key, StringComparison.OrdinalIgnoreCase)));
-                string text = Text(criterion.Value);
-                if (column == null || IsEntity(column.PropertyType) || string.IsNullOrEmpty(text) || text == "0" || text == "False"
-                    || criterion.Value is DateTime)
+                object value = criterion.Value;
+                string name = criterion.Key;
+                if (value is DateTime)
+                {
+                    DateTime date = ((DateTime)value).Date;
+                    Func<object, object> dateColumn = DateColumn(entity);
+                    bool from = Regex.IsMatch(name, "^(Start|Begin)", RegexOptions.IgnoreCase);
+                    if (date == DateTime.MinValue.Date || dateColumn == null || !(from || Regex.IsMatch(name, "^End", RegexOptions.IgnoreCase)))
+                    {
+                        continue;
+                    }
+                    rows = rows.Where(p =>
+                    {
+                        DateTime? day = DateOf(dateColumn(p));
+                        return day != null && (from ? day >= date : day <= date);
+                    }).ToList();
+                    continue;
+                }
+                if (value is IList && !(value is byte[]))
+                {
+                    HashSet<string> set = new HashSet<string>(((IList)value).Cast<object>().Select(Text));
+                    Func<object, object> listColumn = Column(entity, Regex.Replace(name, "(List|s)$", string.Empty), false);
+                    if (set.Count > 0 && listColumn != null)
+                    {
+                        rows = rows.Where(p => set.Contains(Text(listColumn(p)))).ToList();
+                    }
+                    continue;
+                }
+                Func<object, object> column = IsEntity(value.GetType()) ? null : Column(entity, name, name == "CompanyId");
+                string text = Text(value);
+                if (column == null || string.IsNullOrEmpty(text) || text == "0" || text == "False")
                 {
                     continue;
                 }
-                bool contains = column.Name.EndsWith("Name");
-                rows = rows.Where(p => contains ? (Text(column.GetValue(p)) ?? string.Empty).Contains(text) : Text(column.GetValue(p)) == text).ToList();
+                bool contains = name.EndsWith("Name", StringComparison.OrdinalIgnoreCase);
+                rows = rows.Where(p => contains ? (Text(column(p)) ?? string.Empty).Contains(text) : Text(column(p)) == text).ToList();
             }
             return rows;
+        }
+
+        /// <summary>
+        /// A getter of the column a criterion names: the column of that name; else (unless exact) the one whose
+        /// words begin with the criterion's words in order (busin…Code: BusinessCode), or the one ending in the
+        /// name; else the column of that name of an entity the row holds
+        /// </summary>
+        private static Func<object, object> Column(Type entity, string name, bool exact)
+        {
+            PropertyInfo[] columns = entity.GetProperties().Where(p => p.GetIndexParameters().Length == 0 && !IsEntity(p.PropertyType)).ToArray();
+            PropertyInfo column = columns.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
+            if (column == null && !exact)
+            {
+                string[] words = Words(name);
+                column = Single(columns.Where(p => IsWordsOf(words, Words(p.Name))))
+                    ?? Single(columns.Where(p => p.Name.EndsWith(name, StringComparison.OrdinalIgnoreCase)));
+            }
+            if (column != null)
+            {
+                return column.GetValue;
+            }
+            foreach (PropertyInfo holder in entity.GetProperties().Where(p => IsEntity(p.PropertyType) && ElementOf(p.PropertyType) == null))
+            {
+                PropertyInfo inner = holder.PropertyType.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (inner != null && !IsEntity(inner.PropertyType))
+                {
+                    return row =>
+                    {
+                        object held = holder.GetValue(row);
+                        return held == null ? null : inner.GetValue(held);
+                    };
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The first column named …Date, else …Day
+        /// </summary>
+        private static Func<object, object> DateColumn(Type entity)
+        {
+            PropertyInfo[] columns = entity.GetProperties();
+            PropertyInfo column = columns.FirstOrDefault(p => p.Name.EndsWith("Date")) ?? columns.FirstOrDefault(p => p.Name.EndsWith("Day", StringComparison.OrdinalIgnoreCase));
+            return column == null ? null : (Func<object, object>)column.GetValue;
+        }
+
+        private static DateTime? DateOf(object value)
+        {
+            DateTime date;
+            if (value is DateTime)
+            {
+                return ((DateTime)value).Date;
+            }
+            return DateTime.TryParseExact(Text(value), new[] { "yyyyMMdd", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : (DateTime?)null;
+        }
+
+        private static string[] Words(string name)
+        {
+            return Regex.Matches(name, "[A-Z]?[a-z0-9]+|[A-Z]+(?![a-z])").Cast<Match>().Select(m => m.Value).ToArray();
+        }
+
+        /// <summary>
+        /// Whether the words of a criterion begin words of the column in order, its first and last words the
+        /// column's first and last
+        /// </summary>
+        private static bool IsWordsOf(string[] words, string[] columnWords)
+        {
+            if (words.Length < 2 || columnWords.Length < words.Length || !columnWords[0].StartsWith(words[0], StringComparison.OrdinalIgnoreCase)
+                || !columnWords[columnWords.Length - 1].StartsWith(words[words.Length - 1], StringComparison.OrdinalIgnoreCase))
+            {
+                return false;
+            }
+            int j = 1;
+            for (int i = 1; i < words.Length - 1; i++, j++)
+            {
+                while (j < columnWords.Length - 1 && !columnWords[j].StartsWith(words[i], StringComparison.OrdinalIgnoreCase))
+                {
+                    j++;
+                }
+                if (j == columnWords.Length - 1)
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         private static PropertyInfo Single(IEnumerable<PropertyInfo> columns)
@@ -167,6 +328,11 @@ namespace CoreService
         {
             int i = Array.FindIndex(parameters, p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
             return i < 0 ? null : args[i];
+        }
+
+        private static object Criterion(List<KeyValuePair<string, object>> criteria, string name)
+        {
+            return criteria.FirstOrDefault(p => string.Equals(p.Key, name, StringComparison.OrdinalIgnoreCase)).Value;
         }
 
         /// <summary>

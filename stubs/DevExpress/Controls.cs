@@ -142,6 +142,16 @@ namespace DevExpress.XtraEditors
             }
             finally { _fitting = false; }
         }
+        /// <summary>Mono's Label draws no text when its line is taller than the label, so the text is drawn here.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null) { base.OnPaint(e); return; }
+            var h = Appearance.TextOptions.HAlignment;
+            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.WordBreak | TextFormatFlags.NoClipping;
+            if (h == HorzAlignment.Center || h == HorzAlignment.Default && (TextAlign & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0) flags |= TextFormatFlags.HorizontalCenter;
+            else if (h == HorzAlignment.Far || h == HorzAlignment.Default && (TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Right;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
+        }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); _fitWidth = -1; FitHeight(); }
