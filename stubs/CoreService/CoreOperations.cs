@@ -1,11 +1,13 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. The operations the client's
 // start needs, done on the store: login, password change, granted menus, privileges, review mode, first-landing
-// settings, fund lite list. Each method has the name and parameters of its contract operation (Dispatcher finds it
+// settings, fund lite list; and the answers of the views that are no rows of a table: the last workday, a user's
+// invest group. Each method has the name and parameters of its contract operation (Dispatcher finds it
 // by them); the caller is the user of the em_token header.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.PageEntity.PublicInfo;
 using ObvaRia.Business.Entity.WCF;
@@ -231,6 +233,28 @@ namespace CoreService
                 }).ToList()
             };
             return Results.Ok(model);
+        }
+
+        /// <summary>
+        /// The last day of the workday calendar (what InputWorkDay has loaded)
+        /// </summary>
+        public ResultInfo<DateTime?> GetMaxAppDate()
+        {
+            List<WorkDay> days = _store.Table<WorkDay>();
+            return days.Count == 0 ? Results.Fail<DateTime?>("工作日数据为空") : Results.Ok<DateTime?>(days.Max(p => p.AppDate));
+        }
+
+        /// <summary>
+        /// The invest group of a user of the caller's company; "000000" (the whole company) when he has none
+        /// </summary>
+        public ResultInfo<string> GetUserGroupId(LoginUser loginUser, string userNo)
+        {
+            UserSimInfo user = _store.Table<UserSimInfo>().FirstOrDefault(p => p.UserNo == userNo && p.CompanyId == _caller.CompanyId);
+            if (user == null)
+            {
+                return Results.Fail<string>("用户不存在");
+            }
+            return Results.Ok(string.IsNullOrEmpty(user.InvestGroupId) ? PrivilageEnum.EmptyValue : user.InvestGroupId);
         }
 
         /// <summary>
