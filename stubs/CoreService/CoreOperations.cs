@@ -1,15 +1,18 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. The operations the client's
 // start needs, done on the store: login, password change, granted menus, privileges, review mode, first-landing
 // settings, fund lite list; and the answers of the views that are no rows of a table: the last workday, a user's
-// invest group. Each method has the name and parameters of its contract operation (Dispatcher finds it
-// by them); the caller is the user of the em_token header.
+// invest group, the detail of an application, an amount split over the funds of a pool. Each method has the name
+// and parameters of its contract operation (Dispatcher finds it by them); the caller is the user of the em_token
+// header.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.PageEntity;
+using ObvaRia.Business.Entity.PageEntity.FundPool;
 using ObvaRia.Business.Entity.PageEntity.PublicInfo;
+using ObvaRia.Business.Entity.PageEntity.TradeInfo;
 using ObvaRia.Business.Entity.WCF;
 
 namespace CoreService
@@ -20,6 +23,11 @@ namespace CoreService
         /// Wrong passwords in a row that lock the user
         /// </summary>
         private const int MaxPwdErrCnt = 5;
+
+        /// <summary>
+        /// The distributor's own pool, the one the split view starts with
+        /// </summary>
+        private const string DefaultFundPoolId = "ZENREFEN_FP";
 
         private readonly Store _store;
         private readonly LoginUser _caller;
@@ -264,6 +272,66 @@ namespace CoreService
         {
             EnterpriseRegistrationInfo company = Company(_caller.CompanyId);
             return company == null ? Results.Fail<string>("机构不存在") : Results.Ok(company.PECode);
+        }
+
+        #endregion
+
+        #region IBusinApply
+
+        /// <summary>
+        /// An application of the caller's company (ResourceCode is its Id) with its audit trail, its confirmations
+        /// and the O32 file it came from
+        /// </summary>
+        public ResultInfo<TradeDetailEntity> GetTradeContentDetail(LoginUser loginUser, TradeContentDetailCondition tradeDetailCondition)
+        {
+            BusinApp app = _store.Table<BusinApp>().FirstOrDefault(p => p.Id == tradeDetailCondition.ResourceCode && p.CompanyId == _caller.CompanyId);
+            if (app == null)
+            {
+                return Results.Fail<TradeDetailEntity>("申请不存在");
+            }
+            return Results.Ok(new TradeDetailEntity
+            {
+                App = app,
+                InvestAppAudits = _store.Table<InvestAppaudit>().Where(p => p.InvestAppSheetNo == app.InvestAppSheetNo).ToList(),
+                Cfms = _store.Table<BusinCfm>().Where(p => p.InvestAppSheetNo == app.InvestAppSheetNo).ToList(),
+                O32File = _store.Table<O32FileInfo>().FirstOrDefault(p => p.ID == app.ResourceID),
+                ChildBuinApps = new List<BusinApp>()
+            });
+        }
+
+        #endregion
+
+        #region IFundPool
+
+        /// <summary>
+        /// The amount split evenly over the funds of a pool (FundPoolDetailResponse), the odd cents to the last
+        /// </summary>
+        public ResultInfo<List<BusinAppAllotResult>> DistributeFund(LoginUser loginUser, decimal amount, string fundPoolId)
+        {
+            FundPoolDetailResponse pool = _store.Table<FundPoolDetailResponse>().FirstOrDefault(p => p.FundPoolId == fundPoolId);
+            return pool == null ? Results.Fail<List<BusinAppAllotResult>>("基金池不存在") : Allot(pool.FundListDetail, amount);
+        }
+
+        /// <summary>
+        /// The amount split evenly over the fundCount funds of the default pool with the highest seven-day yield
+        /// </summary>
+        public ResultInfo<List<BusinAppAllotResult>> DistributeDefaultFund(LoginUser loginUser, decimal amount, int fundCount)
+        {
+            FundPoolDetailResponse pool = _store.Table<FundPoolDetailResponse>().FirstOrDefault(p => p.FundPoolId == DefaultFundPoolId);
+            return Allot(pool == null ? new List<BusinAppAllotResult>() : pool.FundListDetail.OrderByDescending(p => p.QrNhSyl).Take(fundCount).ToList(), amount);
+        }
+
+        private static ResultInfo<List<BusinAppAllotResult>> Allot(List<BusinAppAllotResult> funds, decimal amount)
+        {
+            if (funds == null || funds.Count == 0)
+            {
+                return Results.Fail<List<BusinAppAllotResult>>("基金池中没有基金");
+            }
+            decimal share = Math.Floor(amount * 100 / funds.Count) / 100;
+            List<BusinAppAllotResult> result = funds.Select(Store.Copy).ToList();
+            result.ForEach(p => p.ApplicationAmount = share);
+            result[result.Count - 1].ApplicationAmount = amount - share * (result.Count - 1);
+            return Results.Ok(result);
         }
 
         #endregion

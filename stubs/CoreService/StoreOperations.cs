@@ -6,7 +6,8 @@
 //     …Date (else …Day) column, other values must equal the column (…Name columns: contain them); paged by
 //     pageIndex/pageSize or a PagingEntity;
 //   Get… answering a result that holds lists of such rows (and its paging): each list filled that way;
-//   Add/Create…, Update/Edit/Modify/Rename… taking a T or List<T>: append, or replace the row of the same key;
+//   Add/Create…, Update/Edit/Modify/Rename… taking a T or List<T> (not a view): append, or replace the row of the
+//     same key;
 //   Delete<T>(…, key): remove the rows whose key column equals the argument of that name.
 // Any other operation is answered with a failed result saying the stand-in does not serve it.
 using System;
@@ -49,7 +50,8 @@ namespace CoreService
                     }
                     return rows.Count > 0 ? Ok(resultType, rows[0], 1) : Results.Fail(resultType, "未找到符合条件的记录");
                 }
-                List<PropertyInfo> lists = IsEntity(value) ? value.GetProperties().Where(p => p.CanWrite && ElementOf(p.PropertyType) != null && store.HasTable(ElementOf(p.PropertyType))).ToList() : new List<PropertyInfo>();
+                List<PropertyInfo> lists = !IsEntity(value) ? new List<PropertyInfo>()
+                    : value.GetProperties().Where(p => p.CanWrite && ElementOf(p.PropertyType) != null && store.HasTable(ElementOf(p.PropertyType))).ToList();
                 if (lists.Count > 0)
                 {
                     object result = Activator.CreateInstance(value);
@@ -75,7 +77,7 @@ namespace CoreService
                 {
                     Type entity = ElementOf(parameters[i].ParameterType) ?? parameters[i].ParameterType;
                     if (args[i] == null || entity == typeof(LoginUser) || !IsEntity(entity) || !store.HasTable(entity)
-                        || !(value == typeof(bool) || value == parameters[i].ParameterType))
+                        || store.ViewOf(entity) != null || !(value == typeof(bool) || value == parameters[i].ParameterType))
                     {
                         continue;
                     }
@@ -113,7 +115,8 @@ namespace CoreService
 
             if (value == typeof(bool) && verb == "Delete")
             {
-                Type entity = typeof(LoginUser).Assembly.GetTypes().FirstOrDefault(t => t.Name == operation.Name.Substring(verb.Length) && store.HasTable(t));
+                Type entity = typeof(LoginUser).Assembly.GetTypes()
+                    .FirstOrDefault(t => t.Name == operation.Name.Substring(verb.Length) && store.HasTable(t) && store.ViewOf(t) == null);
                 PropertyInfo key = entity == null ? null : KeyOf(entity);
                 object id = key == null ? null : Argument(parameters, args, key.Name);
                 if (id != null)
