@@ -17,7 +17,7 @@ using ObvaRia.Business.Entity.WCF;
 
 namespace CoreService
 {
-    public class CoreOperations
+    public partial class CoreOperations
     {
         /// <summary>
         /// Wrong passwords in a row that lock the user

@@ -54,7 +54,9 @@ namespace CoreService
                     serializer.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
-            host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+            ServiceDebugBehavior debug = host.Description.Behaviors.Find<ServiceDebugBehavior>();
+            debug.IncludeExceptionDetailInFaults = true;
+            debug.HttpHelpPageEnabled = false;
             host.Open();
             foreach (ChannelDispatcher channel in host.ChannelDispatchers)
             {
