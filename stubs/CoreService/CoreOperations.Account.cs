@@ -1,0 +1,285 @@
+// Stand-in for the core service (ObvaRia.Business.Contract): not the real server. IAccount and IAccountV2: the
+// fund-account applications (K01 open, K02 register, B02 change, X02 cancel, D01 import) stored as BusinAccountApp
+// rows, one per registrar (TA) and portfolio, each also a row of 账户申请查询 (AccountAppViewEnt) and of the
+// product's TA accounts (TAAccountDetail, AccountStatus 1 in process, 2 failed, 3 opened). What the TA answers
+// later is no part of the stand-in: an application stays in process.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.Enums;
+using ObvaRia.Business.Entity.Model;
+using ObvaRia.Business.Entity.PageEntity;
+using ObvaRia.Business.Entity.PageEntity.Account;
+using ObvaRia.Business.Entity.WCF;
+
+namespace CoreService
+{
+    public partial class CoreOperations
+    {
+        private static int _sheetNo;
+
+        #region IAccount, IAccountV2
+
+        /// <summary>
+        /// K01 (old form): one application per registrar, no investment units
+        /// </summary>
+        public ResultInfo<bool> K01OrK02BusinAccount(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> talist, List<AttachedFile> attachedFileList)
+        {
+            return Done(AccountApps(BusinCodeEnum.NewAccount, businAccountApp, talist, null));
+        }
+
+        public ResultInfo<bool> K01OrK02BusinAccountNew(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> taAccountList, List<InvestmentUnitModel> investmentUnits)
+        {
+            return Done(AccountApps(BusinCodeEnum.NewAccount, businAccountApp, taAccountList, investmentUnits));
+        }
+
+        public ResultInfo<List<BusinAccountApp>> K01OrK02BusinAccountV2(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> taAccountList, List<InvestmentUnitModel> investmentUnits)
+        {
+            return AccountApps(BusinCodeEnum.NewAccount, businAccountApp, taAccountList, investmentUnits);
+        }
+
+        /// <summary>
+        /// K02: registers fund accounts the product already holds at the registrars (their account codes)
+        /// </summary>
+        public ResultInfo<bool> RegAccount(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> taAccountList, List<InvestmentUnitModel> investmentUnits)
+        {
+            return Done(AccountApps(BusinCodeEnum.RegistAccount, businAccountApp, taAccountList, investmentUnits));
+        }
+
+        /// <summary>
+        /// B02: a change of the account data at registrars where the product's account is opened
+        /// </summary>
+        public ResultInfo<bool> B02BusinAccountNew(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> taAccountList, List<InvestmentUnitModel> investmentUnits)
+        {
+            return Done(AccountApps(BusinCodeEnum.ChangeAccount, businAccountApp, taAccountList, investmentUnits));
+        }
+
+        /// <summary>
+        /// K01 for each row (product, registrar, unit, portfolio); each row comes back with its sheet number and
+        /// state, or the reason it was refused
+        /// </summary>
+        public ResultInfo<List<BusinAppOpenAccount>> BatchK01BusinAccountV2(LoginUser loginUser, List<BusinAppOpenAccount> businAccountList)
+        {
+            List<BusinAppOpenAccount> result = new List<BusinAppOpenAccount>();
+            foreach (BusinAppOpenAccount row in businAccountList ?? new List<BusinAppOpenAccount>())
+            {
+                BusinAppOpenAccount item = Store.Copy(row);
+                Product product = ProductOf(row.ProductCode);
+                InvestmentUnitModel unit = _store.Table<InvestmentUnitModel>().FirstOrDefault(p => p.InvestmentUnitInfo.ProductCode == row.ProductCode && p.InvestmentUnitInfo.UnitId == row.UnitId);
+                List<InvestmentUnitModel> units = null;
+                if (unit != null)
+                {
+                    units = new List<InvestmentUnitModel> { new InvestmentUnitModel { InvestmentUnitInfo = unit.InvestmentUnitInfo, PortfolioList = unit.PortfolioList.Where(p => p.PortfolioId == row.PortfolioId).ToList() } };
+                }
+                BusinAccountApp app = new BusinAccountApp
+                {
+                    ProductCode = row.ProductCode,
+                    InvestProductCode = row.InvestProductCode,
+                    InvestProductName = product != null ? product.Name : row.ProductName,
+                    InvestorName = product != null ? product.InvestorName : row.ProductName,
+                    DistributorCode2 = row.DistributorCode
+                };
+                ResultInfo<List<BusinAccountApp>> done = AccountApps(BusinCodeEnum.NewAccount, app,
+                    new List<TAAccountDetail> { new TAAccountDetail { TAInstCode = row.TAInstCode, TAInstName = row.TAInstName } }, units);
+                item.InvestAppSheetNo = done.Succeed ? done.Result[0].InvestAppSheetNo : item.InvestAppSheetNo;
+                item.StatueText = done.Succeed ? "处理中" : done.Message;
+                result.Add(item);
+            }
+            return Results.Ok(result);
+        }
+
+        /// <summary>
+        /// X02: cancels an opened fund account (registrar, TA account); one cancellation at a time
+        /// </summary>
+        public ResultInfo<bool> X02BusinAccount(LoginUser loginUser, BusinAccountApp businAccountApp)
+        {
+            TAAccountDetail account = _store.Table<TAAccountDetail>().FirstOrDefault(p => p.InvestProductCode == businAccountApp.InvestProductCode
+                && p.TAInstCode == businAccountApp.RegistrarCode2 && p.TAAccountCode == businAccountApp.TAAccountID && p.AccountStatus == "3"
+                && (string.IsNullOrEmpty(businAccountApp.TransactionAccountID) || p.TransactionAccountID == businAccountApp.TransactionAccountID));
+            if (account == null || ProductOf(account.ProductCode) == null)
+            {
+                return Results.Fail<bool>("未找到已开立的基金账户");
+            }
+            if (_store.Table<BusinAccountApp>().Any(p => p.BusinessCode == BusinCodeEnum.WriteOffFundAccount && p.TAAccountID == account.TAAccountCode
+                && p.RegistrarCode2 == account.TAInstCode && p.DealStatus == DealStatusEnum.SalerConfirming))
+            {
+                return Results.Fail<bool>("该基金账户已有注销申请在处理中");
+            }
+            businAccountApp.ProductCode = account.ProductCode;
+            AddAccountApp(BusinCodeEnum.WriteOffFundAccount, businAccountApp, account, DealStatusEnum.SalerConfirming);
+            return Results.Ok(true);
+        }
+
+        /// <summary>
+        /// D01: imports a fund account the product holds already; it is opened at once
+        /// </summary>
+        public ResultInfo<BusinAccountApp> D01BusinAccount(LoginUser loginUser, string investProductCode, string investManagerCode, string registrarCode2, string distributorCode2,
+            string transactionAccountID, string tAAccountID, string originalAcctName, string originalCertificateType, string originalCertificateNo)
+        {
+            Product product = _store.Table<Product>().FirstOrDefault(p => p.InvestProductCode == investProductCode && p.CompanyId == _caller.CompanyId);
+            if (product == null)
+            {
+                return Results.Fail<BusinAccountApp>("产品不存在");
+            }
+            if (string.IsNullOrWhiteSpace(tAAccountID) || string.IsNullOrWhiteSpace(registrarCode2))
+            {
+                return Results.Fail<BusinAccountApp>("登记机构和基金账号不能为空");
+            }
+            if (_store.Table<TAAccountDetail>().Any(p => p.ProductCode == product.ProductCode && p.TAInstCode == registrarCode2 && p.TAAccountCode == tAAccountID && p.AccountStatus != "2"))
+            {
+                return Results.Fail<BusinAccountApp>("该基金账户已存在");
+            }
+            TACompanyInfo ta = _store.Table<TACompanyInfo>().FirstOrDefault(p => p.taCode == registrarCode2);
+            TAAccountDetail account = new TAAccountDetail
+            {
+                AccountStatus = "3", AssociatedStatus = TAAssociatedStatusEnum.Associated, TransactionAccountID = transactionAccountID, InvestManagerCode = investManagerCode,
+                InvestProductCode = investProductCode, ProductCode = product.ProductCode, InvestorName = originalAcctName, DistributorCode2 = distributorCode2,
+                DistributorName2 = DistributorName(distributorCode2), TAAccountCode = tAAccountID, TAInstCode = registrarCode2, TAInstName = ta != null ? ta.taName : registrarCode2
+            };
+            BusinAccountApp app = new BusinAccountApp
+            {
+                ProductCode = product.ProductCode, InvestProductCode = investProductCode, InvestManagerCode = investManagerCode, InvestProductName = product.Name,
+                DistributorCode2 = distributorCode2, TransactionAccountID = transactionAccountID, TAAccountID = tAAccountID, RegistrarCode2 = registrarCode2,
+                OriginalAcctName = originalAcctName, OriginalCertificateType = originalCertificateType, OriginalCertificateNo = originalCertificateNo
+            };
+            account.InvestAppSheetNo = AddAccountApp(BusinCodeEnum.ImportExistFundAccount, app, account, DealStatusEnum.ConfirmSuccess).InvestAppSheetNo;
+            _store.Table<TAAccountDetail>().Add(account);
+            return Results.Ok(Store.Copy(app));
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The applications of one kind for each registrar and each portfolio of the units sent (one without a
+        /// portfolio when none is sent); all or none are stored. K01/K02 are refused where the product's account
+        /// at that registrar is opened or in process, K02 also without the account code, B02 where it is not opened.
+        /// </summary>
+        private ResultInfo<List<BusinAccountApp>> AccountApps(string businessCode, BusinAccountApp app, List<TAAccountDetail> taList, List<InvestmentUnitModel> units)
+        {
+            Product product = app == null ? null : ProductOf(app.ProductCode);
+            if (product == null)
+            {
+                return Results.Fail<List<BusinAccountApp>>("产品不存在");
+            }
+            if (taList == null || taList.Count == 0)
+            {
+                return Results.Fail<List<BusinAccountApp>>("请选择需要开户的登记机构");
+            }
+            var portfolios = (units ?? new List<InvestmentUnitModel>()).Where(u => u.InvestmentUnitInfo != null)
+                .SelectMany(u => (u.PortfolioList ?? new List<PortfolioInfo>()).Select(p => new { Unit = u.InvestmentUnitInfo, Portfolio = p })).ToList();
+            if (portfolios.Count == 0)
+            {
+                portfolios.Add(new { Unit = new InvestmentUnitInfo(), Portfolio = new PortfolioInfo() });
+            }
+            var accounts = new List<TAAccountDetail>();
+            foreach (TAAccountDetail ta in taList)
+            {
+                foreach (var p in portfolios)
+                {
+                    TAAccountDetail held = _store.Table<TAAccountDetail>().FirstOrDefault(a => a.ProductCode == product.ProductCode && a.TAInstCode == ta.TAInstCode
+                        && a.UnitId == p.Unit.UnitId && a.PortfolioId == p.Portfolio.PortfolioId);
+                    string name = string.IsNullOrEmpty(ta.TAInstName) ? ta.TAInstCode : ta.TAInstName;
+                    if (businessCode == BusinCodeEnum.ChangeAccount ? held == null || held.AccountStatus != "3" : held != null && held.AccountStatus != "2")
+                    {
+                        return Results.Fail<List<BusinAccountApp>>(string.Format(businessCode == BusinCodeEnum.ChangeAccount ? "{0}尚未开立基金账户，不能变更账户资料" : "{0}的基金账户已开立或开户申请正在处理中", name));
+                    }
+                    if (businessCode == BusinCodeEnum.RegistAccount && string.IsNullOrWhiteSpace(ta.TAAccountCode))
+                    {
+                        return Results.Fail<List<BusinAccountApp>>(string.Format("请填写{0}的基金账号", name));
+                    }
+                    accounts.Add(held ?? new TAAccountDetail
+                    {
+                        TransactionAccountID = p.Portfolio.TransactionAccountID, InvestManagerCode = product.InvestManagerCode, InvestProductCode = product.InvestProductCode,
+                        ProductCode = product.ProductCode, InvestorName = app.InvestorName ?? product.InvestorName, UnitId = p.Unit.UnitId, UnitCode = p.Unit.UnitCode,
+                        UnitName = p.Unit.UnitName, PortfolioId = p.Portfolio.PortfolioId, PortfolioCode = p.Portfolio.PortfolioCode, PortfolioName = p.Portfolio.PortfolioName,
+                        DistributorCode2 = app.DistributorCode2, DistributorName2 = DistributorName(app.DistributorCode2), TAInstCode = ta.TAInstCode, TAInstName = name
+                    });
+                    accounts[accounts.Count - 1].TAAccountCode = string.IsNullOrEmpty(ta.TAAccountCode) ? accounts[accounts.Count - 1].TAAccountCode : ta.TAAccountCode;
+                }
+            }
+            List<BusinAccountApp> result = new List<BusinAccountApp>();
+            foreach (TAAccountDetail account in accounts)
+            {
+                BusinAccountApp one = Store.Copy(app);
+                one.InvestProductCode = product.InvestProductCode;
+                one.InvestManagerCode = product.InvestManagerCode;
+                one.InvestProductName = string.IsNullOrEmpty(app.InvestProductName) ? product.Name : app.InvestProductName;
+                one.TransactionAccountID = account.TransactionAccountID;
+                result.Add(Store.Copy(AddAccountApp(businessCode, one, account, DealStatusEnum.SalerConfirming)));
+                if (businessCode != BusinCodeEnum.ChangeAccount)
+                {
+                    account.InvestAppSheetNo = one.InvestAppSheetNo;
+                    account.AccountStatus = "1";
+                    account.AssociatedStatus = TAAssociatedStatusEnum.Process;
+                    if (!_store.Table<TAAccountDetail>().Contains(account))
+                    {
+                        _store.Table<TAAccountDetail>().Add(account);
+                    }
+                }
+            }
+            return Results.Ok(result);
+        }
+
+        /// <summary>
+        /// Stores an application for the account's registrar and portfolio, and its row of 账户申请查询
+        /// </summary>
+        private BusinAccountApp AddAccountApp(string businessCode, BusinAccountApp app, TAAccountDetail account, string dealStatus)
+        {
+            Product product = ProductOf(app.ProductCode);
+            app.InvestAppSheetNo = NewSheetNo("AA");
+            app.BusinessCode = businessCode;
+            app.RegistrarCode2 = account.TAInstCode;
+            app.TAAccountID = account.TAAccountCode;
+            app.UnitId = account.UnitId;
+            app.UnitCode = account.UnitCode;
+            app.UnitName = account.UnitName;
+            app.PortfolioId = account.PortfolioId;
+            app.PortfolioCode = account.PortfolioCode;
+            app.PortfolioName = account.PortfolioName;
+            app.DistributorName = DistributorName(app.DistributorCode2);
+            app.DealStatus = dealStatus;
+            app.CompanyId = _caller.CompanyId;
+            app.IsEnabled = (int)IsEnabledType.Valid;
+            app.TransactionDate = app.TransactionTime = app.CreateTime = app.UpdateTime = DateTime.Now;
+            _store.Table<BusinAccountApp>().Add(app);
+            _store.Table<AccountAppViewEnt>().Add(new AccountAppViewEnt
+            {
+                InvestAppSheetNo = app.InvestAppSheetNo, TransactionDate = DateTime.Today.ToString("yyyyMMdd"), ProductCode = app.ProductCode, BusinessCode = businessCode,
+                FrinendlyBusinessCode = FundBusinTypeHelper.GetAppBusinTypeFriendlyName(businessCode), DealStatus = dealStatus,
+                FrinendlyState = DealStatusEnum.GetFriendlyNameOfDealStatus(dealStatus), RegistrarCode2 = account.TAInstCode, RegistrarName = account.TAInstName,
+                ExtProductCode = product != null ? product.ExtProductCode : null, InvestProductName = app.InvestProductName, UnitId = account.UnitId, UnitName = account.UnitName,
+                PortfolioId = account.PortfolioId, PortfolioName = account.PortfolioName, DistributorCode2 = app.DistributorCode2, DistributorName = app.DistributorName, UpdateTime = DateTime.Now
+            });
+            return app;
+        }
+
+        /// <summary>
+        /// A product of the caller's company by its code
+        /// </summary>
+        private Product ProductOf(string productCode)
+        {
+            return _store.Table<Product>().FirstOrDefault(p => p.ProductCode == productCode && p.CompanyId == _caller.CompanyId);
+        }
+
+        private string DistributorName(string distributorCode)
+        {
+            Participant participant = _store.Table<Participant>().FirstOrDefault(p => p.ParticipantCode == distributorCode);
+            return participant != null ? participant.ParticipantName : null;
+        }
+
+        /// <summary>
+        /// A new application (sheet) number: prefix, date and time, a running number
+        /// </summary>
+        private static string NewSheetNo(string prefix)
+        {
+            return prefix + DateTime.Now.ToString("yyyyMMddHHmmss") + (Interlocked.Increment(ref _sheetNo) % 1000).ToString("000");
+        }
+
+        private static ResultInfo<bool> Done<T>(ResultInfo<T> result)
+        {
+            return result.Succeed ? Results.Ok(true) : Results.Fail<bool>(result.Message);
+        }
+    }
+}
