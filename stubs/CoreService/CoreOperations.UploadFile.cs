@@ -26,15 +26,12 @@ namespace CoreService
             {
                 return Results.Fail<string>("上传文件不能为空");
             }
-            string folder = Path.Combine(Path.GetTempPath(), "CoreService-files", _caller.CompanyId, productCode ?? string.Empty, Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            string path = Path.Combine(folder, Path.GetFileName(fileName));
             using (GZipStream gz = new GZipStream(new MemoryStream(byteArray), CompressionMode.Decompress))
-            using (FileStream file = File.Create(path))
+            using (MemoryStream content = new MemoryStream())
             {
-                gz.CopyTo(file);
+                gz.CopyTo(content);
+                return Results.Ok(KeepFile(productCode, fileName, content.ToArray()));
             }
-            return Results.Ok(new Uri(path).AbsoluteUri);
         }
 
         public ResultInfo<bool> DeleteFileInfo(string fileId)
@@ -58,5 +55,17 @@ namespace CoreService
         }
 
         #endregion
+
+        /// <summary>
+        /// Writes a file of a product of the caller's company into a folder of its own; its address
+        /// </summary>
+        private string KeepFile(string productCode, string fileName, byte[] content)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "CoreService-files", _caller.CompanyId, productCode ?? string.Empty, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, Path.GetFileName(fileName));
+            File.WriteAllBytes(path, content ?? new byte[0]);
+            return new Uri(path).AbsoluteUri;
+        }
     }
 }
