@@ -475,11 +475,13 @@ namespace CoreService
         }
 
         /// <summary>
-        /// The set columns of one entity copied onto the same-named columns of another (blank and default values not)
+        /// The set columns of one entity copied onto the same-named columns of another (blank and default values
+        /// not, nor values of another kind)
         /// </summary>
         private static T CopyColumns<T>(object from, T to)
         {
-            JsonConvert.PopulateObject(JsonConvert.SerializeObject(from, new JsonSerializerSettings { DefaultValueHandling = DefaultValueHandling.Ignore }), to);
+            JsonConvert.PopulateObject(JsonConvert.SerializeObject(from, new JsonSerializerSettings { DefaultValueHandling = DefaultValueHandling.Ignore }), to,
+                new JsonSerializerSettings { Error = (sender, e) => e.ErrorContext.Handled = true });
             return to;
         }
     }
