@@ -27,7 +27,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
         /// Maps an uploaded document's FileCode to the readable name shown in the file list; codes
         /// missing here are shown as the unknown-type label instead.
         /// </summary>
-        private static Dictionary<string, string> fileCodeMap = new Dictionary<string, string> {
+        public static Dictionary<string, string> fileCodeMap = new Dictionary<string, string> {
             { 
                 "CP000",
                 "管理人相关信息"
