@@ -168,6 +168,8 @@ namespace BrariNex.FormPage.Product
             this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
+            this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
+            this.tab_Units = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txt_Remark.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbIndividualOrInstitution.Properties)).BeginInit();
@@ -938,6 +940,19 @@ namespace BrariNex.FormPage.Product
             this.xtraTabPage4.Name = "xtraTabPage4";
             this.xtraTabPage4.Size = new System.Drawing.Size(755, 465);
             this.xtraTabPage4.Text = "管理人信息";
+            // 
+            // xtraTabPage5
+            // 
+            this.xtraTabPage5.Controls.Add(this.tab_Units);
+            this.xtraTabPage5.Name = "xtraTabPage5";
+            this.xtraTabPage5.Size = new System.Drawing.Size(755, 465);
+            this.xtraTabPage5.Text = "投资单元/组合";
+            // 
+            // tab_Units
+            // 
+            this.tab_Units.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab_Units.Name = "tab_Units";
+            this.tab_Units.Size = new System.Drawing.Size(755, 465);
             this.xtraTabPage4.Paint += new System.Windows.Forms.PaintEventHandler(this.xtraTabPage4_Paint);
             // 
             // labelControl56
@@ -1474,15 +1489,11 @@ namespace BrariNex.FormPage.Product
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(802, 569);
+            this.Size = new System.Drawing.Size(802, 569);
             this.Controls.Add(this.simpleButton3);
             this.Controls.Add(this.simpleButton1);
             this.Controls.Add(this.xtraTabControl1);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "Product_Frm_Operator_Skin";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "新增产品";
             this.Load += new System.EventHandler(this.Product_Frm_Operate_Skin_Load);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
@@ -1553,6 +1564,8 @@ namespace BrariNex.FormPage.Product
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
+        private DevExpress.XtraTab.XtraTabControl tab_Units;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl10;

@@ -25,13 +25,22 @@ using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.Biz.Product;
+using System.ComponentModel.Composition;
+using BrariNex.UI.UICommon.BasicForm;
+using BrariNex.UI.ProductManager;
+using BrariNex.UI.ProductManager.Controls;
+using ProductV2_Biz = BrariNex.BusinessLogic.ProductManager.Biz.Product_Biz;
 
 namespace BrariNex.FormPage.Product
 {
     /// <summary>
-    /// 标准产品信息明细表
+    /// 标准产品信息明细表. Opened by key Product_Frm_Edit_Skin: with no parameters it creates a product; 产品管理
+    /// passes IsNewAdd false, InvestAppSheetNo and ProductCode to modify one, and ChangePart "OnlyPortfolio" to edit
+    /// only its investment units and portfolios.
     /// </summary>
-    public partial class Product_Frm_Operator_Skin : DevExpress.XtraEditors.XtraForm
+    [Export("Product_Frm_Edit_Skin", typeof(BaseForm))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class Product_Frm_Operator_Skin : BaseForm
     {
         public Product_Frm_Operator_Skin()
         {
@@ -49,11 +58,33 @@ namespace BrariNex.FormPage.Product
             // Edit mode: a non-empty sheet number makes Load fill from the saved application.
             // _businessCodeDesc prefixes the result messages.
             InitializeComponent();
+            SetModifyMode(investAppSheetNo, investProductCode);
+        }
+
+        private void SetModifyMode(string investAppSheetNo, string investProductCode)
+        {
             this._investAppSheetNo = investAppSheetNo;
             _businessCode = "B01";
             _businessCodeDesc = "修改";
             this.Text = "修改资管产品";
             _investProductCode = investProductCode;
+        }
+
+        /// <summary>
+        /// Reads the parameters of the view that opened this one, before Load binds the page: none is create.
+        /// </summary>
+        protected override void Initialize()
+        {
+            base.Initialize();
+            Dictionary<string, object> param = MainFormService.TransferHelper.GetTransferData(this, true);
+            if (param.ContainsKey("IsNewAdd") && !(bool)param["IsNewAdd"])
+            {
+                SetModifyMode(Convert.ToString(param["InvestAppSheetNo"]), Convert.ToString(param["ProductCode"]));
+            }
+            if (param.ContainsKey("ChangePart"))
+            {
+                _changePart = Convert.ToString(param["ChangePart"]);
+            }
         }
 
         /// <summary>
@@ -70,6 +101,14 @@ namespace BrariNex.FormPage.Product
         private string _businessCode = "C01";
         private string _businessCodeDesc = "创建";
         private string _investProductCode = "";
+        /// <summary>
+        /// "OnlyPortfolio": only the investment units and portfolios are shown and saved.
+        /// </summary>
+        private string _changePart = "";
+        /// <summary>
+        /// The product as the units tab edits it, saved back whole.
+        /// </summary>
+        private ProductEditEnt _productEdit;
         private void Product_Frm_Operate_Skin_Load(object sender, EventArgs e)
         {
 
@@ -88,6 +127,11 @@ namespace BrariNex.FormPage.Product
                                                                         };
 
 
+                if (_changePart == "OnlyPortfolio")
+                {
+                    this.BindUnits();
+                    return;
+                }
                 this.BindingData();
                 if (String.IsNullOrEmpty(_investAppSheetNo))
                 {
@@ -383,6 +427,11 @@ namespace BrariNex.FormPage.Product
         /// </summary>
         private void Submit()
         {
+            if (_changePart == "OnlyPortfolio")
+            {
+                SubmitUnits();
+                return;
+            }
             try
             {
                 Product_Ent_Operator pEnt_Operator = this.SetPageParams();
@@ -654,6 +703,129 @@ namespace BrariNex.FormPage.Product
             else
             {
                 simpleButton1.Text = "下一步";
+            }
+        }
+    
+
+        /// <summary>
+        /// 投资单元/组合：只显示该页，每个投资单元一个页签
+        /// </summary>
+        private void BindUnits()
+        {
+            xtraTabControl1.TabPages.Add(xtraTabPage5);
+            foreach (DevExpress.XtraTab.XtraTabPage page in xtraTabControl1.TabPages)
+            {
+                page.PageVisible = page == xtraTabPage5;
+            }
+            xtraTabControl1.SelectedTabPage = xtraTabPage5;
+            var result = ProductV2_Biz.GetInvestProductV2(MainFormService.TransferHelper.LoginUser, _investProductCode);
+            if (result == null || !result.Succeed || result.Result == null)
+            {
+                Helper_XtraMessageBox.ShowWarning(this, result == null || string.IsNullOrWhiteSpace(result.Message) ? "获取投资单元信息失败" : result.Message);
+                return;
+            }
+            _productEdit = result.Result;
+            foreach (InvestmentUnitSimple unit in _productEdit.InvestmentUnitList ?? new List<InvestmentUnitSimple>())
+            {
+                DevExpress.XtraTab.XtraTabPage page = new DevExpress.XtraTab.XtraTabPage { Text = unit.InvestmentUnitInfo.UnitName };
+                var view = new InvestmentUnitView { Dock = DockStyle.Fill, ParentTabPage = page, Id = unit.InvestmentUnitInfo.Id, ProductCode = _investProductCode };
+                view.UnitId = unit.InvestmentUnitInfo.UnitId;
+                view.UnitCode = unit.InvestmentUnitInfo.UnitCode;
+                view.UnitName = unit.InvestmentUnitInfo.UnitName;
+                view.DealStatus = unit.InvestmentUnitInfo.DealStatus;
+                view.ExtUnitId = unit.InvestmentUnitInfo.ExtUnitId;
+                view.AllowAddPortfolio = true;
+                view.AllowDelPortfolio = true;
+                foreach (PortfolioSimpleInfo p in unit.PortfolioList ?? new List<PortfolioSimpleInfo>())
+                {
+                    view.AddPortfolio(new PortfolioInfo { Id = p.Id, PortfolioId = p.PortfolioId, PortfolioCode = p.PortfolioCode, PortfolioName = p.PortfolioName, CustomerNo = p.CustomerNo, AccountNo = p.AccountNo, AccountName = p.AccountName, DealStatus = p.DealStatus, ExtPortfolioId = p.ExtPortfolioId, ProductCode = _investProductCode });
+                }
+                page.Controls.Add(view);
+                tab_Units.TabPages.Add(page);
+            }
+        }
+
+        /// <summary>
+        /// 投资单元/组合的输入检查：单元代码、名称，至少一个组合，组合代码、名称不能为空
+        /// </summary>
+        internal ProductInputCheckInfo CheckUnits()
+        {
+            foreach (DevExpress.XtraTab.XtraTabPage page in tab_Units.TabPages)
+            {
+                var unit = (InvestmentUnitView)page.Controls[0];
+                var check = new ProductInputCheckInfo(true);
+                if (string.IsNullOrWhiteSpace(unit.UnitCode))
+                    check.SetErr("投资单元代码不能为空", unit);
+                else if (string.IsNullOrWhiteSpace(unit.UnitName))
+                    check.SetErr("投资单元名称不能为空", unit);
+                else if (unit.PortfolioItems.Count == 0)
+                    check.SetErr(string.Format("投资单元【{0}】至少需要一个投资组合", unit.UnitName), unit);
+                else
+                {
+                    PortfolioView bad = unit.PortfolioItems.FirstOrDefault(p => string.IsNullOrWhiteSpace(p.PortfolioCode) || string.IsNullOrWhiteSpace(p.PortfolioName));
+                    if (bad != null)
+                        check.SetErr(string.Format("投资单元【{0}】的投资组合代码和名称不能为空", unit.UnitName), bad);
+                }
+                if (!check.Result)
+                {
+                    tab_Units.SelectedTabPage = page;
+                    if (check.Control is PortfolioView)
+                        unit.SelectPortfolioView = (PortfolioView)check.Control;
+                    return check;
+                }
+            }
+            return new ProductInputCheckInfo(true);
+        }
+
+        /// <summary>
+        /// 保存投资单元/组合，成功后回到产品管理并刷新该产品
+        /// </summary>
+        private void SubmitUnits()
+        {
+            if (_productEdit == null)
+            {
+                return;
+            }
+            ProductInputCheckInfo check = CheckUnits();
+            if (!check.Result)
+            {
+                Helper_XtraMessageBox.ShowWarning(this, check.ErrorMsg);
+                return;
+            }
+            foreach (DevExpress.XtraTab.XtraTabPage page in tab_Units.TabPages)
+            {
+                var view = (InvestmentUnitView)page.Controls[0];
+                InvestmentUnitSimple unit = _productEdit.InvestmentUnitList.Find(u => u.InvestmentUnitInfo.Id == view.Id);
+                unit.InvestmentUnitInfo.UnitCode = view.UnitCode.Trim();
+                unit.InvestmentUnitInfo.UnitName = view.UnitName.Trim();
+                var portfolios = new List<PortfolioSimpleInfo>();
+                foreach (PortfolioView pv in view.PortfolioItems)
+                {
+                    PortfolioSimpleInfo p = (pv.Id == null ? null : unit.PortfolioList.Find(o => o.Id == pv.Id)) ?? new PortfolioSimpleInfo();
+                    p.PortfolioCode = pv.PortfolioCode.Trim();
+                    p.PortfolioName = pv.PortfolioName.Trim();
+                    p.AccountNo = pv.AccountNo.Trim();
+                    p.AccountName = pv.AccountName.Trim();
+                    portfolios.Add(p);
+                }
+                unit.PortfolioList = portfolios;
+            }
+            try
+            {
+                var result = ProductV2_Biz.UpdateInvestProductV2(MainFormService.TransferHelper.LoginUser, _productEdit);
+                if (!result.Succeed)
+                {
+                    Helper_XtraMessageBox.ShowWarning(this, string.IsNullOrWhiteSpace(result.Message) ? "修改投资单元/组合失败！" : result.Message);
+                    return;
+                }
+                Helper_XtraMessageBox.ShowInformation("修改投资单元/组合成功！");
+                MainFormService.TransferHelper.TransferView(MainFormService.TransferHelper.GetFromViewCaption(this), "Product_Frm_Manage_Skin", new Dictionary<string, object> { { "IsRefresh", true }, { "ProductCode", _investProductCode } });
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                BraleVo.LogManager.LogTrigger.WriteWinformErorrLog(ex, "修改投资单元/组合异常");
+                Helper_XtraMessageBox.ShowError(this, "网络通信异常");
             }
         }
     }
