@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances()
         {
             HeaderPanel = Make(); Row = Make(); FocusedRow = Make(); SelectedRow = Make(); OddRow = Make();
-            FooterPanel = Make(); Empty = Make(); GroupPanel = Make(); FocusedCell = Make(); ViewCaption = Make();
+            FooterPanel = Make(); Empty = Make(); GroupPanel = Make(); FocusedCell = Make(); ViewCaption = Make(); BandPanel = Make();
         }
         public AppearanceObject HeaderPanel { get; }
         public AppearanceObject Row { get; }
