@@ -34,6 +34,7 @@ namespace BrariNex.UI.TradeIndex
             this.txt_Information.Properties.ReadOnly = true;
             this.txt_Information.Size = new System.Drawing.Size(440, 180);
             this.txt_Information.TabIndex = 0;
+            this.txt_Information.TabStop = false;
             // 
             // btn_OK
             // 

@@ -35,6 +35,7 @@ namespace BrariNex.UI.TradeIndex
             this.txt_Protocol.Properties.ReadOnly = true;
             this.txt_Protocol.Size = new System.Drawing.Size(560, 320);
             this.txt_Protocol.TabIndex = 0;
+            this.txt_Protocol.TabStop = false;
             // 
             // btn_Open
             // 
