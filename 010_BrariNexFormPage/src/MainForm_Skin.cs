@@ -18,6 +18,12 @@ using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using BraleVo.LogManager;
+using BrariNex.Entity.Account;
+using BrariNex.FormPage.Account;
+using BrariNex.FormPage.Money;
+using BrariNex.FormPage.Sys;
+using BrariNex.FormPage.Trade;
+using ObvaRia.Business.Entity.PageEntity.TradeInfo;
 
 namespace BrariNex.FormPage
 {
@@ -38,6 +44,20 @@ namespace BrariNex.FormPage
         /// 首次激活时关闭登录后的加载进度（WaitingScreenFrm）
         /// </summary>
         private bool _isFirstActivated = true;
+
+        /// <summary>
+        /// 程序自身中没有 MEF 导出的界面（普通窗体、UserControl），按 FormKey 创建；参数为转来的 "Param" 数据
+        /// </summary>
+        private static readonly Dictionary<string, Func<object, Control>> OwnViews = new Dictionary<string, Func<object, Control>>
+        {
+            { "Money_Frm_Index", p => new Money_Frm_Index() },
+            { "Account_Frm_New_Info_Skin", p => new Account_Frm_New_Info_Skin(p as Account_Ent_New_Info) },
+            { "Sym_Frm_PayeeAccount_Add_SalesAccount", p => new Sym_Frm_PayeeAccount_Add_SalesAccount(p as string) },
+            { "Sys_Frm_TradeChannel_Priority_Maintenance", p => new Sys_Frm_TradeChannel_Priority_Maintenance() },
+            { "Trade_Frm_Index_Operate_Skin", p => new Trade_Frm_Index_Operate(p as List<HandleBusinAppRequest>) },
+            { "Trade_Frm_Index_Check_Skin", p => new Trade_Frm_Index_Check(p as List<HandleBusinAppRequest>) },
+            { "Trade_Frm_Index_Audit_Skin", p => new Trade_Frm_Index_Audit(p as List<HandleBusinAppRequest>) },
+        };
 
         #endregion
 
@@ -116,7 +136,7 @@ namespace BrariNex.FormPage
             foreach (BaseDocument document in view.Documents)
             {
                 IBaseForm form = FormServiceHelper.GetBaseForm(document.Control);
-                if (form != null && form.FormKey == formKey)
+                if ((form != null && form.FormKey == formKey) || Equals(document.Control.Tag, formKey))
                 {
                     view.Controller.Activate(document);
                     return;
@@ -138,6 +158,11 @@ namespace BrariNex.FormPage
         /// </summary>
         public DialogResult ShowDialogView(string caption, string formKey)
         {
+            DialogResult? ownResult = ShowOwnView(this.DocumentManager.View, caption, formKey);
+            if (ownResult.HasValue)
+            {
+                return ownResult.Value;
+            }
             BaseDialogForm form = FormServiceHelper.GetViewByFormKey<BaseDialogForm>(formKey);
             if (form == null)
             {
@@ -188,6 +213,10 @@ namespace BrariNex.FormPage
         /// </summary>
         private void AddView(BaseView view, string caption, string formKey)
         {
+            if (ShowOwnView(view, caption, formKey).HasValue)
+            {
+                return;
+            }
             BaseForm form = FormServiceHelper.GetViewByFormKey<BaseForm>(formKey);
             if (form == null)
             {
@@ -200,6 +229,43 @@ namespace BrariNex.FormPage
             document.Caption = caption;
             form.ParentDocument = document as Document;
             view.Controller.Activate(document);
+        }
+
+        /// <summary>
+        /// 打开程序自身中没有导出的界面：普通窗体为模式对话框，UserControl 为视图中的标签页（Tag 记 FormKey）；
+        /// 不是这类界面时返回 null
+        /// </summary>
+        private DialogResult? ShowOwnView(BaseView view, string caption, string formKey)
+        {
+            Func<object, Control> create;
+            if (formKey == null || !OwnViews.TryGetValue(formKey, out create))
+            {
+                return null;
+            }
+            Control control = create(TransferHelper.GetTransferData(new OwnViewKey { FormKey = formKey }, "Param"));
+            Form form = control as Form;
+            if (form != null)
+            {
+                using (form)
+                {
+                    form.Text = caption;
+                    return form.ShowDialog(this);
+                }
+            }
+            control.Tag = formKey;
+            BaseDocument document = view.AddDocument(control);
+            document.Caption = caption;
+            view.Controller.Activate(document);
+            return DialogResult.None;
+        }
+
+        /// <summary>
+        /// 取转来数据时代表程序自身界面的 FormKey
+        /// </summary>
+        private class OwnViewKey : IBaseView
+        {
+            public string FormKey { get; set; }
+            public string Caption { get; set; }
         }
 
         /// <summary>

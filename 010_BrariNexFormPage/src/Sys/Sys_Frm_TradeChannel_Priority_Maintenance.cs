@@ -1,7 +1,5 @@
 using BrariNex.Biz.Sys;
-using BrariNex.Entity.Common;
 using BrariNex.Entity.Sys;
-using BrariNex.UICommon;
 using BrariNex.Utility;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using System;

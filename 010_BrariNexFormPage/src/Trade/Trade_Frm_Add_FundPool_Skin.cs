@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.Composition;
 using System.Windows.Forms;
 using ObvaRia.Business.Entity;
 using BrariNex.Entity;
@@ -8,6 +9,7 @@ using BrariNex.BusinessLogic.MainFormService;
 
 namespace BrariNex.FormPage.Trade
 {
+    [PartCreationPolicy(CreationPolicy.NonShared), Export("Trade_Frm_Add_FundPool_Skin", typeof(BaseDialogForm))]
     public partial class Trade_Frm_Add_FundPool_Skin : BaseDialogForm
     {
         /// <summary>
