@@ -11,6 +11,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using ObvaRia.Business.Entity.WCF;
@@ -52,7 +53,7 @@ namespace CoreService
                 return Results.Fail<byte[]>("通知公告不存在");
             }
             notice.ReadCount++;
-            return Results.Ok(Pdf(notice.Title, new[] { "发布人：" + notice.CreatorName + "    发布时间：" + notice.CreateTime.ToString("yyyy-MM-dd HH:mm"), string.Empty }.Concat(Paragraphs(notice.Content))));
+            return Results.Ok(Pdf(notice.Title, new[] { "发布人：" + notice.CreatorName + "    发布时间：" + notice.CreateTime.ToString("yyyy-MM-dd HH:mm"), string.Empty }.Concat(new[] { notice.Content })));
         }
 
         #endregion
@@ -74,7 +75,7 @@ namespace CoreService
             {
                 return Results.Fail<byte[]>("市场分析报告不存在");
             }
-            return Results.Ok(Pdf(report.Title, new[] { "作者：" + report.Author + "    发布：" + report.Publish + "    " + report.CreateTime.ToString("yyyy-MM-dd"), string.Empty }.Concat(Paragraphs(report.Summary))));
+            return Results.Ok(Pdf(report.Title, new[] { "作者：" + report.Author + "    发布：" + report.Publish + "    " + report.CreateTime.ToString("yyyy-MM-dd"), string.Empty }.Concat(new[] { report.Summary })));
         }
 
         /// <summary>
@@ -203,40 +204,50 @@ namespace CoreService
         }
 
         /// <summary>
-        /// The lines of a text, each cut to the width of the page
+        /// The lines of a text, each cut to the width of the page (11 points a Chinese character, about 6 a Latin one)
         /// </summary>
-        private static IEnumerable<string> Paragraphs(string text)
+        private static IEnumerable<string> Wrap(string text)
         {
-            const int width = 40;
             foreach (string line in (text ?? string.Empty).Replace("\r", string.Empty).Split('\n'))
             {
-                for (int i = 0; i == 0 || i < line.Length; i += width)
+                int start = 0;
+                double width = 0;
+                for (int i = 0; i < line.Length; i++)
                 {
-                    yield return line.Substring(i, Math.Min(width, line.Length - i));
+                    width += line[i] < 128 ? 6.1 : 11;
+                    if (width > 495)
+                    {
+                        yield return line.Substring(start, i - start);
+                        start = i;
+                        width = line[i] < 128 ? 6.1 : 11;
+                    }
                 }
+                yield return line.Substring(start);
             }
         }
 
         /// <summary>
-        /// A one-page A4 PDF: the title, then the lines, in STSong-Light (UniGB-UCS2-H, not embedded)
+        /// A one-page A4 PDF: the title, then the lines; Chinese in STSong-Light (UniGB-UCS2-H, not embedded), Latin
+        /// in Helvetica
         /// </summary>
         private static byte[] Pdf(string title, IEnumerable<string> lines)
         {
-            StringBuilder content = new StringBuilder("BT /F1 16 Tf 50 790 Td 16 TL " + PdfText(title) + " Tj /F1 11 Tf T*");
-            foreach (string line in lines.Take(44))
+            StringBuilder content = new StringBuilder("BT 50 790 Td 16 TL " + PdfRuns(title, 16));
+            foreach (string line in lines.SelectMany(Wrap).Take(44))
             {
-                content.Append(" " + PdfText(line) + " ' ");
+                content.Append(" T* " + PdfRuns(line, 11));
             }
             content.Append(" ET");
             string[] objects =
             {
                 "<</Type/Catalog/Pages 2 0 R>>",
                 "<</Type/Pages/Kids[3 0 R]/Count 1>>",
-                "<</Type/Page/Parent 2 0 R/MediaBox[0 0 595 842]/Resources<</Font<</F1 4 0 R>>>>/Contents 5 0 R>>",
+                "<</Type/Page/Parent 2 0 R/MediaBox[0 0 595 842]/Resources<</Font<</F1 4 0 R/F2 8 0 R>>>>/Contents 5 0 R>>",
                 "<</Type/Font/Subtype/Type0/BaseFont/STSong-Light/Encoding/UniGB-UCS2-H/DescendantFonts[6 0 R]>>",
                 string.Format("<</Length {0}>>\nstream\n{1}\nendstream", content.Length, content),
-                "<</Type/Font/Subtype/CIDFontType0/BaseFont/STSong-Light/CIDSystemInfo<</Registry(Adobe)/Ordering(GB1)/Supplement 2>>/FontDescriptor 7 0 R/DW 1000/W[1 95 500]>>",
-                "<</Type/FontDescriptor/FontName/STSong-Light/Flags 6/FontBBox[-25 -254 1000 880]/ItalicAngle 0/Ascent 880/Descent -120/CapHeight 880/StemV 93>>"
+                "<</Type/Font/Subtype/CIDFontType0/BaseFont/STSong-Light/CIDSystemInfo<</Registry(Adobe)/Ordering(GB1)/Supplement 2>>/FontDescriptor 7 0 R/DW 1000>>",
+                "<</Type/FontDescriptor/FontName/STSong-Light/Flags 6/FontBBox[-25 -254 1000 880]/ItalicAngle 0/Ascent 880/Descent -120/CapHeight 880/StemV 93>>",
+                "<</Type/Font/Subtype/Type1/BaseFont/Helvetica/Encoding/WinAnsiEncoding>>"
             };
             StringBuilder pdf = new StringBuilder("%PDF-1.4\n");
             List<int> offsets = new List<int>();
@@ -253,11 +264,14 @@ namespace CoreService
         }
 
         /// <summary>
-        /// A text as a PDF hex string of its UTF-16 (big-endian) code units
+        /// The text drawing of a line: its Latin runs as literal strings in F2, the others as hex strings of
+        /// their UTF-16 (big-endian) code units in F1
         /// </summary>
-        private static string PdfText(string text)
+        private static string PdfRuns(string text, int size)
         {
-            return "<" + BitConverter.ToString(Encoding.BigEndianUnicode.GetBytes(text ?? string.Empty)).Replace("-", string.Empty) + ">";
+            return string.Join(" ", Regex.Matches(text ?? string.Empty, "[ -~]+|[^ -~]+").Cast<Match>().Select(m => m.Value[0] <= '~'
+                ? string.Format("/F2 {0} Tf ({1}) Tj", size, Regex.Replace(m.Value, @"[()\\]", @"\$0"))
+                : string.Format("/F1 {0} Tf <{1}> Tj", size, BitConverter.ToString(Encoding.BigEndianUnicode.GetBytes(m.Value)).Replace("-", string.Empty))));
         }
     }
 }
