@@ -61,9 +61,9 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 投顾服务费描述
         /// </summary>
-        [DataMember]
         public string InvestManagerFeeDesp 
         {
+            // Not sent, like every member without a setter; the receiver computes it.
             // InvestManagerFee is a percent number: 1.2 becomes 0.012, and "P" prints it as 1.20%
             // with spacing and symbol from the current culture.
             get

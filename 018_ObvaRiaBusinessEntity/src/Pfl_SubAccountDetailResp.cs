@@ -163,11 +163,10 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 单位浮动盈亏
         /// </summary>
-        [DataMember]
         public decimal? ProfitNL
         {
             // This value is computed on every read and has no setter, so it always follows the
-            // current Nav.
+            // current Nav; it is not sent (a member without a setter cannot be read back).
             get
             {
                 // The subtracted baseline is a unit net value of 1.

@@ -1077,15 +1077,19 @@ namespace ObvaRia.Business.Entity.PageEntity
     [DataContract]
     public class GetSplitShareSummaryInput
     {
+        [DataMember]
         public string CompanyId { get; set; }
 
+        [DataMember]
         public string InvestProductCode { get; set; }
 
         /// <summary>
         /// 份额登记日期
         /// </summary>
+        [DataMember]
         public string ShareRegisterDate { get; set; }
 
+        [DataMember]
         public bool IsShowDifData { get; set; }
     }
 

@@ -33,18 +33,22 @@ namespace ObvaRia.Business.Entity.PageEntity.FundPool
         /// <summary>
         /// 基金代码
         /// </summary>
+        [DataMember]
         public string FundCode { get; set; }
         /// <summary>
         /// 基金名称
         /// </summary>
+        [DataMember]
         public string FundName { get; set; }
         /// <summary>
         /// 操作类型（过滤不符合条件的基金、调出基金池）
         /// </summary>
+        [DataMember]
         public string OperateType { get; set; }
         /// <summary>
         /// 是否为人工添加的基金
         /// </summary>
+        [DataMember]
         public bool IsManual { get; set; }
     }
 }
