@@ -2,7 +2,8 @@
 // fund-account applications (K01 open, K02 register, B02 change, X02 cancel, D01 import) stored as BusinAccountApp
 // rows, one per registrar (TA) and portfolio, each also a row of 账户申请查询 (AccountAppViewEnt) and of the
 // product's TA accounts (TAAccountDetail, AccountStatus 1 in process, 2 failed, 3 opened). What the TA answers
-// later is no part of the stand-in: an application stays in process.
+// later is no part of the stand-in: an application stays in process. The product's association with each
+// registrar is read from these accounts.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -149,7 +150,38 @@ namespace CoreService
             return Results.Ok(Store.Copy(app));
         }
 
+        /// <summary>
+        /// The product's association with each registrar (of taCodeList; all when empty): its fund account
+        /// opened (1), in process (2) or none (0)
+        /// </summary>
+        public ResultInfo<List<TAAssociatedInfo>> GetTAAssociatedList(LoginUser loginUser, string investProductCode, string investManagerCode, string distributorCode2, List<string> taCodeList)
+        {
+            return Results.Ok(_store.Table<TACompanyInfo>().Where(p => p.IsEnabled == (int)IsEnabledType.Valid && (taCodeList == null || taCodeList.Count == 0 || taCodeList.Contains(p.taCode)))
+                .Select(p => Associated(investProductCode, p.taCode, p.taName)).ToList());
+        }
+
+        /// <summary>
+        /// The product's association with the registrar of each fund company asked for
+        /// </summary>
+        public ResultInfo<List<FundAccountStatusResponse>> GetFundAccountStatus(LoginUser loginUser, GetFundAccountStatusReq req)
+        {
+            return Results.Ok(_store.Table<FundAccountStatusResponse>().Where(p => req.FundCompanyIds == null || req.FundCompanyIds.Contains(p.FundCompanyId)).Select(p =>
+            {
+                TAAssociatedInfo ta = Associated(req.ProductCode, p.TAInstCode, p.TAInstName);
+                return new FundAccountStatusResponse { TAAccountCode = ta.TAAccountCode, TAInstCode = ta.TAInstCode, TAInstName = ta.TAInstName, TAAssociatedStatus = ta.TAAssociatedStatus, FundCompanyId = p.FundCompanyId };
+            }).ToList());
+        }
+
         #endregion
+
+        private TAAssociatedInfo Associated(string productCode, string taCode, string taName)
+        {
+            List<TAAccountDetail> accounts = _store.Table<TAAccountDetail>().Where(p => (p.ProductCode == productCode || p.InvestProductCode == productCode) && p.TAInstCode == taCode
+                && ProductOf(p.ProductCode) != null).ToList();
+            TAAccountDetail opened = accounts.FirstOrDefault(p => p.AccountStatus == "3");
+            string status = opened != null ? TAAssociatedStatusEnum.Associated : accounts.Any(p => p.AccountStatus == "0" || p.AccountStatus == "1") ? TAAssociatedStatusEnum.Process : TAAssociatedStatusEnum.NoneAssociated;
+            return new TAAssociatedInfo { TAAccountCode = opened != null ? opened.TAAccountCode : string.Empty, TAInstCode = taCode, TAInstName = taName, TAAssociatedStatus = status };
+        }
 
         /// <summary>
         /// The applications of one kind for each registrar and each portfolio of the units sent (one without a

@@ -690,8 +690,7 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     }
 
     /// <summary>
-    /// Non-DataMember copy of the TA association fields on TAAccountDetail. The status codes are
-    /// the same.
+    /// Copy of the TA association fields on TAAccountDetail. The status codes are the same.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -700,18 +699,22 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
         /// <summary>
         /// 开户记录编号
         /// </summary>
+        [DataMember]
         public string TAAccountCode { get; set; }
         /// <summary>
         /// 注册登记机构编号
         /// </summary>
+        [DataMember]
         public string TAInstCode { get; set; }
         /// <summary>
         /// 注册登记机构名称
         /// </summary>
+        [DataMember]
         public string TAInstName { get; set; }
         /// <summary>
         /// 开户记录状态 00待入账01已入账99关联失败
         /// </summary>
+        [DataMember]
         public string TAAssociatedStatus { get; set; }
     }
 
