@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 namespace ObvaRia.Business.Entity
 {
     /// <summary>
-    /// Export row for trades. The class has a DataContract but none of its properties has a
-    /// DataMember, so DataContractSerializer writes no fields for it. Dates stay as text, and
-    /// Charge may be null when no fee applies.
+    /// Export row for trades. Dates stay as text, and Charge may be null when no fee applies.
     /// </summary>
-    [DataContract(Namespace = DataConstant.DataNamespace)]
     public class DealDataExport
     {
         /// <summary>

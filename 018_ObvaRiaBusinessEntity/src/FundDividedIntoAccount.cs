@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 namespace ObvaRia.Business.Entity
 {
     /// <summary>
-    /// Export row for dividends paid in cash to an account. Its dates are text, and like
-    /// DealDataExport it has no DataMember properties.
+    /// Export row for dividends paid in cash to an account. Its dates are text.
     /// </summary>
-    [DataContract(Namespace = DataConstant.DataNamespace)]
     public class FundDividedIntoAccount
     {
         /// <summary>

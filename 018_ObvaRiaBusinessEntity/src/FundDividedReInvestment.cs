@@ -7,7 +7,6 @@ namespace ObvaRia.Business.Entity
     /// Export row for dividends reinvested as shares. VolOfDividendforReinvestment is the number of
     /// shares credited, and DividendAmount is the cash value. Its dates are text.
     /// </summary>
-    [DataContract(Namespace = DataConstant.DataNamespace)]
     public class FundDividedReInvestment
     {
         /// <summary>

@@ -5,7 +5,6 @@ namespace ObvaRia.Business.Entity
     /// <summary>
     ///O32导出实体  生成交易流水文件的实体类（定存）
     /// </summary>
-    [DataContract]
     public class Trade_Ent_O32Export
     {
         ///<summary>

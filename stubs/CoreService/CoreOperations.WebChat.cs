@@ -1,11 +1,13 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. IWebChat done on the store: the
 // messages and files a user sends are kept for his company (ChatMessage, ChatFile); the other users of that company
 // get the messages on their poll (FetchMessageList), each as "<time><message>", the message as the client sent it
-// (starting with its topic tag).
+// (starting with its topic tag); where the service is not the cloud version (FispServerSummary) the messages come
+// through Shenzhen Tong, tagged "#####" instead.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
 
 namespace CoreService
@@ -36,6 +38,8 @@ namespace CoreService
     public partial class CoreOperations
     {
         private const string ChatTimeFormat = "yyyy-MM-dd HH:mm:ss.fff";
+        private const string CloudTag = "#belvomex.topic#";
+        private const string SztTag = "#####";
 
         public ResultInfo<bool> SendMessage(string ttCode, string messageCont)
         {
@@ -63,9 +67,11 @@ namespace CoreService
             {
                 return Results.Fail<List<string>>("无权获取其他机构的消息");
             }
+            FispServerSummary server = _store.Table<FispServerSummary>().FirstOrDefault();
+            bool cloud = server != null && server.IsCloudVersion;
             List<string> list = _store.Table<ChatMessage>()
                 .Where(p => p.CompanyId == _caller.CompanyId && p.UserNO != _caller.UserNO && p.SendTime > beginTime && p.SendTime <= endTime)
-                .OrderBy(p => p.SendTime).Select(p => p.SendTime.ToString(ChatTimeFormat) + p.Content).ToList();
+                .OrderBy(p => p.SendTime).Select(p => p.SendTime.ToString(ChatTimeFormat) + (cloud || !p.Content.StartsWith(CloudTag) ? p.Content : SztTag + p.Content.Substring(CloudTag.Length))).ToList();
             return new ResultInfo<List<string>>(list) { TotalCount = list.Count };
         }
 

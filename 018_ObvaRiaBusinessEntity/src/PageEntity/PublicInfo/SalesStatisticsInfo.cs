@@ -8,7 +8,6 @@ namespace ObvaRia.Business.Entity.PageEntity.PublicInfo
     /// <summary>
     /// 销售统计
     /// </summary>
-    [DataContract]
     [Serializable]
     public class SalesStatisticsInfo
     {
