@@ -109,6 +109,7 @@ namespace CoreService
     {
         private const string CfmSucceed = "0000";
         private const string DividendCode = "143";
+        private static readonly TimeSpan TradeCutOff = new TimeSpan(15, 0, 0);
 
         #region 工作日
 
@@ -117,9 +118,12 @@ namespace CoreService
             return Results.Ok(DateTime.Now);
         }
 
+        /// <summary>
+        /// The workday orders of now count for: after 15:00 that of tomorrow
+        /// </summary>
         public ResultInfo<DateTime> FetchCurrWorkDay()
         {
-            return FetchCurrWorkDayByDate(DateTime.Today);
+            return FetchCurrWorkDayByDate(DateTime.Now.TimeOfDay > TradeCutOff ? DateTime.Today.AddDays(1) : DateTime.Today);
         }
 
         /// <summary>

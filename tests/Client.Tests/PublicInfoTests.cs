@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using BrariNex.Biz.Public;
 using BrariNex.Biz.Sys;
 using BrariNex.Biz.WebChat;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
@@ -51,7 +52,7 @@ namespace Client.Tests
             Assert.Equal(monday.AddDays(7).ToString("yyyy-MM-dd"), Sys_Biz_Workday.GetMaxAppDate(admin).data);
             Assert.Equal(monday.AddDays(7), PublicHelper.FetchCurrWorkDay(monday.AddDays(5)));
             Assert.Equal(0, Sys_Biz_Workday.InputWorkDay(admin, Encoding.UTF8.GetBytes("no dates")).result);
-            Assert.Equal(DateTime.Today, PublicHelper.FetchCurrWorkDay());
+            Assert.Equal(PublicHelper.FetchCurrWorkDay(DateTime.Now.Hour >= 15 ? DateTime.Today.AddDays(1) : DateTime.Today), PublicHelper.FetchCurrWorkDay());
         }
 
         [Fact]
@@ -234,6 +235,11 @@ namespace Client.Tests
             Assert.Equal(1, Sys_Biz_Blacksetting_Tranaction.DisableFundDistributorRouteByFundCode(admin, new List<string> { "000004" }).result);
             Assert.DoesNotContain(Sys_Biz_Blacksetting_Tranaction.GetFundDistributorRouteList(admin, "1").data, p => p.FundCode == "000004");
             Assert.Equal(0, Sys_Biz_MsgMode.SetMsg(admin, 3).result);
+
+            Assert.Equal("1.2280", Public_Biz_SalesOrg.GetFundNavBasicInfo("050002", "002", DateTime.Today.AddDays(-2)).data.Nav);
+            Assert.Equal(new[] { "001", "002" }, Public_Biz_SalesOrg.GetSalesChannelInfoByFundCode("050002", 0).data.Select(p => p.ParticipantCode).OrderBy(p => p));
+            List<Trade_Ent_SaleData> sales = Trade_Biz_Apply.SaleData(admin, Yesterday, Yesterday).data;
+            Assert.Equal("800000.00", sales.Single(p => p.DistributorName == "汇总").SgAmount);
         }
     }
 }
