@@ -5,7 +5,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
+using BrariNex.FormPage;
 using CoreService;
+using ObvaRia.Business.Entity;
 using Xunit;
 
 // The client keeps its login token and the MEF container in statics: one test at a time.
@@ -39,6 +41,21 @@ namespace Client.Tests
         public void Dispose()
         {
             _host.Close();
+        }
+
+        private static MainForm_Skin _mainWindow;
+
+        /// <summary>
+        /// The client's main window, made once: it puts itself into the MEF container as ITransferServer for good.
+        /// </summary>
+        public static MainForm_Skin MainWindow(LoginUser loginUser)
+        {
+            if (_mainWindow == null)
+            {
+                _mainWindow = new MainForm_Skin(loginUser);
+            }
+            MainForm._loginUser = loginUser;
+            return _mainWindow;
         }
     }
 

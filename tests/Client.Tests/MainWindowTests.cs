@@ -31,17 +31,14 @@ namespace Client.Tests
             Assert.Equal(1, login.result);
             FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(typeof(ClientTestsView).Assembly);
 
-            using (MainForm_Skin main = new MainForm_Skin(login.data.LoginUser))
-            {
-                Assert.Contains(main.CurrentUserMenus, p => p.FormKey == "UserMenu_Frm_Manager_Skin");
+            MainForm_Skin main = CoreServiceFixture.MainWindow(login.data.LoginUser);
+            Assert.Contains(main.CurrentUserMenus, p => p.FormKey == "UserMenu_Frm_Manager_Skin");
 
-                TransferHelper.TransferView("测试界面", "ClientTests_View");
-                TransferHelper.TransferView("测试界面", "ClientTests_View");
+            TransferHelper.TransferView("测试界面", "ClientTests_View");
+            TransferHelper.TransferView("测试界面", "ClientTests_View");
 
-                BaseDocument document = Assert.Single(main.DocumentManager.View.Documents.Cast<BaseDocument>());
-                Assert.IsType<ClientTestsView>(document.Control);
-                Assert.Equal("测试界面", document.Caption);
-            }
+            BaseDocument document = Assert.Single(main.DocumentManager.View.Documents.Cast<BaseDocument>(), p => p.Control is ClientTestsView);
+            Assert.Equal("测试界面", document.Caption);
         }
     }
 }
