@@ -42,6 +42,19 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void DistributedOrderIsFoundByItsSheetNumber()
+        {
+            LoginUser user = Admin();
+            BusinApp order = new BusinApp { ProductCode = "PRD002", DistributorCode2 = "001", BusinessCode = "022", ApplicationAmount = 1000.01m, UnitId = 100, PortfolioId = 100 };
+
+            BusinApp distributed = FundPool_Biz_Trade.FundDistribute(user, order, "FP001").Result;
+            List<BusinAppAllotResult> parts = FundPool_Biz_Trade.SearchFundDistributeRes(user, distributed.InvestAppSheetNo).Result;
+
+            Assert.Equal(FundPool_Biz_Basic.GetFundPoolDetail(user, "FP001").Result.FundListDetail.Count, parts.Count);
+            Assert.Equal(1000.01m, parts.Sum(p => p.ApplicationAmount));
+        }
+
+        [Fact]
         public void PoolNameMustBeGivenAndNew()
         {
             LoginUser user = Admin();
