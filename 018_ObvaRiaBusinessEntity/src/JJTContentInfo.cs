@@ -12,6 +12,7 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 是否提交29业务申请
         /// </summary>
+        [DataMember]
         public bool IsSubmit29App { get; set; }
     }
 }

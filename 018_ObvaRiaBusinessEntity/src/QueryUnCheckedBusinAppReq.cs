@@ -13,16 +13,19 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// CompanyName
         /// </summary>
+        [DataMember]
         public string CompanyName { get; set; }
 
         /// <summary>
         /// 申请日期
         /// </summary>
+        [DataMember]
         public DateTime WorkDate { get; set; }
 
         /// <summary>
         /// 产品名称
         /// </summary>
+        [DataMember]
         public string ProductName { get; set; }
 
 

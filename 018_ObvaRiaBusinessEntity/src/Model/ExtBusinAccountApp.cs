@@ -13,10 +13,12 @@ namespace ObvaRia.Business.Entity.Model
         /// <summary>
         /// 运营商名称
         /// </summary>
+        [DataMember]
         public string UnitName { get; set; }
         /// <summary>
         /// 份额名称
         /// </summary>
+        [DataMember]
         public string PortfolioName { get; set; }
     }
 }

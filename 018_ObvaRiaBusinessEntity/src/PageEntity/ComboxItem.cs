@@ -13,11 +13,13 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 编号
         /// </summary>
+        [DataMember]
         public string Code { get; set; }
 
         /// <summary>
         /// 名称
         /// </summary>
+        [DataMember]
         public string Name { get; set; }
     }
 }

@@ -13,11 +13,13 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 投资申请
         /// </summary>
+        [DataMember]
         public Otc_BusinApp BusinApp { get; set; }
 
         /// <summary>
         /// 补协议记录
         /// </summary>
+        [DataMember]
         public UserAgreementApp UserAgreementApp { get; set; }
     }
 }

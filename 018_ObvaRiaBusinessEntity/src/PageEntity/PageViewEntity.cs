@@ -507,16 +507,22 @@ namespace ObvaRia.Business.Entity.PageEntity
     [DataContract]
     public class UserFilter
     {
+        [DataMember]
         public string KeyValue { get; set; }
 
+        [DataMember]
         public string ProductCode { get; set; }
 
+        [DataMember]
         public string UserGroupCode { get; set; }
 
+        [DataMember]
         public string UserState { get; set; }
 
+        [DataMember]
         public string UserNo { get; set; }
 
+        [DataMember]
         public bool IsQueryGetLogOff { get; set; }
     }
 
@@ -527,10 +533,13 @@ namespace ObvaRia.Business.Entity.PageEntity
     [DataContract]
     public class UserGroupFilter
     {
+        [DataMember]
         public string UserGroupCode { get; set; }
 
+        [DataMember]
         public string UserGroupName { get; set; }
 
+        [DataMember]
         public string UserGroupDesc { get; set; }
     }
 
@@ -551,16 +560,19 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 用户组
         /// </summary>
+        [DataMember]
         public UserGroup UserGroup { get; set; }
 
         /// <summary>
         /// 菜单权限列表
         /// </summary>
+        [DataMember]
         public List<MenuApply> MenuApplyList { get; set; }
 
         /// <summary>
         /// 产品权限
         /// </summary>
+        [DataMember]
         public List<ProductInfo> ProductList { get; set; }
     }
 
@@ -574,11 +586,13 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 用户组
         /// </summary>
+        [DataMember]
         public UserGroup userGroup { get; set; }
 
         /// <summary>
         /// 菜单权限列表
         /// </summary>
+        [DataMember]
         public List<MenuApply> menuApplyList { get; set; }
     }
 
@@ -665,11 +679,13 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 父菜单
         /// </summary>
+        [DataMember]
         public Menu MenuParent { get; set; }
 
         /// <summary>
         /// 菜单申请列表
         /// </summary>
+        [DataMember]
         public List<MenuApply> MenuApplyList { get; set; }
     }
 
@@ -703,11 +719,13 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 登录用户信息
         /// </summary>
+        [DataMember]
         public UserInfo LoginUserInfo { get; set; }
 
         /// <summary>
         /// 用户组列表
         /// </summary>
+        [DataMember]
         public List<UserGroup> UserGroupList { get; set; }
     }
 
@@ -1433,16 +1451,19 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 模板编号
         /// </summary>
+        [DataMember]
         public string TemplateNo { get; set; }
 
         /// <summary>
         /// 模板名称
         /// </summary>
+        [DataMember]
         public string TemplateName { get; set; }
 
         /// <summary>
         /// 模板序号
         /// </summary>
+        [DataMember]
         public int TemplateOrder { get; set; }
     }
 }

@@ -420,10 +420,15 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class TrdAccountDetail
     {
+        [DataMember]
         public string TradeAccountID { get; set; }
+        [DataMember]
         public string PortfolioIdBelongs { get; set; }
+        [DataMember]
         public string PortfolioUnitIdBelongs { get; set; }
+        [DataMember]
         public string PortfolioBelongs { get; set; }
+        [DataMember]
         public string PortfolioUnitBelongs { get; set; }
     }
 
@@ -435,7 +440,9 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class TrdAccountQueryResult
     {
+        [DataMember]
         public List<TrdAccountDetail> AccountDetail { get; set; }
+        [DataMember]
         public List<TAAccountDetail> TAAccountDetailList { get; set; }
     }
 
@@ -447,12 +454,19 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AccountAppFilter
     {
+        [DataMember]
         public DateTime StartDate { get; set; }
+        [DataMember]
         public DateTime EndDate { get; set; }
+        [DataMember]
         public string ProcessStatus { get; set; }
+        [DataMember]
         public string ProductNo { get; set; }
+        [DataMember]
         public string TransactorPerson { get; set; }     //经办人
+        [DataMember]
         public string ReviewPerson { get; set; }     //复核人
+        [DataMember]
         public bool IsReviewQuery { get; set; }    //是否复核页面的查询
     }
 
@@ -465,9 +479,13 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     public class AccountAppHis
     {
 
+        [DataMember]
         public string UserName { get; set; }
+        [DataMember]
         public string Process { get; set; }
+        [DataMember]
         public string ProcessResult { get; set; }
+        [DataMember]
         public DateTime AppTime { get; set; }
     }
 
@@ -475,9 +493,13 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AccountBankInfo
     {
+        [DataMember]
         public string AccountNo { get; set; }
+        [DataMember]
         public string AccountName { get; set; }
+        [DataMember]
         public string AccountAgency { get; set; }
+        [DataMember]
         public string AccountAgencyRegion { get; set; }
     }
 
@@ -489,10 +511,15 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AccountDetail
     {
+        [DataMember]
         public string TransactionAccountID { get; set; }
+        [DataMember]
         public string SaleCode { get; set; }
+        [DataMember]
         public string SaleCompanyName { get; set; }
+        [DataMember]
         public int RegisteredFundAccoountNum { get; set; }
+        [DataMember]
         public int MessageModeType { get; set; }
     }
 
@@ -504,9 +531,13 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AccountAppInfo
     {
+        [DataMember]
         public Product Product { get; set; }
+        [DataMember]
         public BusinAccountApp BusinAccountApp { get; set; }
+        [DataMember]
         public List<AccountAppHis> AccountAppHisList { get; set; }
+        [DataMember]
         public List<AccountBankInfo> AccountBankInfoList { get; set; }
     }
 
@@ -517,9 +548,13 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AccountManageInfo
     {
+        [DataMember]
         public Product Product { get; set; }
+        [DataMember]
         public AccountDetail AccountDetail { get; set; }
+        [DataMember]
         public List<BankAccount> BankAccountList { get; set; }
+        [DataMember]
         public List<TAAccountDetail> TAAccountDetailList { get; set; }
     }
 
@@ -531,13 +566,21 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AccountProductInfo
     {
+        [DataMember]
         public string Name { get; set; }
+        [DataMember]
         public string NickName { get; set; }
+        [DataMember]
         public string Code { get; set; }
+        [DataMember]
         public string ManagerCode { get; set; }
+        [DataMember]
         public string FundCode { get; set; }
+        [DataMember]
         public string InvestAppSheetNo { get; set; }
+        [DataMember]
         public int MessageModeType { get; set; }
+        [DataMember]
         public int IsEnabled { get; set; }
     }
 
@@ -549,21 +592,37 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class AuditInfo
     {
+        [DataMember]
         public string InvestAppSheetNo { get; set; }
+        [DataMember]
         public string AuditState { get; set; }
+        [DataMember]
         public string MsgSendState { get; set; }
+        [DataMember]
         public DateTime SubmitTime { get; set; }
+        [DataMember]
         public string ProductCode { get; set; }
+        [DataMember]
         public string ProductName { get; set; }
+        [DataMember]
         public string BusinessCode { get; set; }
+        [DataMember]
         public string BusinessDesc { get; set; }
+        [DataMember]
         public string ChargePerson { get; set; }
+        [DataMember]
         public string ReviewPerson { get; set; }
+        [DataMember]
         public int UnitId { get; set; }
+        [DataMember]
         public int PortfolioId { get; set; }
+        [DataMember]
         public string UnitCode { get; set; }
+        [DataMember]
         public string PortfolioCode { get; set; }
+        [DataMember]
         public string UnitName { get; set; }
+        [DataMember]
         public string PortfolioName { get; set; }
     }
 
@@ -571,8 +630,11 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class FundAccountDetailInfo
     {
+        [DataMember]
         public TAAccountDetail TAAccountDetail { get; set; }
+        [DataMember]
         public AccountProductInfo AccountProductInfo { get; set; }
+        [DataMember]
         public BusinAccount BusinAccount { get; set; }
     }
 
@@ -580,7 +642,9 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class SaleCompanyInfo
     {
+        [DataMember]
         public string SaleCode { get; set; }
+        [DataMember]
         public string SaleCompanyName { get; set; }
     }
 
@@ -726,10 +790,15 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class TransactionDetailInfo
     {
+        [DataMember]
         public AccountProductInfo AccountProductInfo { get; set; }
+        [DataMember]
         public List<AccountDetail> AccountDetail { get; set; }
+        [DataMember]
         public List<AccountBankInfo> AccountBankInfoList { get; set; }
+        [DataMember]
         public List<TAAccountDetail> TAAccountDetailList { get; set; }
+        [DataMember]
         public string ChannelName { get; set; }
     }
 }
