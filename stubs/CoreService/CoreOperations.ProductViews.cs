@@ -1,7 +1,8 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. What 产品管理 and the views it
 // opens read and write of a product: its investment units and portfolios (the InvestmentUnitModel rows; the edit
 // view saves their codes and names, a new portfolio gets its number and trade account), its trade accounts (one
-// per portfolio) with its TA accounts (TAAccountDetail), the records of its uploaded files (each given its id).
+// per portfolio) with its TA accounts (TAAccountDetail), the records of its uploaded files (one sent without an
+// id is given one).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -111,7 +112,7 @@ namespace CoreService
         }
 
         /// <summary>
-        /// Records uploaded files of the company's products, each with a new id
+        /// Records uploaded files of the company's products, each without an id given a new one
         /// </summary>
         public ResultInfo<List<UploadFileInfo>> AddUploadFileList(List<UploadFileInfo> fileInfoList)
         {
@@ -121,7 +122,7 @@ namespace CoreService
             }
             foreach (UploadFileInfo file in fileInfoList)
             {
-                file.FileId = NewSheetNo("FL");
+                file.FileId = string.IsNullOrEmpty(file.FileId) ? NewSheetNo("FL") : file.FileId;
                 file.CompanyId = _caller.CompanyId;
                 _store.Table<UploadFileInfo>().Add(Store.Copy(file));
             }

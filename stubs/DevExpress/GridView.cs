@@ -218,7 +218,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
-                if (_display == null && GridControl != null) _display = new GridViewDisplay(this);
+                // A view shown again after its grid went (a lookup's drop-down closes and is disposed) gets a new display.
+                if ((_display == null || _display.IsDisposed) && GridControl != null) _display = new GridViewDisplay(this);
                 return _display;
             }
         }
