@@ -143,7 +143,7 @@ namespace DevExpress.XtraTab
         }
         internal void OnPagesChanged()
         {
-            if (_selected != null && !_selected.PageVisible) { var s = _selected; _selected = null; s.Visible = false; SelectFirstVisible(); }
+            if (_selected != null && (!_selected.PageVisible || !TabPages.Contains(_selected))) { var s = _selected; _selected = null; s.Visible = false; SelectFirstVisible(); }
             PerformLayout(); Invalidate();
         }
         private void SelectFirstVisible() { foreach (var p in TabPages) if (p.PageVisible) { SelectedTabPage = p; return; } }
