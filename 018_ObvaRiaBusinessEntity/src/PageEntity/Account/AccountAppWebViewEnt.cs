@@ -413,8 +413,7 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     }
 
     /// <summary>
-    /// Members carry no DataMember, so they are not serialized through DataContractSerializer. The
-    /// *IdBelongs values are strings, not the int ids used elsewhere.
+    /// The *IdBelongs values are strings, not the int ids used elsewhere.
     /// </summary>
     [Serializable]
     [DataContract]
