@@ -172,6 +172,23 @@ namespace CoreService
             }).ToList());
         }
 
+        /// <summary>
+        /// The product's trade accounts (one per portfolio) and its fund accounts at the registrars
+        /// </summary>
+        public ResultInfo<TrdAccountQueryResult> GetTransactionListV2(LoginUser loginUser, string productCode)
+        {
+            return Results.Ok(new TrdAccountQueryResult
+            {
+                AccountDetail = _store.Table<InvestmentUnitModel>().Where(p => p.InvestmentUnitInfo.ProductCode == productCode && p.InvestmentUnitInfo.CompanyId == _caller.CompanyId)
+                    .SelectMany(u => u.PortfolioList.Select(p => new TrdAccountDetail
+                    {
+                        TradeAccountID = p.TransactionAccountID, PortfolioIdBelongs = p.PortfolioId.ToString(), PortfolioUnitIdBelongs = u.InvestmentUnitInfo.UnitId.ToString(),
+                        PortfolioBelongs = p.PortfolioName, PortfolioUnitBelongs = u.InvestmentUnitInfo.UnitName
+                    })).ToList(),
+                TAAccountDetailList = _store.Table<TAAccountDetail>().Where(p => p.ProductCode == productCode && ProductOf(p.ProductCode) != null).Select(Store.Copy).ToList()
+            });
+        }
+
         #endregion
 
         private TAAssociatedInfo Associated(string productCode, string taCode, string taName)

@@ -56,6 +56,7 @@ namespace Client.Tests
             Assert.Equal(1, opened.result);
             List<Account_Ent_AppView> apps = Account_Biz.GetAccountAppList(user, new AccountAppSearchOption { ProductCode = "PRD002", BusinCode = "K01" }).Result;
             Assert.Contains(apps, p => p.RegistrarCode2 == "05" && p.PortfolioId == 100 && p.FrinendlyBusinessCode == "开立基金账户");
+            Assert.Contains(Product_Biz.GetTransactionListV2(user, "PRD002").TAAccountDetailList, p => p.TAInstCode == "05" && p.AccountStatus == "1" && p.TransactionAccountID == "TX002100");
             Assert.Equal("2", Account_Biz.GetTAAssociatedList(user, "PRD002", "P1000001", "001", new List<string> { "05" }).Result.Single().TAAssociatedStatus);
 
             PageResultInfo<bool> again = Account_Biz.K01OrK02BusinAccountNew(user, AccountApp("PRD002"), tas, Units(user, "PRD002", 0));

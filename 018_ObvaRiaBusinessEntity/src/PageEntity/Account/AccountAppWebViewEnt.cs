@@ -413,17 +413,21 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     }
 
     /// <summary>
-    /// Members carry no DataMember, so they are not serialized through DataContractSerializer. The
-    /// *IdBelongs values are strings, not the int ids used elsewhere.
+    /// The *IdBelongs values are strings, not the int ids used elsewhere.
     /// </summary>
     [Serializable]
     [DataContract]
     public class TrdAccountDetail
     {
+        [DataMember]
         public string TradeAccountID { get; set; }
+        [DataMember]
         public string PortfolioIdBelongs { get; set; }
+        [DataMember]
         public string PortfolioUnitIdBelongs { get; set; }
+        [DataMember]
         public string PortfolioBelongs { get; set; }
+        [DataMember]
         public string PortfolioUnitBelongs { get; set; }
     }
 
@@ -435,7 +439,9 @@ namespace ObvaRia.Business.Entity.PageEntity.Account
     [DataContract]
     public class TrdAccountQueryResult
     {
+        [DataMember]
         public List<TrdAccountDetail> AccountDetail { get; set; }
+        [DataMember]
         public List<TAAccountDetail> TAAccountDetailList { get; set; }
     }
 
