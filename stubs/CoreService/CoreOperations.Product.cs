@@ -388,7 +388,8 @@ namespace CoreService
                 _store.Table<UploadFileInfo>().Add(new UploadFileInfo
                 {
                     FileId = NewSheetNo("FL"), CompanyId = _caller.CompanyId, FileName = file.Name, DownloadAddr = KeepFile(app.ProductCode, file.Name, file.Content),
-                    ModeCode = "1", IsEnabled = (int)IsEnabledType.Valid, CreateTime = DateTime.Now, UpdateTime = DateTime.Now, DealStatus = 1, ProductCode = app.ProductCode
+                    ModeCode = "1", FileCode = string.Empty, IsEnabled = (int)IsEnabledType.Valid, CreateTime = DateTime.Now, UpdateTime = DateTime.Now, DealStatus = 1,
+                    ProductCode = app.ProductCode
                 });
             }
             Trail(app, AppSubmitted, action);

@@ -15,6 +15,7 @@ using BrariNex.Entity.Product;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Model;
+using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;
 using ObvaRia.Business.Entity.WCF;
@@ -102,9 +103,11 @@ namespace Client.Tests
                 BusinessCode = "C01", ProductName = name, ProductSimpName = "测试", OrgCertDate = DateTime.Today.AddYears(5), OrgLegalCertDate = DateTime.Today.AddYears(5),
                 OrgLaunchCertDate = DateTime.Today.AddYears(5), BankAccountList = new List<BankAccountInfo> { new BankAccountInfo { BankCode = "102", AccountName = name, AccountNo = "6222000012345678" } }
             };
-            Assert.Equal(1, Product_Biz_Operator.Operator_Product(user, data, null).result);
+            var file = new AttachedFile { Name = "产品说明书.pdf", Content = new byte[] { 7, 8, 9 } };
+            Assert.Equal(1, Product_Biz_Operator.Operator_Product(user, data, new List<AttachedFile> { file }).result);
             Product_Ent_Index_SearchData listed = Product_Biz_Index.GetProductsByNameV2(user, "", name, "1", true).data.Single();
             Assert.Equal("0", listed.AuditState);
+            Assert.Equal(file.Content, DownloadFileBiz.DownloadNormalFileBytes(Product_Biz.GetUploadFileInfoList(user, listed.ProductCode).Single(p => p.FileName == file.Name).DownloadAddr));
             Assert.Equal(name, Product_Biz.GetInvestProductV2(user, listed.ProductCode).Result.ProductAppInfo.InvestorName);
 
             data.InvestAppSheetNo = listed.InvestAppSheetNo;
