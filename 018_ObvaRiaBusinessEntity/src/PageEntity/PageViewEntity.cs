@@ -551,16 +551,19 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 用户组
         /// </summary>
+        [DataMember]
         public UserGroup UserGroup { get; set; }
 
         /// <summary>
         /// 菜单权限列表
         /// </summary>
+        [DataMember]
         public List<MenuApply> MenuApplyList { get; set; }
 
         /// <summary>
         /// 产品权限
         /// </summary>
+        [DataMember]
         public List<ProductInfo> ProductList { get; set; }
     }
 
@@ -574,11 +577,13 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 用户组
         /// </summary>
+        [DataMember]
         public UserGroup userGroup { get; set; }
 
         /// <summary>
         /// 菜单权限列表
         /// </summary>
+        [DataMember]
         public List<MenuApply> menuApplyList { get; set; }
     }
 
