@@ -61,8 +61,8 @@ namespace CoreService
         }
 
         /// <summary>
-        /// A user's menu privileges become the map (menu → privileges), within those of his invest group; an
-        /// administrator's are not changed
+        /// A user's menu privileges become the map (menu → privileges), within those of his invest group (privilege 0
+        /// marks the module above a granted menu); an administrator's are not changed
         /// </summary>
         public ResultInfo<bool> GrantUserMenuPrivilage(LoginUser loginUser, UniqueUserReq targetUserReq, Dictionary<int, List<int>> menuPrivilageMaps)
         {
@@ -76,7 +76,7 @@ namespace CoreService
                 return Results.Fail<bool>(string.Format("没权限修改[{0}({1})]用户的权限", user.UserName, user.UserNo));
             }
             List<Priv_InvestGroupMenuPriv> group = _store.Table<Priv_InvestGroupMenuPriv>().Where(p => p.InvestGroupID == user.InvestGroupId && p.CompanyID == _caller.CompanyId).ToList();
-            if (menuPrivilageMaps.Any(kv => kv.Value.Any(priv => !group.Any(p => p.MenuID == kv.Key && p.PrivilageID == priv))))
+            if (menuPrivilageMaps.Any(kv => kv.Value.Any(priv => priv != 0 && !group.Any(p => p.MenuID == kv.Key && p.PrivilageID == priv))))
             {
                 return Results.Fail<bool>(string.Format("授权超出投资小组[{0}]的菜单权限范围", user.InvestGroupName));
             }
@@ -686,7 +686,7 @@ namespace CoreService
                 _store.Grants.Add(grant);
             }
             grant.MenuIds = map.Where(kv => kv.Value.Count > 0).Select(kv => kv.Key).ToList();
-            grant.Operations = map.SelectMany(kv => kv.Value.Select(priv => new { kv.Key, priv }))
+            grant.Operations = map.SelectMany(kv => kv.Value.Where(priv => priv != 0).Select(priv => new { kv.Key, priv }))
                 .Join(_store.Table<SysMenu>(), p => p.Key, m => m.MenuId, (p, m) => m.FormKey + ":" + p.priv).Distinct().ToList();
         }
 

@@ -63,9 +63,9 @@ namespace Client.Tests
             Assert.True(AddUser("T6001", "IG001", false).Result);
             UniqueUserReq user = new UniqueUserReq { CompanyId = "C0001", InvestGroupId = "IG001", UserNo = "T6001" };
 
-            ResultInfo<bool> granted = PrivilageBiz.GrantUserMenuPrivilage(Admin(), user, new Dictionary<int, List<int>> { { 101, new List<int> { 1001, 1003 } }, { 201, new List<int> { 1001 } } });
+            ResultInfo<bool> granted = PrivilageBiz.GrantUserMenuPrivilage(Admin(), user, new Dictionary<int, List<int>> { { 1, new List<int> { 0 } }, { 101, new List<int> { 1001, 1003 } }, { 201, new List<int> { 1001 } } });
             Assert.True(granted.Succeed && granted.Result, granted.Message);
-            Assert.Equal(new[] { "101:1001", "101:1003", "201:1001" },
+            Assert.Equal(new[] { "1:0", "101:1001", "101:1003", "201:1001" },
                 PrivilageBiz.GetUserMenuPrivilage("T6001", Admin()).Result.Select(p => p.MenuID + ":" + p.PrivilageID).OrderBy(p => p));
             Assert.Contains("Trade_Frm_Index_Skin", MenusAtLogin("T6001"));
 
