@@ -92,26 +92,6 @@ namespace CoreService
         }
 
         /// <summary>
-        /// The product's trade accounts (one per portfolio, with its portfolio and unit) and its TA accounts
-        /// </summary>
-        public ResultInfo<TrdAccountQueryResult> GetTransactionListV2(LoginUser loginUser, string productCode)
-        {
-            if (ProductOf(productCode) == null)
-            {
-                return Results.Fail<TrdAccountQueryResult>("产品不存在");
-            }
-            return Results.Ok(new TrdAccountQueryResult
-            {
-                AccountDetail = UnitsOf(productCode).SelectMany(u => u.PortfolioList.Select(p => new TrdAccountDetail
-                {
-                    TradeAccountID = p.TransactionAccountID, PortfolioIdBelongs = p.PortfolioId.ToString(), PortfolioUnitIdBelongs = u.InvestmentUnitInfo.UnitId.ToString(),
-                    PortfolioBelongs = p.PortfolioName, PortfolioUnitBelongs = u.InvestmentUnitInfo.UnitName
-                })).ToList(),
-                TAAccountDetailList = _store.Table<TAAccountDetail>().Where(p => p.ProductCode == productCode).Select(p => Store.Copy(p)).ToList()
-            });
-        }
-
-        /// <summary>
         /// Records uploaded files of the company's products, each without an id given a new one
         /// </summary>
         public ResultInfo<List<UploadFileInfo>> AddUploadFileList(List<UploadFileInfo> fileInfoList)
