@@ -15,6 +15,7 @@ namespace ObvaRia.Business.Entity
         /// Each item has its own ValidateId and IsKeepCache beside the batch-level ones below, and
         /// nothing here reconciles the two.
         /// </summary>
+        [DataMember]
         public List<BusinAppSimpleWithAgreement> BusinAppList { get; set; }
 
         /// <summary>
@@ -27,11 +28,13 @@ namespace ObvaRia.Business.Entity
         /// 出于安全考虑封闭客户端协议生成工单的入口，所以只能返回查询到的完整适当性信息，
         /// 不能由客户端随意生成工单。
         /// </summary>
+        [DataMember]
         public string ValidateId { get; set; }
 
         /// <summary>
         /// 是否保持当前运行线程的缓存
         /// </summary>
+        [DataMember]
         public bool IsKeepCache { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace ObvaRia.Business.Entity
     [DataContract, Serializable]
     public class BusinAppSimpleWithAgreement
     {
+        [DataMember]
         public BusinAppSimple BusinApp { get; set; }
 
         /// <summary>
@@ -22,16 +23,19 @@ namespace ObvaRia.Business.Entity
         /// 出于安全考虑封闭客户端协议生成工单的入口，所以只能返回查询到的完整适当性信息，
         /// 不能由客户端随意生成工单。
         /// </summary>
+        [DataMember]
         public string ValidateId { get; set; }
 
         /// <summary>
         /// 是否保持当前运行线程的缓存
         /// </summary>
+        [DataMember]
         public bool IsKeepCache { get; set; }
 
         /// <summary>
         /// 交易协议信息
         /// </summary>
+        [DataMember]
         public UserAgreementApp UserAgreementApp { get; set; }
     }
 }

@@ -14,11 +14,13 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 交易数据入库的业务对象
         /// </summary>
+        [DataMember]
         public BusinApp BusinApp { get; set; }
 
         /// <summary>
         /// 基金合同7386入库的业务对象
         /// </summary>
+        [DataMember]
         public UserAgreementApp UserAgreementApp { get; set; }
 
     }

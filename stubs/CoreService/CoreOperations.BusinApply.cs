@@ -492,9 +492,13 @@ namespace CoreService
                     .Where(p => p.TransactionAccountID == portfolio.TransactionAccountID && p.FundCode == fund.FundCode && VolCodes.Contains(p.BusinessCode) && !Dropped(p) && string.IsNullOrEmpty(p.ReturnCode))
                     .Sum(p => p.ApplicationVol);
                 vol = s.RedemptionAll == "1" ? available : vol;
+                if (holding == null)
+                {
+                    return string.Format("未持有基金{0}的份额", fund.FundCode);
+                }
                 if (vol <= 0)
                 {
-                    return holding == null ? string.Format("未持有基金{0}的份额", fund.FundCode) : "申请份额必须大于0";
+                    return "申请份额必须大于0";
                 }
                 if (vol > available)
                 {

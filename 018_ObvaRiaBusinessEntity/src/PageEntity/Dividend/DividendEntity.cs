@@ -6,9 +6,7 @@ using System.Runtime.Serialization;
 namespace ObvaRia.Business.Entity.PageEntity.Dividend
 {
     /// <summary>
-    /// Only members marked DataMember are written by DataContractSerializer, and no member here
-    /// carries it, so this type round-trips only through serializers that honour Serializable.
-    /// Paging may be null.
+    /// Search condition of dividends and dividend methods. Paging may be null.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -17,16 +15,27 @@ namespace ObvaRia.Business.Entity.PageEntity.Dividend
     /// </summary>
     public class DividendSearchCondition
     {
+        [DataMember]
         public String TimeLimit{get;set;}
+        [DataMember]
         public DateTime StartTime{get;set;}
+        [DataMember]
         public DateTime EndTime{get;set;}
+        [DataMember]
         public String InvestProductCode{get;set;}
+        [DataMember]
         public String ProductCode{get;set;}
+        [DataMember]
         public string PortfolioId{get;set;}
+        [DataMember]
         public string UnitId{get;set;}
+        [DataMember]
         public String DistributorCode{get;set;}
+        [DataMember]
         public String FundCode{get;set;}
+        [DataMember]
         public String CompanyId{get;set;}
+        [DataMember]
         public PagingEntity Paging{get;set;}
     }
 

@@ -27,7 +27,6 @@ namespace ObvaRia.Business.Entity.PageEntity.O32Info
         /// <summary>
         /// Read-only projection of O32FileInfo.DealStatus; -1 means no file info is attached.
         /// </summary>
-        [DataMember]
         public decimal DealStatus
         {
             // Computed on every read, so it follows any later replacement of O32FileInfo.
