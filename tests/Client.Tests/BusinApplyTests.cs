@@ -152,6 +152,8 @@ namespace Client.Tests
             Assert.Equal(1, submit.result);
             Assert.Equal("导入文件详情-提交成功", Trade_Biz_O32.GetO32Content(_user, "o32.xlsx", upload.data.O32FileInfo.RealFileName, null).data.HeadTitle);
             Assert.Contains(Orders(), p => p.orderNo == orderCode && p.runState == "等待执行");
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Assert.Contains(Trade_Biz_O32.O32List(_user, today, today, "", "1", "50", "1", "0").data.rows, p => p.Link == upload.data.O32FileInfo.RealFileName && p.Datacount == "1");
 
             Assert.Equal(1, Trade_Biz_O32.UploadO32File(_user, "o32.xlsx", file).data.O32DetailList.Single().IsImport);
             Assert.Equal(1, Trade_Biz_O32.SetO32DealType(_user, "2").result);
@@ -167,6 +169,17 @@ namespace Client.Tests
             DistributorRoll roll = Trade_Biz_O32.GetDefaultDistributorSetRoll(_user).data;
             Assert.Equal(new List<string> { "30", "50", "20" }, roll.StrategyDistributeList);
             Assert.Equal("策略比例值不正确", Trade_Biz_O32.Set(_user, "3", "50%", "002").message);
+        }
+
+        [Fact]
+        public void DividendsAndDividendMethodsAreTheProductsOnes()
+        {
+            List<Trade_Ent_Dividend> dividends = Trade_Biz_Apply.Dividend(_user, "", "PRD001", "", "", "000003", "1", "20", "", "2024-01-01", DateTime.Today.ToString("yyyy-MM-dd"), "", "", false).data;
+            List<Trade_Ent_DividendMethod> methods = Trade_Biz_Apply.DividendMethod(_user, "PRD001", "101", "", "", "", "1", "20", "").data;
+
+            Assert.Equal("2500.00", dividends.Single().CashBonusAmount);
+            Assert.Equal(new[] { "000003", "050002" }, methods.Select(p => p.FundCode).OrderBy(p => p));
+            Assert.Equal("1", Trade_Biz_Apply.GetDividendMethod(_user, "TX001100", "000001"));
         }
 
         private string Order(string code, string fund, decimal amount, decimal vol)

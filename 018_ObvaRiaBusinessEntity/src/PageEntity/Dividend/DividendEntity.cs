@@ -49,10 +49,12 @@ namespace ObvaRia.Business.Entity.PageEntity.Dividend
         /// <summary>
         /// 分页信息
         /// </summary>
+        [DataMember]
         public PagingEntity PagingInfo { get; set; }
         /// <summary>
         /// 分红申请列表
         /// </summary>
+        [DataMember]
         public List<DividendApp> DividendAppList{get;set;}
     }
 
@@ -230,6 +232,7 @@ namespace ObvaRia.Business.Entity.PageEntity.Dividend
         /// <summary>
         /// 计算分红所依据的基数
         /// </summary>
+        [DataMember]
         public decimal BasisForCalculatingDividend { get; set; }
     }
 
@@ -243,62 +246,77 @@ namespace ObvaRia.Business.Entity.PageEntity.Dividend
         /// <summary>
         /// 基金代码
         /// </summary>
+        [DataMember]
         public String FundCode { get; set; }
         /// <summary>
         /// 基金名称
         /// </summary>
+        [DataMember]
         public String FundName { get; set; }
         /// <summary>
         /// 产品代码
         /// </summary>
+        [DataMember]
         public String ProductID { get; set; }
         /// <summary>
         /// 产品名称
         /// </summary>
+        [DataMember]
         public String ProductName { get; set; }
         /// <summary>
         /// 销售机构代码
         /// </summary>
+        [DataMember]
         public String DistributorCode { get; set; }
         /// <summary>
         /// 销售机构名称
         /// </summary>
+        [DataMember]
         public String DistributorName { get; set; }
         /// <summary>
         /// 分红方式 0-选择现金分红,1-选择红利在投
         /// </summary>
+        [DataMember]
         public String DividenMethod { get; set; }
         /// <summary>
         /// 交易账号
         /// </summary>
+        [DataMember]
         public String TransactionAccountID { get; set; }
         /// <summary>
         /// 投资者账号
         /// </summary>
+        [DataMember]
         public String CustomerNo { get; set; }
         /// <summary>
         /// 交易单元Id
         /// </summary>
+        [DataMember]
         public int UnitId { get; set; }
         /// <summary>
         /// 组合 Id
         /// </summary>
+        [DataMember]
         public int PortfolioId { get; set; }
         /// <summary>
         /// 交易单元代码
         /// </summary>
+        [DataMember]
         public String UnitCode { get; set; }
         /// <summary>
         /// 投资组合代码
         /// </summary>
+        [DataMember]
         public String PortfolioCode { get; set; }
         /// <summary>
         /// 交易单元名称
         /// </summary>
+        [DataMember]
         public String UnitName { get; set; }
         /// <summary>
         /// 投资组合名称
         /// </summary>
+        [DataMember]
         public String PortfolioName { get; set; }
     }
 
@@ -312,10 +330,12 @@ namespace ObvaRia.Business.Entity.PageEntity.Dividend
         /// <summary>
         /// 分页信息
         /// </summary>
+        [DataMember]
         public PagingEntity PagingInfo { get; set; }
         /// <summary>
         /// 分红方式列表
         /// </summary>
+        [DataMember]
         public List<DividendMethod> DividenMethodList{get;set;}
     }
 }

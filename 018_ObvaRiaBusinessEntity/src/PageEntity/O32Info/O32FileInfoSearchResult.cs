@@ -14,12 +14,13 @@ namespace ObvaRia.Business.Entity.PageEntity.O32Info
         /// <summary>
         /// 搜索结果
         /// </summary>
+        [DataMember]
         public List<O32FileInfo> O32FilInfo { get; set; }
 
         /// <summary>
-        /// Paging for O32FilInfo. Neither property has [DataMember], so DataContractSerializer
-        /// sends neither of them.
+        /// Paging for O32FilInfo.
         /// </summary>
+        [DataMember]
         public PagingEntity PagingInfo { get; set; }
 
     }
