@@ -608,11 +608,6 @@ namespace CoreService
             };
         }
 
-        private Product ProductOf(string productCode)
-        {
-            return _store.Table<Product>().FirstOrDefault(p => p.ProductCode == productCode && p.CompanyId == _caller.CompanyId);
-        }
-
         private PublicFundInfo Fund(string fundCode)
         {
             return _store.Table<PublicFundInfo>().FirstOrDefault(p => p.FundCode == fundCode);
