@@ -183,6 +183,8 @@ namespace CoreService
             app.PortfolioId = req.PortfolioId;
             app.PortfolioCode = req.PortfolioCode;
             app.DistributorCode2 = req.DistributorCode2;
+            app.DistributorName = DistributorName(req.DistributorCode2) ?? string.Empty;
+            app.LargeRedemptionFlag = "0";
             app.FundCode = req.DisplayId;
             app.FundName = strategyName;
             app.ApplicationAmount = amount;
