@@ -163,6 +163,7 @@ namespace Client.Tests
             LogIn();
             using (Sym_Frm_PayeeAccount_Add_SalesAccount add = new Sym_Frm_PayeeAccount_Add_SalesAccount(string.Empty))
             {
+                add.Show();
                 Find<TextBox>(add, "AccountName").Text = "测试收款户";
                 Find<TextBox>(add, "AccountNo").Text = "6222000011112222";
                 Find<TextBox>(add, "AccountAgencyRegion").Text = "北京分行";
@@ -176,6 +177,7 @@ namespace Client.Tests
 
             using (Sym_Frm_PayeeAccount_Add_SalesAccount edit = new Sym_Frm_PayeeAccount_Add_SalesAccount(saved.AppSheetNo))
             {
+                edit.Show();
                 Assert.Equal("6222000011112222", Find<TextBox>(edit, "AccountNo").Text);
                 Find<TextBox>(edit, "City").Text = "天津";
                 Assert.Empty(Play(() => Click(edit, "btnOK")));
