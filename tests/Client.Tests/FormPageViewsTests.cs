@@ -8,6 +8,7 @@ using BrariNex.Biz.Sys;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.LogicCommon.Entity;
 using BrariNex.BusinessLogic.MainFormService;
+using BrariNex.Entity.Money;
 using BrariNex.Entity.Sys;
 using BrariNex.FormPage;
 using BrariNex.FormPage.Account;
@@ -115,6 +116,31 @@ namespace Client.Tests
             item("销售渠道优先级").PerformClick();
             BaseDocument document = Assert.Single(main.DocumentManager.View.Documents.Cast<BaseDocument>(), p => p.Control is Sys_Frm_TradeChannel_Priority_Maintenance);
             Assert.Equal("销售渠道优先级", document.Caption);
+        }
+
+        [Fact]
+        public void DebitOrderAddedInItsDialogShowsInTheDebitOrderList()
+        {
+            LogIn();
+            using (Money_Frm_New add = new Money_Frm_New(string.Empty))
+            {
+                add.Show();
+                Assert.Equal(new[] { "收款人不能为空" }, Play(() => Click(add, "btnOK")));
+                foreach (string name in new[] { "PayeeBank", "PayeeAccount", "Payer", "PayerBank", "PayerAccount", "PayeeLargePaySeriNo" })
+                {
+                    Find<TextBox>(add, name).Text = "6222" + name.Length;
+                }
+                Find<TextBox>(add, "Payee").Text = "测试收款人";
+                Find<TextBox>(add, "TransferMoneyAmount").Text = "1234.50";
+                Assert.Empty(Play(() => Click(add, "btnOK")));
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            using (Money_Frm_Index index = new Money_Frm_Index())
+            {
+                index.Show();
+                DataGridView grid = Find<DataGridView>(index, "dataGridView1");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), p => ((Money_Ent_Query_DebitOrder)p.DataBoundItem).Payee == "测试收款人");
+            }
         }
 
         [Fact]
