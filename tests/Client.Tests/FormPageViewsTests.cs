@@ -8,6 +8,7 @@ using BrariNex.Biz.Sys;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.LogicCommon.Entity;
 using BrariNex.BusinessLogic.MainFormService;
+using BrariNex.Entity.Money;
 using BrariNex.Entity.Sys;
 using BrariNex.FormPage;
 using BrariNex.FormPage.Account;
@@ -118,6 +119,31 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void DebitOrderAddedInItsDialogShowsInTheDebitOrderList()
+        {
+            LogIn();
+            using (Money_Frm_New add = new Money_Frm_New(string.Empty))
+            {
+                add.Show();
+                Assert.Equal(new[] { "收款人不能为空" }, Play(() => Click(add, "btnOK")));
+                foreach (string name in new[] { "PayeeBank", "PayeeAccount", "Payer", "PayerBank", "PayerAccount", "PayeeLargePaySeriNo" })
+                {
+                    Find<TextBox>(add, name).Text = "6222" + name.Length;
+                }
+                Find<TextBox>(add, "Payee").Text = "测试收款人";
+                Find<TextBox>(add, "TransferMoneyAmount").Text = "1234.50";
+                Assert.Empty(Play(() => Click(add, "btnOK")));
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+            }
+            using (Money_Frm_Index index = new Money_Frm_Index())
+            {
+                index.Show();
+                DataGridView grid = Find<DataGridView>(index, "dataGridView1");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), p => ((Money_Ent_Query_DebitOrder)p.DataBoundItem).Payee == "测试收款人");
+            }
+        }
+
+        [Fact]
         public void OrderManagementsHandleReviewAndAuditKeysOpen010sFormsWithTheParamList()
         {
             LogIn();
@@ -163,6 +189,7 @@ namespace Client.Tests
             LogIn();
             using (Sym_Frm_PayeeAccount_Add_SalesAccount add = new Sym_Frm_PayeeAccount_Add_SalesAccount(string.Empty))
             {
+                add.Show();
                 Find<TextBox>(add, "AccountName").Text = "测试收款户";
                 Find<TextBox>(add, "AccountNo").Text = "6222000011112222";
                 Find<TextBox>(add, "AccountAgencyRegion").Text = "北京分行";
@@ -176,6 +203,7 @@ namespace Client.Tests
 
             using (Sym_Frm_PayeeAccount_Add_SalesAccount edit = new Sym_Frm_PayeeAccount_Add_SalesAccount(saved.AppSheetNo))
             {
+                edit.Show();
                 Assert.Equal("6222000011112222", Find<TextBox>(edit, "AccountNo").Text);
                 Find<TextBox>(edit, "City").Text = "天津";
                 Assert.Empty(Play(() => Click(edit, "btnOK")));
