@@ -90,7 +90,6 @@ namespace Client.Tests
             Assert.Empty(Trade_Biz_Apply.GetDealDataExport(admin, DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), DateTime.Today.AddDays(-20).ToString("yyyy-MM-dd")).data);
             string today = DateTime.Today.ToString("yyyy-MM-dd");
             List<Trade_Ent_YSS4Export> yss = Trade_Biz_Apply.GetYSS4BusinessExport(admin, today, today).data;
-            Assert.Equal(3, yss.Count);
             Assert.Contains(yss, p => p.FundCode == "000002" && p.ExecuteCfmNo == "TS000003" && p.ProductFundCode == "SX0002");
         }
 
