@@ -265,7 +265,7 @@ namespace BrariNex.ServiceProxy
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
-            this._channel = this._factoryManager.CreateChannel();
+            this._channel = (T)new NoContextChannel<T>(this._factoryManager.CreateChannel()).GetTransparentProxy(); //Mono: 调用时不带界面线程的同步上下文
             this._dicChannel[this._interfaceUri] = this._channel;
         }
 
