@@ -34,9 +34,6 @@ namespace BrariNex.FormPage
         [STAThread]
         static void Main(string[] args)
         {
-            // Under Mono a WCF call made on the UI thread may wait forever for an answer that is handed to the UI
-            // thread's WinForms synchronization context; the client's calls are synchronous, so none is installed.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             // CatchException sends UI-thread exceptions to ThreadException. The AppDomain handler
             // covers other threads. Both are hooked before the token check so its failures are
             // logged too.

@@ -25,9 +25,6 @@ namespace Client.Tests
 
         public CoreServiceFixture()
         {
-            // The stand-in runs in this process: a WCF call made on a test thread that shows forms must not wait
-            // on that thread's WinForms synchronization context (it would, now and then, until the timeout).
-            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
