@@ -66,7 +66,8 @@ namespace BrariNex.UI.ProductManager
             this.customGridView1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.customGridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.UnitName,
-            this.UnitCode});
+            this.UnitCode,
+            this.Operate1});
             this.customGridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
             this.customGridView1.GridControl = this.grid_Portfolio;
             this.customGridView1.IsShowNoDataPrompt = false;
@@ -101,6 +102,15 @@ namespace BrariNex.UI.ProductManager
             this.UnitCode.Visible = true;
             this.UnitCode.VisibleIndex = 1;
             this.UnitCode.Width = 514;
+            this.Operate1.AppearanceCell.Options.UseTextOptions = true;
+            this.Operate1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.Operate1.Caption = "操作";
+            this.Operate1.ColumnEdit = this.repositoryItemHyperLinkEdit1;
+            this.Operate1.FieldName = "Operate";
+            this.Operate1.Name = "Operate1";
+            this.Operate1.Visible = true;
+            this.Operate1.VisibleIndex = 2;
+            this.Operate1.Width = 200;
             this.repositoryItemHyperLinkEdit1.AutoHeight = false;
             editorButtonImageOptions7.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
             serializableAppearanceObject25.BackColor = System.Drawing.Color.Transparent;
@@ -167,7 +177,8 @@ namespace BrariNex.UI.ProductManager
             this.customGridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.PortfolioName,
             this.PortfolioCode,
-            this.PortfolioAccPkgID});
+            this.PortfolioAccPkgID,
+            this.Operate2});
             this.customGridView2.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
             this.customGridView2.GridControl = this.grid_PortfolioUnit;
             this.customGridView2.IsShowNoDataPrompt = false;
@@ -209,6 +220,15 @@ namespace BrariNex.UI.ProductManager
             this.PortfolioAccPkgID.Visible = true;
             this.PortfolioAccPkgID.VisibleIndex = 2;
             this.PortfolioAccPkgID.Width = 392;
+            this.Operate2.AppearanceCell.Options.UseTextOptions = true;
+            this.Operate2.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.Operate2.Caption = "操作";
+            this.Operate2.ColumnEdit = this.repositoryItemHyperLinkEdit2;
+            this.Operate2.FieldName = "Operate";
+            this.Operate2.Name = "Operate2";
+            this.Operate2.Visible = true;
+            this.Operate2.VisibleIndex = 3;
+            this.Operate2.Width = 200;
             this.repositoryItemHyperLinkEdit2.AutoHeight = false;
             editorButtonImageOptions8.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
             serializableAppearanceObject29.BackColor = System.Drawing.Color.Transparent;

@@ -194,6 +194,7 @@ namespace BrariNex.UI.ProductManager
             this.customGridView1 = new BrariNex.UI.UICommon.CustomUserControl.CustomGridView();
             this.UnitName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.UnitCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Operate1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemHyperLinkEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.grid_PortfolioUnit = new BrariNex.UI.UICommon.CustomUserControl.CustomGridControl();
@@ -201,6 +202,7 @@ namespace BrariNex.UI.ProductManager
             this.PortfolioName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.PortfolioCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.PortfolioAccPkgID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.Operate2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemHyperLinkEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
             this.TabAccountInfo = new DevExpress.XtraTab.XtraTabPage();
             this.split_FundTradeAccountPanel = new DevExpress.XtraEditors.SplitContainerControl();

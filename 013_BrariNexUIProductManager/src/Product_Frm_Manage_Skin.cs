@@ -57,12 +57,14 @@ namespace BrariNex.UI.ProductManager
         private CustomGridView customGridView1;
         private GridColumn UnitName;
         private GridColumn UnitCode;
+        private GridColumn Operate1;
         private RepositoryItemHyperLinkEdit repositoryItemHyperLinkEdit1;
         private CustomGridControl grid_PortfolioUnit;
         private CustomGridView customGridView2;
         private GridColumn PortfolioName;
         private GridColumn PortfolioCode;
         private GridColumn PortfolioAccPkgID;
+        private GridColumn Operate2;
         private RepositoryItemHyperLinkEdit repositoryItemHyperLinkEdit2;
         private CustomGridControl grid_TrdAccount;
         private CustomGridView customGridView3;
@@ -373,6 +375,9 @@ namespace BrariNex.UI.ProductManager
                     {
                         if (products.Exists(p => p.ProductCode == selCode))
                         {
+                            //刷新时仍是同一产品，EditValueChanged不会触发，直接重新加载明细
+                            if (Equals(this.cbb_ProductList.EditValue, selCode))
+                                cbb_ProductList_SelectedIndexChanged(cbb_ProductList, EventArgs.Empty);
                             this.cbb_ProductList.EditValue = selCode;
 
                             if (isReadOnly)

@@ -738,7 +738,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ---- focus ----
-        /// <summary>The focused row; FocusedRowChanged (and FocusedRowObjectChanged) follow a change.</summary>
+        /// <summary>The focused row; FocusedRowChanged (and FocusedRowObjectChanged) follow a change; with multi-select the focused row becomes the selection (SelectionChanged).</summary>
         public int FocusedRowHandle
         {
             get { return _focused; }
@@ -755,14 +755,17 @@ namespace DevExpress.XtraGrid.Views.Base
             var prevRow = _focusedRow;
             _focused = handle;
             _focusedRow = GetRow(handle);
+            bool selChanged = false;
             if (OptionsMultiSelect && !CheckBoxSelection && handle >= 0 && (prev != handle || dataChanged) && !_inSelectionSync)
             {
+                selChanged = ControlHeld ? !_selected.Contains(handle) : !(_selected.Count == 1 && _selected.Contains(handle));
                 if (!ControlHeld) { _selected.Clear(); }
                 _selected.Add(handle);
             }
             OnFocusedRowShown(handle);
             if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
             if (!ReferenceEquals(prevRow, _focusedRow) || prev != handle) FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(handle, _focusedRow));
+            if (selChanged) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
             GridControl?.EmbeddedNavigator.UpdateText();
         }
         internal void SetFocusedRowFromDisplay(int handle)
