@@ -1,21 +1,46 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using BrariNex.BusinessLogic.MainFormService;
+using BrariNex.BusinessLogic.ProductManager.Entity;
+using BrariNex.UI.UICommon.CustomUserControl;
 using BrariNex.UI.ProductManager;
 using BrariNex.UI.UICommon.BasicForm;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity.Account;
 using Xunit;
 
 namespace Views.Tests
 {
     /// <summary>
-    /// 013's views that 产品管理 opens: a fund account's registration details (Product_Frm_AccQuery_Skin) and the
+    /// 产品管理 (Product_Frm_Manage_Skin): its units and portfolios with their 修改 links; 013's views that it opens: a fund account's registration details (Product_Frm_AccQuery_Skin) and the
     /// upload of supplementary files (Product_Frm_FileUpload_Skin).
     /// </summary>
     [Collection("Views")]
     public class ProductManagerTests
     {
+        [Fact]
+        public void ProductManagementListsTheFirstUnitsPortfoliosWithTheModifyLink()
+        {
+            using (var view = ViewHost.Create<BaseForm>(typeof(Product_Frm_Manage_Skin), "Product_Frm_Manage_Skin"))
+            {
+                var unit = new InvestmentUnitSimple { InvestmentUnitInfo = new InvestmentUnitSimpleInfo { Id = "U1", UnitName = "默认单元", UnitCode = "U100" } };
+                unit.PortfolioList.Add(new PortfolioSimpleInfo { Id = "P1", PortfolioName = "默认组合", PortfolioCode = "P100" });
+                view.GetType().GetField("_currentProduct", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, new ProductEditEnt { InvestmentUnitList = new List<InvestmentUnitSimple> { unit } });
+                ViewHost.Field<CustomGridControl>(view, "grid_Portfolio").DataSource = new List<Product_Ent_Unit> { new Product_Ent_Unit { ID = "U1", UnitName = "默认单元", UnitCode = "U100" } };
+
+                var portfolios = (List<Product_Ent_Portfolio>)ViewHost.Field<CustomGridControl>(view, "grid_PortfolioUnit").DataSource;
+                Assert.Equal("默认组合", portfolios.Single().PortfolioName);
+                foreach (var grid in new[] { "customGridView1", "customGridView2" })
+                {
+                    Assert.Contains(ViewHost.Field<GridView>(view, grid).Columns, c => c.Visible && c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit);
+                }
+            }
+        }
+
         [Fact]
         public void RegistrationDetailsShowTheFundAccount()
         {
