@@ -279,8 +279,9 @@ namespace CoreService
         #region IBusinApply
 
         /// <summary>
-        /// An application of the caller's company (ResourceCode is its Id) with its audit trail, its confirmations
-        /// and the O32 file it came from
+        /// An application of the caller's company (ResourceCode is its Id) with its audit trail, its confirmations,
+        /// the O32 file it came from, its debit order and its fund applications (the parts of an order split over a
+        /// pool, else the application itself)
         /// </summary>
         public ResultInfo<TradeDetailEntity> GetTradeContentDetail(LoginUser loginUser, TradeContentDetailCondition tradeDetailCondition)
         {
@@ -289,13 +290,15 @@ namespace CoreService
             {
                 return Results.Fail<TradeDetailEntity>("申请不存在");
             }
+            List<BusinApp> parts = _store.Table<BusinApp>().Where(p => p.CompanyId == _caller.CompanyId && p.OriginalAppSheetNo == app.InvestAppSheetNo && p.Id != app.Id).ToList();
             return Results.Ok(new TradeDetailEntity
             {
                 App = app,
                 InvestAppAudits = _store.Table<InvestAppaudit>().Where(p => p.InvestAppSheetNo == app.InvestAppSheetNo).ToList(),
                 Cfms = _store.Table<BusinCfm>().Where(p => p.InvestAppSheetNo == app.InvestAppSheetNo).ToList(),
                 O32File = _store.Table<O32FileInfo>().FirstOrDefault(p => p.ID == app.ResourceID),
-                ChildBuinApps = new List<BusinApp>()
+                ChildBuinApps = (parts.Count > 0 ? parts : new List<BusinApp> { app }).Select(Store.Copy).ToList(),
+                debitOrder = _store.Table<ObvaRia.Business.Entity.Ysstech.DebitOrder>().FirstOrDefault(p => p.InvestAppSheetNo == app.InvestAppSheetNo)
             });
         }
 

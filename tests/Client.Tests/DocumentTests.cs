@@ -9,6 +9,7 @@ using BrariNex.BusinessLogic.SysManager.Biz;
 using BrariNex.BusinessLogic.TradeManager.Biz;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.PageEntity.TradeInfo;
 using Xunit;
 
 namespace Client.Tests
@@ -23,6 +24,16 @@ namespace Client.Tests
         private static LoginUser Admin()
         {
             return Login_Biz_Index.Login("admin", Helper_String_Number.Md5("Admin@123")).data.LoginUser;
+        }
+
+        [Fact]
+        public void TradeDetailHoldsTheApplicationsFundsForItsSlipsAndItsDebitOrder()
+        {
+            TradeDetailEntity detail = Trade_Biz_Apply.GetTradeContentDetail(Admin(), new TradeContentDetailCondition { ResourceCode = "BA0006" }).data;
+
+            Assert.Equal("AS000006", detail.App.InvestAppSheetNo);
+            Assert.Equal("050002", Assert.Single(detail.ChildBuinApps).FundCode);
+            Assert.Equal(1, detail.debitOrder.OrderState);
         }
 
         [Fact]
