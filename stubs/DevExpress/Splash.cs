@@ -1,5 +1,5 @@
 // Stand-in for DevExpress WinForms (XtraSplashScreen, XtraWaitForm.WaitForm): a wait form or splash screen is
-// shown modeless and on top, on the calling (UI) thread, until it is closed; one is open at a time.
+// shown modeless and on top, on the UI thread, until it is closed; one is open at a time.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -42,6 +42,14 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) { ShowForm(parentForm, type, useFadeIn, useFadeOut, true); }
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {
+            // A caller on a worker thread (a view's loading task before its handle exists) hands the form to the UI
+            // thread: a form made on a thread without a message loop would never close.
+            Form ui = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (ui != null && ui.InvokeRequired)
+            {
+                ui.Invoke(new MethodInvoker(() => ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened)));
+                return;
+            }
             if (_open != null && !_open.IsDisposed)
             {
                 if (throwExceptionIfAlreadyOpened) throw new InvalidOperationException("Splash Form has already been opened.");
