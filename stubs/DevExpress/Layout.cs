@@ -421,6 +421,7 @@ namespace DevExpress.XtraLayout
             int n = b.Count - 1;
             var size = new double[n];
             var flex = new bool[n];
+            var fixedIn = new bool[n];
             double design = 0, flexDesign = 0;
             for (int s = 0; s < n; s++)
             {
@@ -440,11 +441,14 @@ namespace DevExpress.XtraLayout
                     else growItem = true;
                 }
                 flex[s] = growItem || growEmpty && allGrow;
+                fixedIn[s] = !allGrow;
                 size[s] = covered ? b[s + 1] - b[s] : 0;
                 design += size[s];
                 if (flex[s]) flexDesign += size[s];
             }
             double extra = available - design;
+            // A stretch holding an item of fixed size does not shrink below its designed size.
+            for (int s = 0; s < n && extra < 0; s++) if (flex[s] && fixedIn[s]) { flex[s] = false; flexDesign -= size[s]; }
             if (flexDesign > 0 && extra != 0)
                 for (int s = 0; s < n; s++)
                     if (flex[s]) size[s] = Math.Max(Math.Min(size[s], 4), size[s] + extra * size[s] / flexDesign);
