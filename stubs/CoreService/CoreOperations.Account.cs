@@ -24,10 +24,16 @@ namespace CoreService
         #region IAccount, IAccountV2
 
         /// <summary>
-        /// K01 (old form): one application per registrar, no investment units
+        /// K01 (old form): one application per registrar, no investment units; the product may be named by its
+        /// InvestProductCode only
         /// </summary>
         public ResultInfo<bool> K01OrK02BusinAccount(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> talist, List<AttachedFile> attachedFileList)
         {
+            if (businAccountApp != null && businAccountApp.ProductCode == null)
+            {
+                businAccountApp.ProductCode = _store.Table<Product>().Where(p => p.InvestProductCode == businAccountApp.InvestProductCode && p.CompanyId == _caller.CompanyId)
+                    .Select(p => p.ProductCode).FirstOrDefault();
+            }
             return Done(AccountApps(BusinCodeEnum.NewAccount, businAccountApp, talist, null));
         }
 

@@ -8,6 +8,8 @@ using BrariNex.Biz.Sys;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.LogicCommon.Entity;
 using BrariNex.BusinessLogic.MainFormService;
+using BrariNex.BusinessLogic.TradeManager.Biz;
+using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.Entity.Money;
 using BrariNex.Entity.Sys;
 using BrariNex.FormPage;
@@ -144,27 +146,28 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void OrderManagementsHandleReviewAndAuditKeysOpen010sFormsWithTheParamList()
+        public void OrderManagementsHandleReviewAndAuditKeysOpen010sFormsThatMoveTheOrdersOfTheParamList()
         {
             LogIn();
-            var keys = new Dictionary<string, Type>
+            BusinAppSimple app = new BusinAppSimple
             {
-                { "Trade_Frm_Index_Operate_Skin", typeof(Trade_Frm_Index_Operate) },
-                { "Trade_Frm_Index_Check_Skin", typeof(Trade_Frm_Index_Check) },
-                { "Trade_Frm_Index_Audit_Skin", typeof(Trade_Frm_Index_Audit) }
+                BusinessCode = "022", ProductCode = "PRD001", UnitId = 100, PortfolioId = 100, FundCode = "000001", ApplicationAmount = 70000,
+                DefDividendMethod = "1", Resource = "Form", ResourceType = "1"
             };
-            foreach (var key in keys)
+            string sheetNo = Trade_Biz_ManualOrder.ManualOrderV2(MainForm._loginUser, new BusinAppSimpleWithAgreement { BusinApp = app }).data.InvestAppSheetNo;
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Func<Trade_Ent_OrderManager> listed = () => Trade_Biz_Apply.OrderManager(MainForm._loginUser, "", "", "", today, today, "", "", "", "0").data
+                .Single(p => p.InvestAppSheetNo == sheetNo);
+            Func<string, List<string>> confirm = key => Play(() => TransferHelper.ShowDialogView("交易", key, new Dictionary<string, object>
             {
-                List<HandleBusinAppRequest> param = new List<HandleBusinAppRequest> { new HandleBusinAppRequest { InvestAppSheetNo = "AS000001", DistributorCode2 = "001" } };
-                object list = null;
-                Play(() => TransferHelper.ShowDialogView("交易", key.Key, new Dictionary<string, object> { { "Param", param } }), form =>
-                {
-                    Assert.IsType(key.Value, form);
-                    list = key.Value.GetField("NeedHandleBusinAppList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                    form.Close();
-                });
-                Assert.Same(param, list);
-            }
+                { "Param", new List<HandleBusinAppRequest> { new HandleBusinAppRequest { InvestAppSheetNo = sheetNo } } }
+            }), form => form.BeginInvoke(new MethodInvoker(() => { Click(form, "btnExecute"); form.Close(); })));
+
+            Assert.Equal(new[] { "经办执行操作成功" }, confirm("Trade_Frm_Index_Operate_Skin"));
+            Assert.Equal("等待复核", listed().chkState);
+            Assert.Equal(new[] { "当前复核模式无需审核" }, confirm("Trade_Frm_Index_Audit_Skin"));
+            Assert.Equal(new[] { "复核确认操作成功！" }, confirm("Trade_Frm_Index_Check_Skin"));
+            Assert.Equal("交易受理中", listed().tradeState);
         }
 
         [Fact]
