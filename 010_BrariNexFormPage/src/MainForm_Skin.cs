@@ -18,8 +18,6 @@ using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using BraleVo.LogManager;
-using BrariNex.Entity.Account;
-using BrariNex.FormPage.Account;
 using BrariNex.FormPage.Money;
 using BrariNex.FormPage.Sys;
 using BrariNex.FormPage.Trade;
@@ -51,7 +49,6 @@ namespace BrariNex.FormPage
         private static readonly Dictionary<string, Func<object, Control>> OwnViews = new Dictionary<string, Func<object, Control>>
         {
             { "Money_Frm_Index", p => new Money_Frm_Index() },
-            { "Account_Frm_New_Info_Skin", p => new Account_Frm_New_Info_Skin(p as Account_Ent_New_Info) },
             { "Sym_Frm_PayeeAccount_Add_SalesAccount", p => new Sym_Frm_PayeeAccount_Add_SalesAccount(p as string) },
             { "Sys_Frm_TradeChannel_Priority_Maintenance", p => new Sys_Frm_TradeChannel_Priority_Maintenance() },
             { "Trade_Frm_Index_Operate_Skin", p => new Trade_Frm_Index_Operate(p as List<HandleBusinAppRequest>) },

@@ -103,7 +103,6 @@ namespace Client.Tests
             {
                 { "划款指令", typeof(Money_Frm_Index) },
                 { "新建基金池", typeof(Trade_Frm_Add_FundPool_Skin) },
-                { "开设/注册基金账户", typeof(Account_Frm_New_Info_Skin) },
                 { "销售机构银行账户", typeof(Sym_Frm_PayeeAccount_Add_SalesAccount) }
             };
             foreach (var dialog in dialogs)
