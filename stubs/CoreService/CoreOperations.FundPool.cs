@@ -159,7 +159,7 @@ namespace CoreService
         }
 
         /// <summary>
-        /// Stores each order as an application waiting for review (sheet number, workday, fund, product and
+        /// Stores each order as an application waiting for review (sheet number, workday, business, fund, product and
         /// distributor names from the store); an order of a product not of the company, of an unknown fund or
         /// with no amount refuses them all
         /// </summary>
@@ -198,6 +198,7 @@ namespace CoreService
                 app.ExtProductCode = product.ExtProductCode;
                 app.DistributorName = distributor != null ? distributor.ParticipantName : app.DistributorName;
                 app.CurrencyType = "156";
+                app.AppBusinTypeFriendlyName = BusinName(app.BusinessCode);
                 app.CreateTime = app.UpdateTime = DateTime.Now;
                 _store.Table<BusinApp>().Add(app);
                 responses.Add(new BusinAppResponse { BusinApp = Store.Copy(app) });

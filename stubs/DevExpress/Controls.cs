@@ -40,6 +40,12 @@ namespace DevExpress.XtraEditors
         public Color ActiveGlowColor { get; set; }
         /// <summary>Without a close box the title bar shows no buttons.</summary>
         public bool CloseBox { get { return ControlBox; } set { ControlBox = value; } }
+        /// <summary>Mono drops the close of a form disabled under a modal form (a message box shown meanwhile); .NET closes it, so a dialog ends with Cancel once the box is gone.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x10 && Modal && !Enabled) DialogResult = DialogResult.Cancel;
+            else base.WndProc(ref m);
+        }
     }
 
     /// <summary>A UserControl with the DevExpress appearance members.</summary>

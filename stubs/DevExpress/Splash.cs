@@ -74,7 +74,7 @@ namespace DevExpress.XtraSplashScreen
             var f = _open;
             _open = null;
             Default = null;
-            if (f.InvokeRequired) f.BeginInvoke(new MethodInvoker(f.Close)); else f.Close();
+            if (f.InvokeRequired) f.BeginInvoke(new MethodInvoker(f.Dispose)); else f.Dispose();
         }
 
         public void ShowWaitForm() { ShowForm(_parent, _type ?? typeof(DevExpress.XtraWaitForm.WaitForm), true, true, false); Default = this; }

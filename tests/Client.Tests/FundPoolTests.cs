@@ -34,7 +34,7 @@ namespace Client.Tests
 
             Assert.True(accepted.Succeed, accepted.Message);
             Assert.Equal(split.Count, accepted.Result.Select(p => p.BusinApp.InvestAppSheetNo).Distinct().Count());
-            Assert.All(accepted.Result, p => Assert.Equal(-1, p.BusinApp.AuditState));
+            Assert.All(accepted.Result, p => { Assert.Equal(-1, p.BusinApp.AuditState); Assert.Equal("申购", p.BusinApp.AppBusinTypeFriendlyName); });
             Assert.Equal(300000m, accepted.Result.Sum(p => p.BusinApp.ApplicationAmount));
 
             orders[0].FundCode = "999999";
