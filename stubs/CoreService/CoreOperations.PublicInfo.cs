@@ -683,30 +683,23 @@ namespace CoreService
 
         /// <summary>
         /// The slip of an application (JYSQ_sheetNo_fund_business.pdf, date its transaction date) or of a
-        /// confirmation (JYQR_cfmDate_registrar_TASerialNo.pdf) of the caller's company, as PDF
+        /// confirmation (JYQR_cfmDate_registrar_TASerialNo.pdf) of the caller's company: the PDF of its e-bill
         /// </summary>
         public ResultInfo<byte[]> Read(LoginUser loginUser, string date, string path)
         {
             string[] parts = Path.GetFileNameWithoutExtension(path ?? string.Empty).Split('_');
-            object row = null;
-            if (parts.Length == 4 && parts[0] == "JYSQ")
+            KeyValuePair<string, string[]>? bill = null;
+            if (parts.Length == 4 && parts[0] == "JYSQ" && _store.Table<BusinApp>().Any(p => p.CompanyId == _caller.CompanyId && p.InvestAppSheetNo == parts[1]
+                && p.FundCode == parts[2] && p.BusinessCode == parts[3] && p.TransactionDate.ToString("yyyyMMdd") == date))
             {
-                row = _store.Table<BusinApp>().FirstOrDefault(p => p.CompanyId == _caller.CompanyId && p.InvestAppSheetNo == parts[1] && p.FundCode == parts[2]
-                    && p.BusinessCode == parts[3] && p.TransactionDate.ToString("yyyyMMdd") == date);
+                bill = BillOf(new BillReq { RptType = "1", InvestAppSheetNo = parts[1] });
             }
             else if (parts.Length == 4 && parts[0] == "JYQR")
             {
-                row = Cfms(DateTime.MinValue, DateTime.MaxValue, false).Select(p => p.Key).FirstOrDefault(p => p.TASerialNO == parts[3] && p.TransactionCfmDate == date);
+                BusinCfm cfm = Cfms(DateTime.MinValue, DateTime.MaxValue, false).Select(p => p.Key).FirstOrDefault(p => p.TASerialNO == parts[3] && p.TransactionCfmDate == date);
+                bill = cfm == null ? null : BillOf(new BillReq { RptType = "2", InvestAppSheetNo = cfm.InvestAppSheetNo, TASerialNO = cfm.TASerialNO });
             }
-            if (row == null)
-            {
-                return Results.Fail<byte[]>("单据不存在");
-            }
-            List<string> lines = new List<string> { parts[0] == "JYSQ" ? "Trade application" : "Trade confirmation", string.Empty };
-            lines.AddRange(row.GetType().GetProperties().Select(p => new { p.Name, Value = p.GetValue(row) })
-                .Where(p => p.Value != null && !(p.Value is System.Collections.IList) && Convert.ToString(p.Value) != string.Empty)
-                .Select(p => p.Name + ": " + Convert.ToString(p.Value, CultureInfo.InvariantCulture)));
-            return Results.Ok(Pdf(lines));
+            return bill == null ? Results.Fail<byte[]>("单据不存在") : Results.Ok(Pdf(bill.Value.Key, bill.Value.Value));
         }
 
         #endregion

@@ -119,6 +119,7 @@ namespace Client.Tests
             Assert.Equal(1, slip.result);
             Assert.StartsWith("%PDF", Encoding.ASCII.GetString(slip.data));
             Assert.Contains("AS000001", Encoding.ASCII.GetString(slip.data));
+            Assert.Contains(BitConverter.ToString(Encoding.BigEndianUnicode.GetBytes("示例货币市场基金")).Replace("-", ""), Encoding.ASCII.GetString(slip.data));
             Assert.Equal(0, Trade_Biz_Apply.Read(admin, today, "JYSQ_AS000001_000001_024.pdf").result);
             Assert.False(PublicHelper.IsSelraLia(admin.CompanyId));
         }
