@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
 using System.Linq;
 using DevExpress.XtraEditors;
 using ObvaRia.Business.Entity.WCF;
@@ -13,6 +14,8 @@ using BrariNex.UI.UICommon.BasicForm;
 
 namespace BrariNex.UI.ProductManager
 {
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [Export("ProductCode_Map_Edit", typeof(BaseDialogForm))]
     public class ProductCode_Map_Edit : BaseDialogForm
     {
         /// <summary>
@@ -27,7 +30,7 @@ namespace BrariNex.UI.ProductManager
         }
 
         /// <summary>
-        /// Must be set when IsAdd is false, since Load reads its fields without a null check.
+        /// Set by the caller or passed as "Param"; without it Load switches to add mode.
         /// </summary>
         private ProductCodeMap product_Map;
 
@@ -65,6 +68,9 @@ namespace BrariNex.UI.ProductManager
         /// <param name="e"></param>
         private void ProductCode_Map_Edit_Load(object sender, EventArgs e)
         {
+            // Opened by its FormKey, the dialog edits the map passed as "Param" and adds one without it.
+            product_Map = TransferHelper.GetTransferData(this, "Param") as ProductCodeMap ?? product_Map;
+            isAdd = isAdd || product_Map == null;
             if (isAdd)
             {
                 this.Text = "新增产品对照信息";

@@ -17,7 +17,7 @@ namespace Views.Tests
 {
     /// <summary>
     /// 产品管理 (Product_Frm_Manage_Skin): its units and portfolios with their 修改 links; 013's views that it opens: a fund account's registration details (Product_Frm_AccQuery_Skin) and the
-    /// upload of supplementary files (Product_Frm_FileUpload_Skin).
+    /// upload of supplementary files (Product_Frm_FileUpload_Skin); the product code map dialog (ProductCode_Map_Edit) opened by its FormKey.
     /// </summary>
     [Collection("Views")]
     public class ProductManagerTests
@@ -54,6 +54,22 @@ namespace Views.Tests
                 Assert.Equal("980000000001", ViewHost.Field<LabelControl>(view, "lbl_TAAccountValue").Text);
                 Assert.Equal("示例基金登记TA(98)", ViewHost.Field<LabelControl>(view, "lbl_TAInstValue").Text);
                 Assert.Equal("默认组合(P100)", ViewHost.Field<LabelControl>(view, "lbl_PortfolioValue").Text);
+            }
+        }
+
+        [Fact]
+        public void ProductCodeMapDialogEditsTheMapPassedAsParam()
+        {
+            using (var view = ViewHost.Create<BaseDialogForm>(typeof(ProductCode_Map_Edit), "ProductCode_Map_Edit"))
+            {
+                TransferHelper.SetTransferData("ProductCode_Map_Edit", new Dictionary<string, object> { { "Param", new ProductCodeMap { ProductCode = "SX0002", ProductName = "示例现金管理单一资产管理计划", CompanyType = 2, OtherProductCode = "HS9002" } } });
+                var timer = new System.Windows.Forms.Timer { Interval = 1000 };
+                timer.Tick += (s, e) => { timer.Stop(); view.Close(); };
+                timer.Start();
+                view.ShowDialog();
+
+                Assert.Equal("编辑产品对照信息", view.Text);
+                Assert.Equal("HS9002", ViewHost.Field<TextEdit>(view, "txt_Other_Edit").Text);
             }
         }
 
