@@ -74,6 +74,7 @@ namespace DevExpress.XtraSplashScreen
             var f = _open;
             _open = null;
             Default = null;
+            // Disposed, not closed: Mono drops the close of a form disabled under a message box.
             if (f.InvokeRequired) f.BeginInvoke(new MethodInvoker(f.Dispose)); else f.Dispose();
         }
 
