@@ -678,7 +678,7 @@ namespace CoreService
         public ResultInfo<byte[]> GetProtocolFileContent(string protocolname)
         {
             ProtocolFile file = _store.Table<ProtocolFile>().FirstOrDefault(p => p.Name == protocolname);
-            return file == null ? Results.Fail<byte[]>("协议文件不存在") : Results.Ok(Pdf(file.Lines));
+            return file == null ? Results.Fail<byte[]>("协议文件不存在") : Results.Ok(Pdf(file.Name, file.Lines));
         }
 
         /// <summary>
@@ -903,35 +903,6 @@ namespace CoreService
         private static string Fill(string text, Func<string, object> value)
         {
             return Regex.Replace(text ?? string.Empty, @"\{(\w+)(?::([^}]+))?\}", m => string.Format(CultureInfo.InvariantCulture, "{0:" + m.Groups[2].Value + "}", value(m.Groups[1].Value)));
-        }
-
-        /// <summary>
-        /// A one-page PDF of text lines (Helvetica: characters outside ASCII become ?)
-        /// </summary>
-        private static byte[] Pdf(IEnumerable<string> lines)
-        {
-            string text = string.Join("\n", lines.Select(l => "(" + Regex.Replace(l, @"[^\x20-\x7E]", "?").Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") '"));
-            string stream = "BT /F1 10 Tf 13 TL 50 800 Td\n" + text + "\nET";
-            string[] objects =
-            {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>",
-                "<< /Length " + stream.Length + " >>\nstream\n" + stream + "\nendstream"
-            };
-            StringBuilder pdf = new StringBuilder("%PDF-1.4\n");
-            List<int> offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.AppendFormat("{0} 0 obj\n{1}\nendobj\n", i + 1, objects[i]);
-            }
-            int xref = pdf.Length;
-            pdf.AppendFormat("xref\n0 {0}\n0000000000 65535 f \n", objects.Length + 1);
-            offsets.ForEach(p => pdf.AppendFormat("{0:D10} 00000 n \n", p));
-            pdf.AppendFormat("trailer\n<< /Size {0} /Root 1 0 R >>\nstartxref\n{1}\n%%EOF", objects.Length + 1, xref);
-            return Encoding.ASCII.GetBytes(pdf.ToString());
         }
     }
 }
