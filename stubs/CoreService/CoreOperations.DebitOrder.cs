@@ -157,11 +157,11 @@ namespace CoreService
         }
 
         /// <summary>
-        /// The company's orders dated in the period, newest first
+        /// The company's orders dated in the period, newest first; its end is the day after the last day (Money_Frm_Index)
         /// </summary>
         public ResultInfo<List<DebitOrder>> GetDebitOrderList(LoginUser loginUser, DateTime startDate, DateTime endDate)
         {
-            return Results.Ok(DebitOrdersOf(startDate, endDate).Select(Store.Copy).ToList());
+            return Results.Ok(DebitOrdersOf(startDate, endDate.AddDays(-1)).Select(Store.Copy).ToList());
         }
 
         /// <summary>

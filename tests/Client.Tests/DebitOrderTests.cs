@@ -46,6 +46,7 @@ namespace Client.Tests
             Assert.Equal(1, generated.data);
             Assert.Equal(0, Money_Biz_Query.GenerateDebitOrder(user, day, day).result);
             Money_Ent_Query_DebitOrder order = Money_Biz_Query.GetDebitOrderList(user, day, day.AddDays(1)).data.Single();
+            Assert.Empty(Money_Biz_Query.GetDebitOrderList(user, day.AddDays(-1), day).data);
             Assert.Equal("AS000101", order.InvestAppSheetNo);
             Assert.Equal("250000.00", order.TransferMoneyAmount);
             Assert.Equal("6222000000000901", order.PayeeAccount);

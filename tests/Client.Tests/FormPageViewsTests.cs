@@ -120,7 +120,7 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void DebitOrderAddedInItsDialogShowsInTheDebitOrderList()
+        public void DebitOrderAddedInItsDialogIsEditedAndDeletedThroughTheListsLinks()
         {
             LogIn();
             using (Money_Frm_New add = new Money_Frm_New(string.Empty))
@@ -140,7 +140,17 @@ namespace Client.Tests
             {
                 index.Show();
                 DataGridView grid = Find<DataGridView>(index, "dataGridView1");
-                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), p => ((Money_Ent_Query_DebitOrder)p.DataBoundItem).Payee == "测试收款人");
+                Func<DataGridViewRow, Money_Ent_Query_DebitOrder> order = p => (Money_Ent_Query_DebitOrder)p.DataBoundItem;
+                Func<string, DataGridViewRow> row = amount => grid.Rows.Cast<DataGridViewRow>()
+                    .SingleOrDefault(p => order(p).Payee == "测试收款人" && order(p).TransferMoneyAmount == amount);
+                Action<string, string> link = (amount, column) => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row(amount).Index) });
+                Assert.Equal(new object[] { "修改", "删除" }, new[] { row("1234.50").Cells["Modify"].FormattedValue, row("1234.50").Cells["Delete"].FormattedValue });
+                Play(() => link("1234.50", "Modify"), form => { Find<TextBox>(form, "TransferMoneyAmount").Text = "1500"; Click(form, "btnOK"); form.Close(); });
+                Assert.Null(row("1234.50"));
+                Assert.Equal("删除", row("1500.00").Cells["Delete"].FormattedValue);
+                link("1500.00", "Delete");
+                Assert.Null(row("1500.00"));
             }
         }
 

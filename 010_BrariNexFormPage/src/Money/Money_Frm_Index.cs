@@ -78,6 +78,10 @@ namespace BrariNex.FormPage.Money
                 // generated from the entity.
                 this.dataGridView1.AutoGenerateColumns = false;
                 this.dataGridView1.DataSource = _result.data;
+                // Mono's DataGridViewLinkCell.Clone drops UseColumnTextForLinkValue, which left the new rows'
+                // 修改/删除 cells empty: setting it anew reaches the rows' cells.
+                this.Modify.UseColumnTextForLinkValue = this.Delete.UseColumnTextForLinkValue = false;
+                this.Modify.UseColumnTextForLinkValue = this.Delete.UseColumnTextForLinkValue = true;
 
             }
             else
