@@ -212,6 +212,10 @@ namespace BrariNex.FormPage.Sys
                 // DataPropertyName, so Value1 to Value3 fill the discount columns.
                 dataGridView1.AutoGenerateColumns = false;
                 dataGridView1.DataSource = result.data;
+                // Mono's DataGridViewLinkCell.Clone drops UseColumnTextForLinkValue, which left the new rows'
+                // 编辑/删除 cells empty: setting it anew reaches the rows' cells.
+                this.操作.UseColumnTextForLinkValue = this.操作2.UseColumnTextForLinkValue = false;
+                this.操作.UseColumnTextForLinkValue = this.操作2.UseColumnTextForLinkValue = true;
             }
             else
             {
