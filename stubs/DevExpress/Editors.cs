@@ -267,7 +267,8 @@ namespace DevExpress.XtraEditors
         public void SelectAll() { MaskBox.SelectAll(); }
         public int SelectionStart { get { return MaskBox.SelectionStart; } set { MaskBox.SelectionStart = value; } }
         public int SelectionLength { get { return MaskBox.SelectionLength; } set { MaskBox.SelectionLength = value; } }
-        public string SelectedText { get { return MaskBox.SelectedText; } set { MaskBox.SelectedText = value; } }
+        /// <summary>Replaces the selected text; a read-only text part (a list-only combo) keeps its value.</summary>
+        public string SelectedText { get { return MaskBox.SelectedText; } set { if (!IsTextReadOnly) MaskBox.SelectedText = value; } }
         public new bool Focus() { return Properties.AllowFocused && MaskBox.Visible ? MaskBox.Focus() : base.Focus(); }
         public override bool Focused { get { return MaskBox.Focused || base.Focused; } }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (MaskBox.Visible && MaskBox.CanFocus) MaskBox.Focus(); }
