@@ -278,6 +278,11 @@ namespace CoreService
         public ResultInfo<ValidateResultInfo> ValidBusinAppListV2(LoginUser loginUser, List<BusinAppSimple> businAppList)
         {
             BusinApp app;
+            List<BusinAppOpenAccount> open = (businAppList ?? new List<BusinAppSimple>()).Select(OpenAccountOf).Where(p => p != null).ToList();
+            if (open.Count > 0)
+            {
+                return Results.Ok(new ValidateResultInfo { Success = true, NeedK01 = true, BusinAppOpenAccountList = open, Message = "基金账户尚未开立，请先开户", MessageList = new Dictionary<string, string>() });
+            }
             List<string> errors = (businAppList ?? new List<BusinAppSimple>()).Select(p => Build(p, null, false, out app)).Where(p => p != null).ToList();
             if (errors.Count == 0 && (businAppList == null || businAppList.Count == 0))
             {
@@ -433,6 +438,30 @@ namespace CoreService
         /// a target fund of the same TA for a conversion, a dividend method for 029, a signed agreement for
         /// super conversion.
         /// </summary>
+        /// <summary>
+        /// The fund account an order's product still lacks at the fund's registrar (null when it has one or the order is incomplete)
+        /// </summary>
+        private BusinAppOpenAccount OpenAccountOf(BusinAppSimple s)
+        {
+            Product product = s == null ? null : ProductOf(s.ProductCode);
+            PublicFundInfo fund = s == null ? null : Fund(s.FundCode);
+            InvestmentUnitModel unit = product == null ? null : _store.Table<InvestmentUnitModel>().FirstOrDefault(p => p.InvestmentUnitInfo.ProductCode == product.ProductCode && p.InvestmentUnitInfo.UnitId == (s.UnitId == 0 ? 100 : s.UnitId));
+            PortfolioInfo portfolio = unit == null ? null : unit.PortfolioList.FirstOrDefault(p => p.PortfolioId == (s.PortfolioId == 0 ? 100 : s.PortfolioId));
+            if (portfolio == null || fund == null || _store.Table<FundAccountStatusResponse>().Any(p => p.TAInstCode == fund.TACode && p.TAAssociatedStatus == "1"))
+            {
+                return null;
+            }
+            TAAccountDetail known = _store.Table<TAAccountDetail>().FirstOrDefault(p => p.ProductCode == product.ProductCode);
+            return new BusinAppOpenAccount
+            {
+                InvestProductCode = product.InvestProductCode, ProductCode = product.ProductCode, ProductName = product.Name,
+                DistributorCode = known == null ? null : known.DistributorCode2, DistributorName = known == null ? null : known.DistributorName2,
+                TAInstCode = fund.TACode, TAInstName = fund.TAName,
+                UnitId = unit.InvestmentUnitInfo.UnitId, UnitNameWithCode = string.Format("{0}({1})", unit.InvestmentUnitInfo.UnitName, unit.InvestmentUnitInfo.UnitCode),
+                PortfolioId = portfolio.PortfolioId, PortfolioNameWithCode = string.Format("{0}({1})", portfolio.PortfolioName, portfolio.PortfolioCode)
+            };
+        }
+
         private string Build(BusinAppSimple s, UserAgreementApp agreement, bool needAgreement, out BusinApp app)
         {
             app = null;
