@@ -101,7 +101,6 @@ namespace Client.Tests
         [InlineData("024", "000003", 0, 300001, null, 101, "可用份额不足：可用300,000.00份")]
         [InlineData("024", "000002", 0, 100, null, 101, "未持有基金000002的份额")]
         [InlineData("036", "000001", 0, 1000, "050001", 100, "须为同一登记机构的另一只基金")]
-        [InlineData("022", "050002", 10000, 0, null, 100, "尚无基金账户")]
         public void ManualOrderIsRefusedWithTheReason(string code, string fund, decimal amount, decimal vol, string target, int unit, string reason)
         {
             BusinAppSimple app = Simple(code, fund, amount, vol, target, unit);
@@ -113,6 +112,19 @@ namespace Client.Tests
             Assert.Contains(reason, valid.Result.Message);
             Assert.Equal(0, placed.result);
             Assert.Contains(reason, placed.message);
+        }
+
+        [Fact]
+        public void OrderWithoutTheFundAccountAsksToOpenItAndTheApplicationIsStored()
+        {
+            BusinAppSimple app = Simple("022", "050002", 10000, 0, null, 100);
+
+            ValidateResultInfo valid = Trade_Biz_ValidBusinApp.ValidBusinAppV2(_user, app).Result;
+            Assert.True(valid.NeedK01);
+            Assert.Equal("05", Assert.Single(valid.BusinAppOpenAccountList).TAInstCode);
+            var stored = BrariNex.BusinessLogic.AccountManager.Biz.Account_Biz_BatchOpenAccount.BatchK01BusinAccountV2(_user, valid.BusinAppOpenAccountList);
+            Assert.Equal("处理中", Assert.Single(stored.data).Error);
+            Assert.Contains("尚无基金账户", Trade_Biz_ManualOrder.ManualOrderV2(_user, new BusinAppSimpleWithAgreement { BusinApp = app }).message);
         }
 
         [Fact]
