@@ -462,6 +462,27 @@ namespace CoreService
             };
         }
 
+        /// <summary>
+        /// The fund accounts the orders still lack, per transaction account as the O32 and fund-pool submissions report them
+        /// </summary>
+        private TradeOpenBusinAccount MissingAccounts(IEnumerable<BusinAppSimple> orders)
+        {
+            TradeOpenBusinAccount info = new TradeOpenBusinAccount();
+            foreach (BusinAppOpenAccount p in orders.Select(OpenAccountOf).Where(p => p != null))
+            {
+                InvestmentUnitModel unit = _store.Table<InvestmentUnitModel>().First(u => u.InvestmentUnitInfo.ProductCode == p.ProductCode && u.InvestmentUnitInfo.UnitId == p.UnitId);
+                PortfolioInfo portfolio = unit.PortfolioList.First(f => f.PortfolioId == p.PortfolioId);
+                info.AddAccoutInfo(new BusinAccountApp
+                {
+                    CompanyId = _caller.CompanyId, ProductCode = p.ProductCode, InvestProductCode = p.InvestProductCode, InvestProductName = p.ProductName,
+                    DistributorCode2 = p.DistributorCode, DistributorName = p.DistributorName, TransactionAccountID = portfolio.TransactionAccountID,
+                    UnitId = p.UnitId, UnitCode = unit.InvestmentUnitInfo.UnitCode, UnitName = unit.InvestmentUnitInfo.UnitName,
+                    PortfolioId = p.PortfolioId, PortfolioCode = portfolio.PortfolioCode, PortfolioName = portfolio.PortfolioName
+                }, new TAAccountDetail { TAInstCode = p.TAInstCode, TAInstName = p.TAInstName, AccountStatus = "0" });
+            }
+            return info;
+        }
+
         private string Build(BusinAppSimple s, UserAgreementApp agreement, bool needAgreement, out BusinApp app)
         {
             app = null;
@@ -745,6 +766,11 @@ namespace CoreService
             if (items.Count == 0 || repeated.Length > 0)
             {
                 return Results.Fail<O32Entity>(items.Count == 0 ? "没有可导入的指令" : string.Format("指令[{0}]已导入，当日不允许交易指令重复", repeated));
+            }
+            TradeOpenBusinAccount missing = MissingAccounts(items.Select(p => new BusinAppSimple { ProductCode = p.ProductCode, UnitId = p.UnitId, PortfolioId = p.PortfolioId, FundCode = p.FundCode }));
+            if (missing.NeedOpenBusinAccount)
+            {
+                return new ResultInfo<O32Entity> { Succeed = false, Message = "指令的基金账户尚未开立，请先开户", Result = new O32Entity { OpenBusinAccountInfo = missing } };
             }
             List<BusinApp> apps = new List<BusinApp>();
             foreach (O32ContentInfo item in items)

@@ -184,6 +184,11 @@ namespace CoreService
                     return Results.Fail<List<BusinAppResponse>>(string.Format("基金{0}的申请金额须大于0", app.FundCode));
                 }
             }
+            var missing = MissingAccounts(businApps.Select(p => new BusinAppSimple { ProductCode = p.ProductCode, UnitId = p.UnitId, PortfolioId = p.PortfolioId, FundCode = p.FundCode }));
+            if (missing.NeedOpenBusinAccount)
+            {
+                return new ResultInfo<List<BusinAppResponse>> { Succeed = false, Message = "基金账户尚未开立，请先开户", Result = new List<BusinAppResponse> { new BusinAppResponse { OpenBusinAccountInfo = missing } } };
+            }
             EnterpriseRegistrationInfo company = Company(_caller.CompanyId);
             List<BusinAppResponse> responses = new List<BusinAppResponse>();
             foreach (BusinApp app in businApps)

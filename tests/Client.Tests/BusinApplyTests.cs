@@ -117,7 +117,7 @@ namespace Client.Tests
         [Fact]
         public void OrderWithoutTheFundAccountAsksToOpenItAndTheApplicationIsStored()
         {
-            BusinAppSimple app = Simple("022", "050002", 10000, 0, null, 100);
+            BusinAppSimple app = Simple("022", "050002", 10000, 0, null, 101);
 
             ValidateResultInfo valid = Trade_Biz_ValidBusinApp.ValidBusinAppV2(_user, app).Result;
             Assert.True(valid.NeedK01);
@@ -125,6 +125,15 @@ namespace Client.Tests
             var stored = BrariNex.BusinessLogic.AccountManager.Biz.Account_Biz_BatchOpenAccount.BatchK01BusinAccountV2(_user, valid.BusinAppOpenAccountList);
             Assert.Equal("处理中", Assert.Single(stored.data).Error);
             Assert.Contains("尚无基金账户", Trade_Biz_ManualOrder.ManualOrderV2(_user, new BusinAppSimpleWithAgreement { BusinApp = app }).message);
+
+            PageResultInfo<Trade_Ent_O32Detail> upload = Trade_Biz_O32.UploadO32File(_user, "o32.xlsx", O32File("O32-K-" + Guid.NewGuid().ToString("N").Substring(0, 6), "050002"));
+            upload.data.O32ContentInfoList.ForEach(p => p.IsSelected = 1);
+            List<BusinAccountInfo> o32 = Trade_Biz_O32.SubmitO32(_user, new O32Entity { O32FileInfo = upload.data.O32FileInfo, O32DataList = upload.data.O32ContentInfoList }).data.OpenBusinAccountInfo.BusinAccountInfo;
+            Assert.Equal("05", Assert.Single(Assert.Single(o32).TAAccountList).TAInstCode);
+            stored = BrariNex.BusinessLogic.AccountManager.Biz.Account_Biz_BatchOpenAccount.BatchK01OrK02BusinAccount(_user, o32, InvestmentUnitModelConverter.Convert2InvestmentUnitModel(o32));
+            Assert.Equal("处理中", Assert.Single(stored.data).Error);
+            var pool = FundPool_Biz_Trade.AccepBusinAppList(_user, new List<BusinApp> { new BusinApp { ProductCode = "PRD001", UnitId = 100, PortfolioId = 100, FundCode = "050002", ApplicationAmount = 1000 } });
+            Assert.True(Assert.Single(pool.Result).OpenBusinAccountInfo.NeedOpenBusinAccount);
         }
 
         [Fact]
@@ -226,14 +235,14 @@ namespace Client.Tests
             return Orders().Single(p => p.InvestAppSheetNo == sheetNo);
         }
 
-        private static byte[] O32File(string orderCode)
+        private static byte[] O32File(string orderCode, string fund = "000001")
         {
             XSSFWorkbook book = new XSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("指令");
             string[][] rows =
             {
                 new[] { "下达日期", "指令序号", "产品代码", "基金代码", "申请业务", "申请金额", "申请份额" },
-                new[] { DateTime.Today.ToString("yyyy-MM-dd"), orderCode, "SX0001", "000001", "申购", "60000", "0" }
+                new[] { DateTime.Today.ToString("yyyy-MM-dd"), orderCode, "SX0001", fund, "申购", "60000", "0" }
             };
             for (int r = 0; r < rows.Length; r++)
             {

@@ -79,6 +79,8 @@ namespace ObvaRia.Business.Entity.PageEntity.O32Info
 
                 return true;
             }
+            // Derived from BusinAccountInfo; the setter only lets the serializer read the member back.
+            set { }
         }
 
         /// <summary>
