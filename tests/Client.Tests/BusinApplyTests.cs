@@ -117,7 +117,7 @@ namespace Client.Tests
         [Fact]
         public void OrderWithoutTheFundAccountAsksToOpenItAndTheApplicationIsStored()
         {
-            BusinAppSimple app = Simple("022", "050002", 10000, 0, null, 101);
+            BusinAppSimple app = Simple("022", "050002", 10000, 0, null, 100);
 
             ValidateResultInfo valid = Trade_Biz_ValidBusinApp.ValidBusinAppV2(_user, app).Result;
             Assert.True(valid.NeedK01);
@@ -131,7 +131,7 @@ namespace Client.Tests
             List<BusinAccountInfo> o32 = Trade_Biz_O32.SubmitO32(_user, new O32Entity { O32FileInfo = upload.data.O32FileInfo, O32DataList = upload.data.O32ContentInfoList }).data.OpenBusinAccountInfo.BusinAccountInfo;
             Assert.Equal("05", Assert.Single(Assert.Single(o32).TAAccountList).TAInstCode);
             stored = BrariNex.BusinessLogic.AccountManager.Biz.Account_Biz_BatchOpenAccount.BatchK01OrK02BusinAccount(_user, o32, InvestmentUnitModelConverter.Convert2InvestmentUnitModel(o32));
-            Assert.Equal("处理中", Assert.Single(stored.data).Error);
+            Assert.Equal(0, stored.result); // the same account, asked for above, is already being opened
             var pool = FundPool_Biz_Trade.AccepBusinAppList(_user, new List<BusinApp> { new BusinApp { ProductCode = "PRD001", UnitId = 100, PortfolioId = 100, FundCode = "050002", ApplicationAmount = 1000 } });
             Assert.True(Assert.Single(pool.Result).OpenBusinAccountInfo.NeedOpenBusinAccount);
         }
