@@ -278,6 +278,11 @@ namespace CoreService
         public ResultInfo<ValidateResultInfo> ValidBusinAppListV2(LoginUser loginUser, List<BusinAppSimple> businAppList)
         {
             BusinApp app;
+            List<BusinAppOpenAccount> open = (businAppList ?? new List<BusinAppSimple>()).Select(OpenAccountOf).Where(p => p != null).ToList();
+            if (open.Count > 0)
+            {
+                return Results.Ok(new ValidateResultInfo { Success = true, NeedK01 = true, BusinAppOpenAccountList = open, Message = "基金账户尚未开立，请先开户", MessageList = new Dictionary<string, string>() });
+            }
             List<string> errors = (businAppList ?? new List<BusinAppSimple>()).Select(p => Build(p, null, false, out app)).Where(p => p != null).ToList();
             if (errors.Count == 0 && (businAppList == null || businAppList.Count == 0))
             {
@@ -433,6 +438,51 @@ namespace CoreService
         /// a target fund of the same TA for a conversion, a dividend method for 029, a signed agreement for
         /// super conversion.
         /// </summary>
+        /// <summary>
+        /// The fund account an order's product still lacks at the fund's registrar (null when it has one or the order is incomplete)
+        /// </summary>
+        private BusinAppOpenAccount OpenAccountOf(BusinAppSimple s)
+        {
+            Product product = s == null ? null : ProductOf(s.ProductCode);
+            PublicFundInfo fund = s == null ? null : Fund(s.FundCode);
+            InvestmentUnitModel unit = product == null ? null : _store.Table<InvestmentUnitModel>().FirstOrDefault(p => p.InvestmentUnitInfo.ProductCode == product.ProductCode && p.InvestmentUnitInfo.UnitId == (s.UnitId == 0 ? 100 : s.UnitId));
+            PortfolioInfo portfolio = unit == null ? null : unit.PortfolioList.FirstOrDefault(p => p.PortfolioId == (s.PortfolioId == 0 ? 100 : s.PortfolioId));
+            if (portfolio == null || fund == null || _store.Table<FundAccountStatusResponse>().Any(p => p.TAInstCode == fund.TACode && p.TAAssociatedStatus == "1"))
+            {
+                return null;
+            }
+            TAAccountDetail known = _store.Table<TAAccountDetail>().FirstOrDefault(p => p.ProductCode == product.ProductCode);
+            return new BusinAppOpenAccount
+            {
+                InvestProductCode = product.InvestProductCode, ProductCode = product.ProductCode, ProductName = product.Name,
+                DistributorCode = known == null ? null : known.DistributorCode2, DistributorName = known == null ? null : known.DistributorName2,
+                TAInstCode = fund.TACode, TAInstName = fund.TAName,
+                UnitId = unit.InvestmentUnitInfo.UnitId, UnitNameWithCode = string.Format("{0}({1})", unit.InvestmentUnitInfo.UnitName, unit.InvestmentUnitInfo.UnitCode),
+                PortfolioId = portfolio.PortfolioId, PortfolioNameWithCode = string.Format("{0}({1})", portfolio.PortfolioName, portfolio.PortfolioCode)
+            };
+        }
+
+        /// <summary>
+        /// The fund accounts the orders still lack, per transaction account as the O32 and fund-pool submissions report them
+        /// </summary>
+        private TradeOpenBusinAccount MissingAccounts(IEnumerable<BusinAppSimple> orders)
+        {
+            TradeOpenBusinAccount info = new TradeOpenBusinAccount();
+            foreach (BusinAppOpenAccount p in orders.Select(OpenAccountOf).Where(p => p != null))
+            {
+                InvestmentUnitModel unit = _store.Table<InvestmentUnitModel>().First(u => u.InvestmentUnitInfo.ProductCode == p.ProductCode && u.InvestmentUnitInfo.UnitId == p.UnitId);
+                PortfolioInfo portfolio = unit.PortfolioList.First(f => f.PortfolioId == p.PortfolioId);
+                info.AddAccoutInfo(new BusinAccountApp
+                {
+                    CompanyId = _caller.CompanyId, ProductCode = p.ProductCode, InvestProductCode = p.InvestProductCode, InvestProductName = p.ProductName,
+                    DistributorCode2 = p.DistributorCode, DistributorName = p.DistributorName, TransactionAccountID = portfolio.TransactionAccountID,
+                    UnitId = p.UnitId, UnitCode = unit.InvestmentUnitInfo.UnitCode, UnitName = unit.InvestmentUnitInfo.UnitName,
+                    PortfolioId = p.PortfolioId, PortfolioCode = portfolio.PortfolioCode, PortfolioName = portfolio.PortfolioName
+                }, new TAAccountDetail { TAInstCode = p.TAInstCode, TAInstName = p.TAInstName, AccountStatus = "0" });
+            }
+            return info;
+        }
+
         private string Build(BusinAppSimple s, UserAgreementApp agreement, bool needAgreement, out BusinApp app)
         {
             app = null;
@@ -716,6 +766,11 @@ namespace CoreService
             if (items.Count == 0 || repeated.Length > 0)
             {
                 return Results.Fail<O32Entity>(items.Count == 0 ? "没有可导入的指令" : string.Format("指令[{0}]已导入，当日不允许交易指令重复", repeated));
+            }
+            TradeOpenBusinAccount missing = MissingAccounts(items.Select(p => new BusinAppSimple { ProductCode = p.ProductCode, UnitId = p.UnitId, PortfolioId = p.PortfolioId, FundCode = p.FundCode }));
+            if (missing.NeedOpenBusinAccount)
+            {
+                return new ResultInfo<O32Entity> { Succeed = false, Message = "指令的基金账户尚未开立，请先开户", Result = new O32Entity { OpenBusinAccountInfo = missing } };
             }
             List<BusinApp> apps = new List<BusinApp>();
             foreach (O32ContentInfo item in items)
