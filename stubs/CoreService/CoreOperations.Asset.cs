@@ -1,8 +1,8 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. IAsset and IAssetV2: the
-// holdings of the caller's company (Share_Page rows of its products) summed per company and per product, the
-// HR holdings export, and the split shares (FundSplitShare rows: a holding split over its lots, each with the
-// balance still available) checked against the holdings and updated. Each method has the name and parameters
-// of its contract operation (Dispatcher finds it by them).
+// holdings of the caller's company (Share_Page rows of its products) listed and summed per company and per
+// product, the HR holdings export, and the split shares (FundSplitShare rows: a holding split over its lots,
+// each with the balance still available) checked against the holdings and updated. Each method has the name
+// and parameters of its contract operation (Dispatcher finds it by them).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -55,6 +55,14 @@ namespace CoreService
             ResultInfo<List<HoldAssetView>> result = Results.Ok(views);
             result.TotalCount = views.Count;
             return result;
+        }
+
+        /// <summary>
+        /// The holdings of the company, one row a product, account and fund
+        /// </summary>
+        public ResultInfo<List<Share_Page>> GetAssetDetails(LoginUser loginUser)
+        {
+            return Results.Ok(AssetShares());
         }
 
         /// <summary>

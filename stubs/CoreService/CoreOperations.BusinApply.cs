@@ -6,6 +6,7 @@
 // submit; the repetition deal type and the default distributor roll are kept per user; dividends, dividend
 // methods, protocols and debit order export marks are answered from the store. What the TA or O32 would do is
 // recorded: a passed order is "30" (sent), a revoked one "92".
+// Each step lists its orders (执行 all, 复核 and 审核 those that reached them, 撤单 those it may revoke).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -164,7 +165,8 @@ namespace CoreService
 
         /// <summary>
         /// 撤单: an application sent to the TA and not yet confirmed, on its own workday; T+1 super conversion
-        /// and smart money cannot be revoked
+        /// and smart money cannot be revoked. The revoke passes at once: RevokeState 11, which the detail view
+        /// reads as 成功
         /// </summary>
         public ResultInfo<BusinApp> RevokeBusinApp(LoginUser loginUser, string investAppSheetNo)
         {
@@ -194,12 +196,38 @@ namespace CoreService
                 return Results.Fail<BusinApp>("已过申请当日，不能撤单");
             }
             app.DealStatus = Revoked;
-            app.RevokeState = 2;
+            app.RevokeState = 11;
             app.RevokeInvestAppSheetNo = "R" + app.InvestAppSheetNo;
             app.RevokeTransactionDate = DateTime.Today;
             app.RevokeTransactionTime = DateTime.Now;
             Move(app, app.AuditState, "撤单");
             return Results.Ok(Store.Copy(app));
+        }
+
+        /// <summary>
+        /// The order list of a step (CheckType 0 执行: every order; 1 复核: those executed for review; 2 审核:
+        /// those reviewed for audit), matching the option as a plain query, paged
+        /// </summary>
+        public ResultInfo<List<BusinApp>> GetBusinAppListByCheckType(LoginUser loginUser, ProcessBusinAppSearchOption option)
+        {
+            int[] reviewed = { 0, 1, 2, 6, 11, 12, 16 }, audited = { 11, 12, 16 };
+            return AppList(option, p => option.CheckType == 1 ? reviewed.Contains(p.AuditState)
+                : option.CheckType != 2 || audited.Contains(p.AuditState) || (p.AuditState == 1 && string.IsNullOrEmpty(p.DealStatus)));
+        }
+
+        /// <summary>
+        /// The order list of 交易撤单: the orders sent to the TA, not yet confirmed, of today's workday
+        /// </summary>
+        public ResultInfo<List<BusinApp>> GetCanRevokeBusinAppList(LoginUser loginUser, ProcessBusinAppSearchOption option)
+        {
+            return AppList(option, p => (p.DealStatus == Sent || p.DealStatus == "90") && string.IsNullOrEmpty(p.ReturnCode) && p.WorkDay.Date >= DateTime.Today);
+        }
+
+        private ResultInfo<List<BusinApp>> AppList(ProcessBusinAppSearchOption option, Func<BusinApp, bool> inList)
+        {
+            PagingEntity paging;
+            List<BusinApp> rows = Page(StoreOperations.Matching<BusinApp>(_store, _caller, option).Where(inList).ToList(), option.Paging, out paging);
+            return new ResultInfo<List<BusinApp>>(rows) { TotalCount = paging.DataCount };
         }
 
         private string CheckHandle(List<HandleBusinAppRequest> requests, int status, out List<BusinApp> apps)

@@ -3,7 +3,8 @@
 // listed by the day they were published, each served as a PDF made from its title and text; the account-analysis
 // report of a customer built from his products' applications of the month; the e-bills of chosen applications
 // and confirmations (trade: BusinApp / BusinCfm, account: AccountAppViewEnt / AccountCfmViewEnt) as one zip of
-// PDFs. The PDFs are plain one-page text documents in the viewer's standard Chinese font (STSong-Light).
+// PDFs, or one of them named for Read. The PDFs are plain one-page text documents in the viewer's standard
+// Chinese font (STSong-Light).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,6 +15,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity.Account;
+using ObvaRia.Business.Entity.PageEntity.TradeInfo;
 using ObvaRia.Business.Entity.WCF;
 
 namespace CoreService
@@ -115,7 +117,7 @@ namespace CoreService
                 KeyValuePair<string, string[]>? content = BillOf(bill);
                 if (content != null)
                 {
-                    bills[string.Format("{0}_{1}_{2}.pdf", content.Value.Key, bill.InvestAppSheetNo, bill.TASerialNO ?? bill.RptDate)] = Pdf(content.Value.Key, content.Value.Value);
+                    bills[BillName(content.Value.Key, bill)] = Pdf(content.Value.Key, content.Value.Value);
                 }
             }
             if (bills.Count == 0)
@@ -143,7 +145,50 @@ namespace CoreService
             }
         }
 
+        /// <summary>
+        /// The e-bill of one record (RptType as in GetBillRptResponseZip; SheetSerialNo the application's Id or
+        /// sheet number, or the TA serial number of a confirmation), named as in the zip; Read serves it by that
+        /// name
+        /// </summary>
+        public ResultInfo<BillRptResponse> GetBillRptResponse(LoginUser loginUser, BillRptReq billRptReq)
+        {
+            string no = billRptReq.SheetSerialNo;
+            BusinApp app = _store.Table<BusinApp>().FirstOrDefault(p => p.CompanyId == _caller.CompanyId && (p.Id == no || p.InvestAppSheetNo == no));
+            BusinCfm cfm = _store.Table<BusinCfm>().FirstOrDefault(p => p.TASerialNO == no) ?? _store.Table<BusinCfm>().FirstOrDefault(p => p.InvestAppSheetNo == no);
+            AccountCfmViewEnt accountCfm = _store.Table<AccountCfmViewEnt>().FirstOrDefault(p => p.TaSerialNo == no);
+            BillReq bill = new BillReq { RptType = billRptReq.RptType, RptDate = (billRptReq.RptDate ?? string.Empty).Replace("-", string.Empty), InvestAppSheetNo = no };
+            if (bill.RptType == "1" && app != null)
+            {
+                bill.InvestAppSheetNo = app.InvestAppSheetNo;
+            }
+            else if (bill.RptType == "2" && cfm != null)
+            {
+                bill.InvestAppSheetNo = cfm.InvestAppSheetNo;
+                bill.TASerialNO = cfm.TASerialNO;
+            }
+            else if (bill.RptType == "5" && accountCfm != null)
+            {
+                bill.InvestAppSheetNo = accountCfm.InvestAppSheetNo;
+                bill.TASerialNO = accountCfm.TaSerialNo;
+            }
+            KeyValuePair<string, string[]>? content = BillOf(bill);
+            if (content == null)
+            {
+                return Results.Fail<BillRptResponse>("所选记录没有可下载的电子单据");
+            }
+            string name = BillName(content.Value.Key, bill);
+            return Results.Ok(new BillRptResponse { RptType = bill.RptType, RptDate = bill.RptDate, RptName = name, DisplayRptName = name });
+        }
+
         #endregion
+
+        /// <summary>
+        /// The file name of an e-bill: title_sheetNo_TASerialNo (the date when it has none).pdf
+        /// </summary>
+        private static string BillName(string title, BillReq bill)
+        {
+            return string.Format("{0}_{1}_{2}.pdf", title, bill.InvestAppSheetNo, bill.TASerialNO ?? bill.RptDate);
+        }
 
         /// <summary>
         /// The title and lines of the e-bill of a request, or null when the store has no such record of the

@@ -4,7 +4,8 @@
 // upload, sales-company bank accounts, fund/distributor routes, public invest products, NAVs and channels of a fund,
 // the valuation exports computed from the confirmations (BusinCfm) and applications (BusinApp) of the caller's
 // company for a date range, the GZ files written from the company's templates (GzTemplate), the slips of the trade
-// detail (Read) and protocol files as PDF, redemption texts filled from the calendar (PublicInfoText).
+// detail and the e-bills (Read) and protocol files as PDF, redemption texts filled from the calendar
+// (PublicInfoText).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -244,6 +245,7 @@ namespace CoreService
 
         public ResultInfo<bool> AddSalesChannelConfig(string fundCode, string distributorCode2, decimal value1, decimal value2, decimal value3)
         {
+            fundCode = SalesChannelFundCode(fundCode);
             string error = CheckSalesChannelConfig(null, fundCode, distributorCode2);
             if (error != null)
             {
@@ -261,6 +263,7 @@ namespace CoreService
         public ResultInfo<bool> UpdateSalesChannelConfig(string configId, string fundCode, string distributorCode2, decimal value1, decimal value2, decimal value3)
         {
             SalesChannelConfig config = _store.Table<SalesChannelConfig>().FirstOrDefault(p => p.ID == configId && p.IsEnabled == 1);
+            fundCode = SalesChannelFundCode(fundCode);
             string error = config == null ? "交易渠道优先级记录不存在" : CheckSalesChannelConfig(configId, fundCode, distributorCode2);
             if (error != null)
             {
@@ -366,6 +369,15 @@ namespace CoreService
                 error = "文件内容无法识别：" + ex.Message;
             }
             return rows;
+        }
+
+        /// <summary>
+        /// The code of a fund given by its code or as the config list shows it, "name(code)"
+        /// </summary>
+        private string SalesChannelFundCode(string fund)
+        {
+            PublicFundInfo info = _store.Table<PublicFundInfo>().FirstOrDefault(p => fund == p.FundName + "(" + p.FundCode + ")");
+            return info == null ? fund : info.FundCode;
         }
 
         private string CheckSalesChannelConfig(string configId, string fundCode, string distributorCode2)
@@ -683,7 +695,8 @@ namespace CoreService
 
         /// <summary>
         /// The slip of an application (JYSQ_sheetNo_fund_business.pdf, date its transaction date) or of a
-        /// confirmation (JYQR_cfmDate_registrar_TASerialNo.pdf) of the caller's company: the PDF of its e-bill
+        /// confirmation (JYQR_cfmDate_registrar_TASerialNo.pdf) of the caller's company, or an e-bill named by
+        /// GetBillRptResponse (title_sheetNo_TASerialNo or date.pdf): the PDF of its e-bill
         /// </summary>
         public ResultInfo<byte[]> Read(LoginUser loginUser, string date, string path)
         {
@@ -698,6 +711,11 @@ namespace CoreService
             {
                 BusinCfm cfm = Cfms(DateTime.MinValue, DateTime.MaxValue, false).Select(p => p.Key).FirstOrDefault(p => p.TASerialNO == parts[3] && p.TransactionCfmDate == date);
                 bill = cfm == null ? null : BillOf(new BillReq { RptType = "2", InvestAppSheetNo = cfm.InvestAppSheetNo, TASerialNO = cfm.TASerialNO });
+            }
+            else if (parts.Length == 3)
+            {
+                bill = new[] { "1", "2", "4", "5" }.Select(p => BillOf(new BillReq { RptType = p, InvestAppSheetNo = parts[1], TASerialNO = parts[2] }))
+                    .FirstOrDefault(p => p != null && p.Value.Key == parts[0]);
             }
             return bill == null ? Results.Fail<byte[]>("单据不存在") : Results.Ok(Pdf(bill.Value.Key, bill.Value.Value));
         }

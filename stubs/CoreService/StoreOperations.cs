@@ -172,6 +172,17 @@ namespace CoreService
         }
 
         /// <summary>
+        /// The rows of table T matching a condition object as a plain query's do, of the caller's company, unpaged
+        /// </summary>
+        internal static List<T> Matching<T>(Store store, LoginUser caller, object condition)
+        {
+            var criteria = new List<KeyValuePair<string, object>>();
+            AddCriteria(criteria, "condition", condition, 2);
+            criteria.Add(new KeyValuePair<string, object>("CompanyId", caller.CompanyId));
+            return Filter(store.Table(typeof(T)).Cast<object>(), typeof(T), criteria).Cast<T>().ToList();
+        }
+
+        /// <summary>
         /// The rows of a table matching the criteria, paged; total is the count before paging
         /// </summary>
         private static IList Query(Store store, Type entity, List<KeyValuePair<string, object>> criteria, out int total)

@@ -66,11 +66,29 @@ namespace Client.Tests
             Assert.Equal(1, revoked.result);
             Assert.Null(revoked.data);
             Assert.Equal("已撤单", Listed(sheetNo).tradeState);
+            // 014's detail reads revoke state 11 as 成功
+            Assert.Equal(11, Trade_Biz_Apply.GetTradeContentDetail(_user, new TradeContentDetailCondition { ResourceCode = Listed(sheetNo).code }).data.App.RevokeState);
             Assert.Contains("该申请已撤单", Trade_Biz_Apply.Revoke(_user, new List<string> { sheetNo }).data);
 
             string voided = Order("022", "000001", 40000, 0);
             Assert.Equal(1, Handle(voided, "1", "0").result);
             Assert.Equal("已作废", Listed(voided).runState);
+        }
+
+        [Fact]
+        public void OrderTypeListsTheOrdersThatReachedItsStep()
+        {
+            string waiting = Order("022", "000001", 21000, 0), sent = Order("022", "000001", 22000, 0);
+            Assert.Equal(1, Handle(sent, "2", "0").result);
+            Assert.Equal(1, Handle(sent, "2", "1").result);
+
+            foreach (string type in new[] { "1", "4" })
+            {
+                List<string> listed = Orders(type).Select(p => p.InvestAppSheetNo).ToList();
+                Assert.Contains(sent, listed);
+                Assert.DoesNotContain(waiting, listed);
+            }
+            Assert.DoesNotContain(Orders("2"), p => p.InvestAppSheetNo == sent);
         }
 
         [Fact]
@@ -224,10 +242,10 @@ namespace Client.Tests
             return Trade_Biz_Apply.Audit(_user, new List<HandleBusinAppRequest> { new HandleBusinAppRequest { InvestAppSheetNo = sheetNo } }, status, checkType);
         }
 
-        private List<Trade_Ent_OrderManager> Orders()
+        private List<Trade_Ent_OrderManager> Orders(string orderType = "0")
         {
             string today = DateTime.Today.ToString("yyyy-MM-dd");
-            return Trade_Biz_Apply.OrderManager(_user, "", "", "", today, today, "", "", "", "0").data;
+            return Trade_Biz_Apply.OrderManager(_user, "", "", "", today, today, "", "", "", orderType).data;
         }
 
         private Trade_Ent_OrderManager Listed(string sheetNo)

@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Text;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.Report.Biz;
 using BrariNex.BusinessLogic.SysManager.Biz;
 using BrariNex.BusinessLogic.TradeManager.Biz;
+using BrariNex.BusinessLogic.TradeManager.Entity;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;
@@ -58,6 +60,18 @@ namespace Client.Tests
             TradeEntExport none = Trade_Biz_Export.GetBillRptResponseZip(user, new List<BillReq> { new BillReq { RptType = "1", InvestAppSheetNo = "NOSUCH" } });
             Assert.Null(none.Bytes);
             Assert.Equal("所选记录没有可下载的电子单据", none.FriendlyMessage);
+        }
+
+        [Fact]
+        public void OneRowsEBillIsWrittenAsTheZipsAndReadBackAsPdf()
+        {
+            LoginUser user = Admin();
+            BillRptResponse response = Trade_Biz_Export.GetBillRptResponse(user, new BillRptReq { RptType = "4", SheetSerialNo = "AA000001", RptDate = "2024-06-28" });
+            Trade_Ent_Export export = Trade_Biz_Export.ExportPdf(user, response);
+
+            Assert.True(export.Success, export.FriendlyMessage);
+            Assert.EndsWith("账户业务申请单_AA000001_20240628.pdf", export.Path);
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(export.Bytes, 0, 4));
         }
 
         [Fact]
