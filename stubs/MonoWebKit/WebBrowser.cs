@@ -140,14 +140,15 @@ namespace Mono.WebKit
             _lineOwners[line].RaiseClick();
         }
 
-        public event NodeEventHandler MouseClick;
-        public event EventHandler Focus;
-        public event CreateNewWindowEventHandler CreateNewWindow;
-        public event AlertEventHandler Alert;
         public event LoadStartedEventHandler LoadStarted;
         public event LoadCommitedEventHandler LoadCommited;
         public event ProgressChangedEventHandler ProgressChanged;
         public event LoadFinishedEventHandler LoadFinished;
+        // Taken by Mono's WebBrowser, never raised: the page has no script, links, status or context menu
+        public event NodeEventHandler MouseClick;
+        public event EventHandler Focus;
+        public event CreateNewWindowEventHandler CreateNewWindow;
+        public event AlertEventHandler Alert;
         public event StatusChangedEventHandler StatusChanged;
         public event SecurityChangedEventHandler SecurityChanged;
         public event ContextMenuEventHandler ContextMenuShown;
