@@ -1,7 +1,8 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. IAccount and IAccountV2: the
 // fund-account applications (K01 open, K02 register, B02 change, X02 cancel, D01 import) stored as BusinAccountApp
 // rows, one per registrar (TA) and portfolio, each also a row of 账户申请查询 (AccountAppViewEnt) and of the
-// product's TA accounts (TAAccountDetail, AccountStatus 1 in process, 2 failed, 3 opened). What the TA answers
+// product's TA accounts (TAAccountDetail, AccountStatus 1 in process, 2 failed, 3 opened); 账户详细 reads one
+// application by its sheet number or by its confirmation's TA serial number. What the TA answers
 // later is no part of the stand-in: an application stays in process. The product's association with each
 // registrar is read from these accounts.
 using System;
@@ -37,9 +38,13 @@ namespace CoreService
             return Done(AccountApps(BusinCodeEnum.NewAccount, businAccountApp, talist, null));
         }
 
+        /// <summary>
+        /// K01 at the registrars where the product holds no fund account, K02 (with the account code it holds)
+        /// where it does
+        /// </summary>
         public ResultInfo<bool> K01OrK02BusinAccountNew(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> taAccountList, List<InvestmentUnitModel> investmentUnits)
         {
-            return Done(AccountApps(BusinCodeEnum.NewAccount, businAccountApp, taAccountList, investmentUnits));
+            return Done(AccountApps(null, businAccountApp, taAccountList, investmentUnits));
         }
 
         public ResultInfo<List<BusinAccountApp>> K01OrK02BusinAccountV2(LoginUser loginUser, BusinAccountApp businAccountApp, List<TAAccountDetail> taAccountList, List<InvestmentUnitModel> investmentUnits)
@@ -195,6 +200,35 @@ namespace CoreService
             });
         }
 
+        /// <summary>
+        /// An account application of the caller's company by its sheet number, with its product and the product's
+        /// bank accounts (账户详细)
+        /// </summary>
+        public ResultInfo<AccountAppInfo> GetAccountAppByInvestSheetNo(LoginUser loginUser, string investAppSheetNo)
+        {
+            BusinAccountApp app = _store.Table<BusinAccountApp>().FirstOrDefault(p => p.InvestAppSheetNo == investAppSheetNo && p.CompanyId == _caller.CompanyId);
+            Product product = app == null ? null : ProductOf(app.ProductCode);
+            if (product == null)
+            {
+                return Results.Fail<AccountAppInfo>("未找到账户申请");
+            }
+            return Results.Ok(new AccountAppInfo
+            {
+                Product = Store.Copy(product), BusinAccountApp = Store.Copy(app),
+                AccountBankInfoList = _store.Table<BankAccount>().Where(p => p.ProductCode == product.ProductCode && p.CompanyId == _caller.CompanyId)
+                    .Select(p => new AccountBankInfo { AccountNo = p.AccountNo, AccountName = p.AccountName, AccountAgency = p.AccountAgency, AccountAgencyRegion = p.AccountAgencyRegion }).ToList()
+            });
+        }
+
+        /// <summary>
+        /// The account application a TA confirmation (its TA serial number) answers
+        /// </summary>
+        public ResultInfo<AccountAppInfo> GetAccountAppByTaSerialNo(LoginUser loginUser, string taSerialNo)
+        {
+            AccountCfmViewEnt cfm = _store.Table<AccountCfmViewEnt>().FirstOrDefault(p => p.TaSerialNo == taSerialNo);
+            return GetAccountAppByInvestSheetNo(loginUser, cfm == null ? null : cfm.InvestAppSheetNo);
+        }
+
         #endregion
 
         private TAAssociatedInfo Associated(string productCode, string taCode, string taName)
@@ -209,7 +243,9 @@ namespace CoreService
         /// <summary>
         /// The applications of one kind for each registrar and each portfolio of the units sent (one without a
         /// portfolio when none is sent); all or none are stored. K01/K02 are refused where the product's account
-        /// at that registrar is opened or in process, K02 also without the account code, B02 where it is not opened.
+        /// at that registrar is opened or in process (K02 of the opened account's own code aside), K02 also without
+        /// the account code, B02 where it is not opened. No kind given: K02 where the product holds an opened
+        /// account at the registrar, else K01.
         /// </summary>
         private ResultInfo<List<BusinAccountApp>> AccountApps(string businessCode, BusinAccountApp app, List<TAAccountDetail> taList, List<InvestmentUnitModel> units)
         {
@@ -229,18 +265,22 @@ namespace CoreService
                 portfolios.Add(new { Unit = new InvestmentUnitInfo(), Portfolio = new PortfolioInfo() });
             }
             var accounts = new List<TAAccountDetail>();
+            var codes = new List<string>();
             foreach (TAAccountDetail ta in taList)
             {
+                string code = businessCode ?? (Associated(product.ProductCode, ta.TAInstCode, null).TAAssociatedStatus == TAAssociatedStatusEnum.Associated
+                    ? BusinCodeEnum.RegistAccount : BusinCodeEnum.NewAccount);
                 foreach (var p in portfolios)
                 {
                     TAAccountDetail held = _store.Table<TAAccountDetail>().FirstOrDefault(a => a.ProductCode == product.ProductCode && a.TAInstCode == ta.TAInstCode
                         && a.UnitId == p.Unit.UnitId && a.PortfolioId == p.Portfolio.PortfolioId);
                     string name = string.IsNullOrEmpty(ta.TAInstName) ? ta.TAInstCode : ta.TAInstName;
-                    if (businessCode == BusinCodeEnum.ChangeAccount ? held == null || held.AccountStatus != "3" : held != null && held.AccountStatus != "2")
+                    if (code == BusinCodeEnum.ChangeAccount ? held == null || held.AccountStatus != "3"
+                        : held != null && held.AccountStatus != "2" && !(code == BusinCodeEnum.RegistAccount && held.AccountStatus == "3" && held.TAAccountCode == ta.TAAccountCode))
                     {
-                        return Results.Fail<List<BusinAccountApp>>(string.Format(businessCode == BusinCodeEnum.ChangeAccount ? "{0}尚未开立基金账户，不能变更账户资料" : "{0}的基金账户已开立或开户申请正在处理中", name));
+                        return Results.Fail<List<BusinAccountApp>>(string.Format(code == BusinCodeEnum.ChangeAccount ? "{0}尚未开立基金账户，不能变更账户资料" : "{0}的基金账户已开立或开户申请正在处理中", name));
                     }
-                    if (businessCode == BusinCodeEnum.RegistAccount && string.IsNullOrWhiteSpace(ta.TAAccountCode))
+                    if (code == BusinCodeEnum.RegistAccount && string.IsNullOrWhiteSpace(ta.TAAccountCode))
                     {
                         return Results.Fail<List<BusinAccountApp>>(string.Format("请填写{0}的基金账号", name));
                     }
@@ -252,18 +292,20 @@ namespace CoreService
                         DistributorCode2 = app.DistributorCode2, DistributorName2 = DistributorName(app.DistributorCode2), TAInstCode = ta.TAInstCode, TAInstName = name
                     });
                     accounts[accounts.Count - 1].TAAccountCode = string.IsNullOrEmpty(ta.TAAccountCode) ? accounts[accounts.Count - 1].TAAccountCode : ta.TAAccountCode;
+                    codes.Add(code);
                 }
             }
             List<BusinAccountApp> result = new List<BusinAccountApp>();
-            foreach (TAAccountDetail account in accounts)
+            for (int i = 0; i < accounts.Count; i++)
             {
+                TAAccountDetail account = accounts[i];
                 BusinAccountApp one = Store.Copy(app);
                 one.InvestProductCode = product.InvestProductCode;
                 one.InvestManagerCode = product.InvestManagerCode;
                 one.InvestProductName = string.IsNullOrEmpty(app.InvestProductName) ? product.Name : app.InvestProductName;
                 one.TransactionAccountID = account.TransactionAccountID;
-                result.Add(Store.Copy(AddAccountApp(businessCode, one, account, DealStatusEnum.SalerConfirming)));
-                if (businessCode != BusinCodeEnum.ChangeAccount)
+                result.Add(Store.Copy(AddAccountApp(codes[i], one, account, DealStatusEnum.SalerConfirming)));
+                if (codes[i] != BusinCodeEnum.ChangeAccount && account.AccountStatus != "3")
                 {
                     account.InvestAppSheetNo = one.InvestAppSheetNo;
                     account.AccountStatus = "1";
