@@ -195,6 +195,7 @@ namespace DevExpress.XtraTreeList
         private IList _list;
         private PropertyDescriptorCollection _props = new PropertyDescriptorCollection(null);
         private TreeListNode _focused;
+        private bool _loaded;
         private bool _filling;
         private int _init;
         private bool _checkCol;
@@ -292,7 +293,11 @@ namespace DevExpress.XtraTreeList
             }
             RefreshRows();
             var first = Nodes.Count > 0 ? Nodes[0] : null;
-            if (first != null) SetFocusedNode(first);
+            // The first data a shown tree gets is loaded after the caller's work (as DevExpress loads it): its first node,
+            // or the one the caller selected meanwhile, is focused then (FocusedNodeChanged), unless the caller focused one.
+            if (first != null && !_loaded && IsHandleCreated)
+                BeginInvoke(new MethodInvoker(() => { _loaded = true; if (_focused == null && Nodes.Count > 0) SetFocusedNode(Selection.Count > 0 ? Selection[0] : Nodes[0]); }));
+            else if (first != null) SetFocusedNode(first);
             else if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, null));
         }
         private static bool IsTrue(object v) { if (v is bool b) return b; if (v == null || v is DBNull) return false; var s = v.ToString(); return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase); }
