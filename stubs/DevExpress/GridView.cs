@@ -544,13 +544,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = _columns[e.ColumnIndex];
             if (c == null) { if (e.Button == MouseButtons.Left) _view.ToggleRowSelected(h); return; }
 
-            var rowClick = new RowClickEventArgs(me, h) { HitInfo = HitTest(pt) };
-            _view.RaiseRowClick(rowClick);
-            var args = new RowCellClickEventArgs(me, h, c, _view.GetRowCellValue(h, c));
-            _view.RaiseRowCellClick(args);
-            if (args.Handled || e.Button != MouseButtons.Left) return;
-
             var edit = _view.GetCellEdit(h, c);
+            // A click that opens the cell's editor (here: ticks an editable check box) goes to the editor alone when
+            // the editor shows on mouse down (EditorShowMode Default without multi-select, or MouseDown): no RowClick, no RowCellClick.
+            var mode = _view.OptionsBehavior.EditorShowMode;
+            bool toEditor = e.Button == MouseButtons.Left && edit is RepositoryItemCheckEdit && IsEditable(c) && !edit.ReadOnly
+                && (mode == EditorShowMode.MouseDown || mode == EditorShowMode.Default && !_view.OptionsMultiSelect);
+            if (!toEditor)
+            {
+                var rowClick = new RowClickEventArgs(me, h) { HitInfo = HitTest(pt) };
+                _view.RaiseRowClick(rowClick);
+                var args = new RowCellClickEventArgs(me, h, c, _view.GetRowCellValue(h, c));
+                _view.RaiseRowCellClick(args);
+                if (args.Handled || e.Button != MouseButtons.Left) return;
+            }
+
             if (edit is RepositoryItemCheckEdit check && IsEditable(c) && !check.ReadOnly)
             {
                 bool now = !check.IsChecked(_view.GetRowCellValue(h, c));
