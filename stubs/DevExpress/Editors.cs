@@ -289,12 +289,14 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
 
         internal override bool IsTextReadOnly { get { return Properties.TextEditStyle != TextEditStyles.Standard; } }
+        /// <summary>HideTextEditor leaves only the buttons.</summary>
+        internal virtual bool HidesText { get { return Properties.TextEditStyle == TextEditStyles.HideTextEditor; } }
 
         protected internal override void OnPropertiesChanged()
         {
             if (MaskBox == null) return;
             RebuildButtons();
-            MaskBox.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            MaskBox.Visible = !HidesText;
             base.OnPropertiesChanged();
         }
 
@@ -358,7 +360,7 @@ namespace DevExpress.XtraEditors
         internal override void LayoutParts()
         {
             base.LayoutParts();
-            bool hide = Properties.TextEditStyle == TextEditStyles.HideTextEditor;
+            bool hide = HidesText;
             int left = 1, right = Width - 1;
             foreach (var b in _buttons)
             {
@@ -374,7 +376,7 @@ namespace DevExpress.XtraEditors
         internal static Image Image(this EditorButton b) { return b.ImageOptions?.Image; }
     }
 
-    /// <summary>An editor that opens a drop-down (from its combo button, or a click on the read-only text).</summary>
+    /// <summary>An editor that opens a drop-down (from its first button, or a click on the read-only text).</summary>
     public class PopupBaseEdit : ButtonEdit
     {
         private PopupBaseForm _popup;
@@ -396,9 +398,13 @@ namespace DevExpress.XtraEditors
         internal virtual Control CreatePopupContent(out int height) { height = 0; return null; }
         internal virtual void OnPopupShown() { }
 
+        /// <summary>A popup editor still shows its text (read-only) under HideTextEditor.</summary>
+        internal override bool HidesText { get { return false; } }
+
+        /// <summary>The first button (the action button, whatever its kind) opens the drop-down.</summary>
         internal override void OnEditorButtonClick(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (!Properties.ReadOnly) TogglePopup(); }
+            if (Properties.Buttons.Count > 0 && Properties.Buttons[0] == button) { if (!Properties.ReadOnly) TogglePopup(); }
             else base.OnEditorButtonClick(button);
         }
 
