@@ -325,10 +325,19 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, button);
         }
 
-        private static Bitmap _arrow;
-        /// <summary>A drawn down-arrow for the drop-down buttons (they show no text then).</summary>
+        private static Bitmap _arrow, _cross;
+        /// <summary>A drawn down-arrow for the drop-down buttons, a cross for the delete buttons (they show no text then).</summary>
         private static Image KindImage(EditorButton eb)
         {
+            if (eb.Kind == ButtonPredefines.Delete)
+            {
+                if (_cross == null)
+                {
+                    _cross = new Bitmap(7, 7);
+                    using (var g = Graphics.FromImage(_cross)) { g.DrawLine(Pens.Black, 0, 0, 6, 6); g.DrawLine(Pens.Black, 0, 6, 6, 0); }
+                }
+                return _cross;
+            }
             if (eb.Kind != ButtonPredefines.Combo && eb.Kind != ButtonPredefines.DropDown && eb.Kind != ButtonPredefines.Down) return null;
             if (_arrow == null)
             {
