@@ -24,9 +24,11 @@ namespace Views.Tests
                 var lookup = ViewHost.Field<SearchLookUpEdit>(view, "LookUpEdit_Edit");
                 bool opened = false;
                 lookup.Properties.Popup += (s, e) => opened = true;
-                var timer = new Timer { Interval = 1000 };
+                var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
+                    // The lookup is enabled once the dialog has loaded its lists
+                    if (!lookup.Enabled) return;
                     timer.Stop();
                     lookup.Controls.OfType<Button>().Single().PerformClick();
                     lookup.ClosePopup();
