@@ -2,13 +2,15 @@
 // fund-account applications (K01 open, K02 register, B02 change, X02 cancel, D01 import) stored as BusinAccountApp
 // rows, one per registrar (TA) and portfolio, each also a row of 账户申请查询 (AccountAppViewEnt) and of the
 // product's TA accounts (TAAccountDetail, AccountStatus 1 in process, 2 failed, 3 opened); 账户详细 reads one
-// application by its sheet number or by its confirmation's TA serial number. What the TA answers
-// later is no part of the stand-in: an application stays in process. The product's association with each
-// registrar is read from these accounts.
+// application by its sheet number or by its confirmation's TA serial number; 账户审核查询 lists the applications by
+// date, state, product and transactor; a fund account's detail is its data as the application that opened it gave
+// it. What the TA answers later is no part of the stand-in: an application stays in process. The product's
+// association with each registrar is read from these accounts.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using Newtonsoft.Json.Linq;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.Model;
@@ -227,6 +229,41 @@ namespace CoreService
         {
             AccountCfmViewEnt cfm = _store.Table<AccountCfmViewEnt>().FirstOrDefault(p => p.TaSerialNo == taSerialNo);
             return GetAccountAppByInvestSheetNo(loginUser, cfm == null ? null : cfm.InvestAppSheetNo);
+        }
+
+        /// <summary>
+        /// The company's account applications submitted from StartDate to EndDate (days), of a state (AuditState;
+        /// blank: all), a product (its code or part of its name) and a transactor (part of the name)
+        /// </summary>
+        public ResultInfo<List<AuditInfo>> GetAccountAuditOrderList(LoginUser loginUser, AccountAppFilter accountAppFilter)
+        {
+            AccountAppFilter f = accountAppFilter;
+            return Results.Ok(_store.Table<BusinAccountApp>().Where(p => p.CompanyId == _caller.CompanyId && p.TransactionTime.Date >= f.StartDate.Date && p.TransactionTime.Date <= f.EndDate.Date
+                    && (IsAll(f.ProcessStatus) || p.AuditState.ToString() == f.ProcessStatus) && (string.IsNullOrEmpty(f.ProductNo) || p.ProductCode == f.ProductNo
+                    || (p.InvestProductName ?? string.Empty).Contains(f.ProductNo)) && (p.TransactorName ?? string.Empty).Contains(f.TransactorPerson ?? string.Empty))
+                .OrderByDescending(p => p.TransactionTime)
+                .Select(p => new AuditInfo
+                {
+                    InvestAppSheetNo = p.InvestAppSheetNo, AuditState = p.AuditState.ToString(), MsgSendState = p.MsgSendState.ToString(), SubmitTime = p.TransactionTime,
+                    ProductCode = p.ProductCode, ProductName = p.InvestProductName, BusinessCode = p.BusinessCode, ChargePerson = p.TransactorName, UnitId = p.UnitId,
+                    UnitCode = p.UnitCode, UnitName = p.UnitName, PortfolioId = p.PortfolioId, PortfolioCode = p.PortfolioCode, PortfolioName = p.PortfolioName
+                }).ToList());
+        }
+
+        /// <summary>
+        /// The product's fund account at a registrar (of that trade account, when given) and its data (BusinAccount)
+        /// as the application that opened it gave it
+        /// </summary>
+        public ResultInfo<FundAccountDetailInfo> GetTAAccountDetailInfo(LoginUser loginUser, string investProductCode, string investManagerCode, string registrarCode2, string transactionAccountID)
+        {
+            TAAccountDetail account = _store.Table<TAAccountDetail>().FirstOrDefault(p => p.InvestProductCode == investProductCode && p.InvestManagerCode == investManagerCode
+                && p.TAInstCode == registrarCode2 && (string.IsNullOrEmpty(transactionAccountID) || p.TransactionAccountID == transactionAccountID) && ProductOf(p.ProductCode) != null);
+            BusinAccountApp app = account == null ? null : _store.Table<BusinAccountApp>().FirstOrDefault(p => p.InvestAppSheetNo == account.InvestAppSheetNo);
+            if (app == null)
+            {
+                return Results.Fail<FundAccountDetailInfo>("未找到基金账户");
+            }
+            return Results.Ok(new FundAccountDetailInfo { TAAccountDetail = Store.Copy(account), BusinAccount = JToken.FromObject(app).ToObject<BusinAccount>() });
         }
 
         #endregion

@@ -2,9 +2,10 @@
 // done on the store: menu privileges of users (Priv_UserMenuPrivilage) and invest groups (Priv_InvestGroupMenuPriv),
 // each user's Grant rebuilt from his rows so that his next login follows them; users (LoginUser + UserSimInfo:
 // added with the password of the last 8 characters of the certificate number, edited, frozen, unlocked, logged
-// off), roles (UserGroup, their users in UserPrivilageConfig), enterprise settings, the products of invest groups
-// and users (Priv_InvestGroupProduct, Priv_UserProduct over the ProductMappingState tree) and the fund
-// whitelists of the company, its groups, users, products, units and portfolios (the company's PrivFund_Company).
+// off), roles (UserGroup, their users in UserPrivilageConfig; read with the company's menus, the role's
+// activated), enterprise settings, the products of invest groups and users (Priv_InvestGroupProduct,
+// Priv_UserProduct over the ProductMappingState tree) and the fund whitelists of the company, its groups, users,
+// products, units and portfolios (the company's PrivFund_Company).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -235,6 +236,25 @@ namespace CoreService
             group.UserGroupState = actionEnum == "0" ? UserGroupStateEnum.Freezing : UserGroupStateEnum.Normal;
             group.UpdateTime = DateTime.Now;
             return Results.Ok(true);
+        }
+
+        /// <summary>
+        /// A role of the company with the company's menus (MenuNO its id; all platform functions, ApplyType 0),
+        /// IsActivated on those of the role
+        /// </summary>
+        public ResultInfo<UserGroupPrivilageSingle> GetSingleUserGroupByID(LoginUser loginUser, string groupNO)
+        {
+            UserGroup group = Role(groupNO);
+            if (group == null)
+            {
+                return Results.Fail<UserGroupPrivilageSingle>("角色不存在");
+            }
+            HashSet<int> granted = new HashSet<int>(_store.Table<MenuRoleMapingView>().Where(p => p.RoleId == groupNO && p.IsEnabled == 1).Select(p => p.MenuId));
+            return Results.Ok(new UserGroupPrivilageSingle
+            {
+                UserGroup = Store.Copy(group),
+                MenuApplyList = CompanyMenus().Select(p => new MenuApply { MenuNO = p.MenuId.ToString(), MenuName = p.Caption, IsEnabled = 1, IsActivated = granted.Contains(p.MenuId) ? 1 : 0 }).ToList()
+            });
         }
 
         #endregion

@@ -90,6 +90,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void AccountAuditListShowsTheProductsApplications()
+        {
+            List<Account_Ent_Change_Query_SearchData> rows = Account_Biz_Change_Query.GetAccountAuditOrderList(Admin(), "", "示例稳健一号", "", DateTime.Today.AddDays(-7), DateTime.Today).data;
+            Assert.Contains(rows, p => p.InvestAppSheetNo == "AA000001" && p.InvestorName == "示例稳健一号集合资产管理计划" && p.BusinessDisplay == "投资人账户新登记");
+            Assert.DoesNotContain(rows, p => p.InvestAppSheetNo == "AA000002");
+        }
+
+        [Fact]
+        public void AccountPreviewOfAFundAccountShowsTheDataItWasOpenedWith()
+        {
+            PageResultInfo<Account_Ent_New_Preview> preview = Account_Biz_New_Preview.GetPageInfo(Admin(), "PRD001", "P1000001", "98", "TX001100");
+            Assert.Equal(1, preview.result);
+            Assert.Equal(new[] { "AA000001", "980000000001", "91110000000000000X" }, new[] { preview.data.BusinAccount.InvestAppSheetNo, preview.data.BusinAccount.TAAccountID, preview.data.BusinAccount.CertificateNo });
+        }
+
+        [Fact]
         public void ProductFilesShowTheirTypes()
         {
             List<UploadFileInfo> files = Product_Biz.GetUploadFileInfoList(Admin(), "PRD001");

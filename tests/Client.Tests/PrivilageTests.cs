@@ -15,6 +15,7 @@ using ObvaRia.Business.Entity.PageEntity.Privilage;
 using ObvaRia.Business.Entity.WCF;
 using Xunit;
 using Power_Biz_Group_Qperator = BrariNex.Biz.Power.Power_Biz_Group_Qperator;
+using Power_Biz_Group_Query = BrariNex.Biz.Power.Power_Biz_Group_Query;
 using PowerUser = BrariNex.Biz.Power.Power_Biz_User_Qperator;
 using UserInfo = ObvaRia.Business.Entity.PageEntity.UserInfo;
 using UserPrivilageQperator = BrariNex.BusinessLogic.UserPrivilage.Biz.Power_Biz_User_Qperator;
@@ -103,6 +104,16 @@ namespace Client.Tests
             Assert.Equal(1, saved.result);
             Assert.Equal(new[] { "203", "204" }, MenuRoleMappingBiz.GetMenus(admin, roleId).data.Where(p => p.IsGrant == true).Select(p => p.MenuId));
             Assert.Contains("Trade_Frm_Trade_Export_Skin", MenusAtLogin("T6002"));
+        }
+
+        [Fact]
+        public void RoleDetailShowsTheRolesMenus()
+        {
+            var role = Power_Biz_Group_Query.GetSingleUserGroup(Admin(), "R002");
+            Assert.Equal("复核员", role.data.GroupName);
+            List<string> menus = role.data.BaseGroupList.Where(p => p.IsActivated == 1).Select(p => p.MenuNO).ToList();
+            Assert.Contains("303", menus);
+            Assert.DoesNotContain("101", menus);
         }
 
         [Fact]
