@@ -308,10 +308,16 @@ namespace DevExpress.XtraEditors
     /// <summary>A SplitContainer. Horizontal (true) puts the panels side by side; SplitterPosition is the size of the fixed panel.</summary>
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { ApplyPosition(); }
+        /// <summary>The panels lay out nothing until they have their designed sizes at EndInit; resuming them then takes their children's anchors against those sizes.</summary>
+        void ISupportInitialize.BeginInit() { _panel1.SuspendLayout(); _panel2.SuspendLayout(); }
+        void ISupportInitialize.EndInit()
+        {
+            ApplyPosition();
+            OnLayout(new LayoutEventArgs(this, "Bounds"));
+            foreach (var p in new[] { _panel1, _panel2 }) { p.ResumeLayout(false); p.PerformLayout(); }
+        }
         private readonly SplitGroupPanel _panel1 = new SplitGroupPanel(), _panel2 = new SplitGroupPanel();
-        private int _position = -1;
+        private int _position = 100;
         private SplitFixedPanel _fixedPanel = SplitFixedPanel.Panel1;
 
         public SplitContainerControl()
