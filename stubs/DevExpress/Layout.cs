@@ -118,7 +118,13 @@ namespace DevExpress.XtraLayout
         public int X { get { return _location.X; } }
         public int Y { get { return _location.Y; } }
         public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
+        /// <summary>With custom constraints, an item larger than its new maximum shrinks to it.</summary>
+        public Size MaxSize
+        {
+            get { return _maxSize; }
+            set { _maxSize = value; if (SizeConstraintsType == SizeConstraintsType.Custom) Size = new Size(value.Width > 0 ? Math.Min(Width, value.Width) : Width, value.Height > 0 ? Math.Min(Height, value.Height) : Height); }
+        }
+        private Size _maxSize;
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
@@ -247,14 +253,15 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem() { return AddItem("", null); }
         public LayoutControlItem AddItem(string text) { return AddItem(text, null); }
 
-        /// <summary>Adds an item beside (or over, under) another one, moving the items on that side along.</summary>
+        /// <summary>Adds an item beside (or over, under) another one, moving the items on that side along; without a base item, beside the group's whole content.</summary>
         public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType)
         {
-            if (baseItem == null || !Items.Contains(baseItem)) { Items.Add(item); return item; }
-            var b = baseItem.DesignRect;
-            int w = item.Width > 0 ? item.Width : item is LayoutControlItem li && li.Control != null ? li.Control.Width + 4 + (li.TextVisible && li.Text.Length > 0 ? TextRenderer.MeasureText(li.Text, Control.DefaultFont).Width + 5 : 0) : 10;
-            int h = item.Height > 0 ? item.Height : b.Height;
+            var b = baseItem != null && Items.Contains(baseItem) ? baseItem.DesignRect : new Rectangle(Point.Empty, Extent());
+            var li = item as LayoutControlItem;
+            int w = item.Width > 0 ? item.Width : li != null && li.Control != null ? li.Control.Width + 4 + (li.TextVisible && li.Text.Length > 0 ? TextRenderer.MeasureText(li.Text, Control.DefaultFont).Width + 5 : 0) : 10;
+            int h = item.Height > 0 ? item.Height : b.Height > 0 ? b.Height : (li?.Control?.Height ?? 20) + 4;
             bool horizontal = insertType == InsertType.Left || insertType == InsertType.Right;
+            if (b.IsEmpty) b = horizontal ? new Rectangle(0, 0, 0, h) : new Rectangle(0, 0, w, 0);
             int at = insertType == InsertType.Left ? b.X : insertType == InsertType.Right ? b.Right : insertType == InsertType.Top ? b.Y : b.Bottom;
             foreach (var other in Items.ToList())
             {
