@@ -158,7 +158,15 @@ namespace DevExpress.XtraEditors
             else if (h == HorzAlignment.Far || h == HorzAlignment.Default && (TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Right;
             TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        /// <summary>Sized to its text as it is drawn (Mono's Label measures it narrower, and the text then wraps out of sight).</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (Image != null || Text.Length == 0) return base.GetPreferredSize(proposedSize);
+            var s = TextRenderer.MeasureText(Text, Font, Size.Empty, TextFormatFlags.NoPrefix);
+            return new Size(s.Width + Padding.Horizontal, s.Height + Padding.Vertical);
+        }
+        /// <summary>Mono's Label sizes itself only once it has a parent; a DevExpress label does so at once.</summary>
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); if (AutoSize && Parent == null) Size = GetPreferredSize(Size.Empty); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); _fitWidth = -1; FitHeight(); }
     }

@@ -126,7 +126,19 @@ namespace DevExpress.XtraLayout
         }
         private Size _maxSize;
         public SizeConstraintsType SizeConstraintsType { get; set; }
-        public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
+        /// <summary>An item already in a group keeps its control's room when its padding grows: it grows and the items under it move down.</summary>
+        public Utils.Padding Padding
+        {
+            get { return _padding; }
+            set
+            {
+                int grow = value.Height - _padding.Height;
+                _padding = value;
+                if (grow > 0 && Parent != null && this is LayoutControlItem li && li.Control != null) Parent.Grow(this, grow);
+                Changed();
+            }
+        }
+        private Utils.Padding _padding = new Utils.Padding(2);
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public OptionsToolTip OptionsToolTip { get; } = new OptionsToolTip();
@@ -248,6 +260,7 @@ namespace DevExpress.XtraLayout
             item.Location = new Point(0, ext.Height);
             item.Size = new Size(Math.Max(ext.Width, control != null ? control.Width + 10 : 100), Math.Max((control?.Height ?? 20) + 4, textH + 4));
             Items.Add(item);
+            FitSize();
             return item;
         }
         public LayoutControlItem AddItem() { return AddItem("", null); }
@@ -272,7 +285,25 @@ namespace DevExpress.XtraLayout
             item.Location = horizontal ? new Point(at, b.Y) : new Point(b.X, at);
             item.Size = horizontal ? new Size(w, b.Height) : new Size(b.Width, h);
             Items.Add(item);
+            FitSize();
             return item;
+        }
+
+        /// <summary>A group given a size grows to hold the items added to it.</summary>
+        private void FitSize()
+        {
+            var e = Extent();
+            if (!Size.IsEmpty && (e.Width > Width || e.Height > Height)) Size = new Size(Math.Max(Width, e.Width), Math.Max(Height, e.Height));
+        }
+
+        /// <summary>Makes an item taller, moving the items under it down.</summary>
+        internal void Grow(BaseLayoutItem item, int dy)
+        {
+            var b = item.DesignRect;
+            foreach (var other in Items.ToList())
+                if (other != item && other.Y >= b.Bottom && other.X < b.Right && other.X + other.Width > b.X) other.Location = new Point(other.X, other.Y + dy);
+            item.Height += dy;
+            FitSize();
         }
         public LayoutControlItem AddItem(string text, Control control, BaseLayoutItem baseItem, InsertType insertType)
         {
