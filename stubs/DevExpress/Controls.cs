@@ -158,7 +158,15 @@ namespace DevExpress.XtraEditors
             else if (h == HorzAlignment.Far || h == HorzAlignment.Default && (TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0) flags |= TextFormatFlags.Right;
             TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        /// <summary>Sized to its text as it is drawn (Mono's Label measures it narrower, and the text then wraps out of sight).</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (Image != null || Text.Length == 0) return base.GetPreferredSize(proposedSize);
+            var s = TextRenderer.MeasureText(Text, Font, Size.Empty, TextFormatFlags.NoPrefix);
+            return new Size(s.Width + Padding.Horizontal, s.Height + Padding.Vertical);
+        }
+        /// <summary>Mono's Label sizes itself only once it has a parent; a DevExpress label does so at once.</summary>
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); if (AutoSize && Parent == null) Size = GetPreferredSize(Size.Empty); FitHeight(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); _fitWidth = -1; FitHeight(); }
     }
@@ -308,10 +316,16 @@ namespace DevExpress.XtraEditors
     /// <summary>A SplitContainer. Horizontal (true) puts the panels side by side; SplitterPosition is the size of the fixed panel.</summary>
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { ApplyPosition(); }
+        /// <summary>The panels lay out nothing until they have their designed sizes at EndInit; resuming them then takes their children's anchors against those sizes.</summary>
+        void ISupportInitialize.BeginInit() { _panel1.SuspendLayout(); _panel2.SuspendLayout(); }
+        void ISupportInitialize.EndInit()
+        {
+            ApplyPosition();
+            OnLayout(new LayoutEventArgs(this, "Bounds"));
+            foreach (var p in new[] { _panel1, _panel2 }) { p.ResumeLayout(false); p.PerformLayout(); }
+        }
         private readonly SplitGroupPanel _panel1 = new SplitGroupPanel(), _panel2 = new SplitGroupPanel();
-        private int _position = -1;
+        private int _position = 100;
         private SplitFixedPanel _fixedPanel = SplitFixedPanel.Panel1;
 
         public SplitContainerControl()

@@ -118,9 +118,27 @@ namespace DevExpress.XtraLayout
         public int X { get { return _location.X; } }
         public int Y { get { return _location.Y; } }
         public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
+        /// <summary>With custom constraints, an item larger than its new maximum shrinks to it.</summary>
+        public Size MaxSize
+        {
+            get { return _maxSize; }
+            set { _maxSize = value; if (SizeConstraintsType == SizeConstraintsType.Custom) Size = new Size(value.Width > 0 ? Math.Min(Width, value.Width) : Width, value.Height > 0 ? Math.Min(Height, value.Height) : Height); }
+        }
+        private Size _maxSize;
         public SizeConstraintsType SizeConstraintsType { get; set; }
-        public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
+        /// <summary>An item already in a group keeps its control's room when its padding grows: it grows and the items under it move down.</summary>
+        public Utils.Padding Padding
+        {
+            get { return _padding; }
+            set
+            {
+                int grow = value.Height - _padding.Height;
+                _padding = value;
+                if (grow > 0 && Parent != null && this is LayoutControlItem li && li.Control != null) Parent.Grow(this, grow);
+                Changed();
+            }
+        }
+        private Utils.Padding _padding = new Utils.Padding(2);
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public OptionsToolTip OptionsToolTip { get; } = new OptionsToolTip();
@@ -242,19 +260,21 @@ namespace DevExpress.XtraLayout
             item.Location = new Point(0, ext.Height);
             item.Size = new Size(Math.Max(ext.Width, control != null ? control.Width + 10 : 100), Math.Max((control?.Height ?? 20) + 4, textH + 4));
             Items.Add(item);
+            FitSize();
             return item;
         }
         public LayoutControlItem AddItem() { return AddItem("", null); }
         public LayoutControlItem AddItem(string text) { return AddItem(text, null); }
 
-        /// <summary>Adds an item beside (or over, under) another one, moving the items on that side along.</summary>
+        /// <summary>Adds an item beside (or over, under) another one, moving the items on that side along; without a base item, beside the group's whole content.</summary>
         public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType)
         {
-            if (baseItem == null || !Items.Contains(baseItem)) { Items.Add(item); return item; }
-            var b = baseItem.DesignRect;
-            int w = item.Width > 0 ? item.Width : item is LayoutControlItem li && li.Control != null ? li.Control.Width + 4 + (li.TextVisible && li.Text.Length > 0 ? TextRenderer.MeasureText(li.Text, Control.DefaultFont).Width + 5 : 0) : 10;
-            int h = item.Height > 0 ? item.Height : b.Height;
+            var b = baseItem != null && Items.Contains(baseItem) ? baseItem.DesignRect : new Rectangle(Point.Empty, Extent());
+            var li = item as LayoutControlItem;
+            int w = item.Width > 0 ? item.Width : li != null && li.Control != null ? li.Control.Width + 4 + (li.TextVisible && li.Text.Length > 0 ? TextRenderer.MeasureText(li.Text, Control.DefaultFont).Width + 5 : 0) : 10;
+            int h = item.Height > 0 ? item.Height : b.Height > 0 ? b.Height : (li?.Control?.Height ?? 20) + 4;
             bool horizontal = insertType == InsertType.Left || insertType == InsertType.Right;
+            if (b.IsEmpty) b = horizontal ? new Rectangle(0, 0, 0, h) : new Rectangle(0, 0, w, 0);
             int at = insertType == InsertType.Left ? b.X : insertType == InsertType.Right ? b.Right : insertType == InsertType.Top ? b.Y : b.Bottom;
             foreach (var other in Items.ToList())
             {
@@ -265,7 +285,25 @@ namespace DevExpress.XtraLayout
             item.Location = horizontal ? new Point(at, b.Y) : new Point(b.X, at);
             item.Size = horizontal ? new Size(w, b.Height) : new Size(b.Width, h);
             Items.Add(item);
+            FitSize();
             return item;
+        }
+
+        /// <summary>A group given a size grows to hold the items added to it.</summary>
+        private void FitSize()
+        {
+            var e = Extent();
+            if (!Size.IsEmpty && (e.Width > Width || e.Height > Height)) Size = new Size(Math.Max(Width, e.Width), Math.Max(Height, e.Height));
+        }
+
+        /// <summary>Makes an item taller, moving the items under it down.</summary>
+        internal void Grow(BaseLayoutItem item, int dy)
+        {
+            var b = item.DesignRect;
+            foreach (var other in Items.ToList())
+                if (other != item && other.Y >= b.Bottom && other.X < b.Right && other.X + other.Width > b.X) other.Location = new Point(other.X, other.Y + dy);
+            item.Height += dy;
+            FitSize();
         }
         public LayoutControlItem AddItem(string text, Control control, BaseLayoutItem baseItem, InsertType insertType)
         {
