@@ -14,6 +14,10 @@ using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.PageEntity.Privilage;
 using ObvaRia.Business.Entity.WCF;
 using Xunit;
+using System.Windows.Forms;
+using BrariNex.BusinessLogic.MainFormService;
+using BrariNex.FormPage;
+using DevExpress.XtraBars.Docking2010.Views;
 using Power_Biz_Group_Qperator = BrariNex.Biz.Power.Power_Biz_Group_Qperator;
 using Power_Biz_Group_Query = BrariNex.Biz.Power.Power_Biz_Group_Query;
 using PowerUser = BrariNex.Biz.Power.Power_Biz_User_Qperator;
@@ -222,6 +226,26 @@ namespace Client.Tests
             Assert.Equal(1, Sys_Biz_EnterpriseSettings.UpdateEnterpriseSettings(admin, "1", "1").result);
             Assert.Equal("1", Sys_Biz_EnterpriseSettings.GetEnterpriseSettings(admin, "1").data.SettingValue);
             Assert.Equal(0, Sys_Biz_EnterpriseSettings.UpdateEnterpriseSettings(admin, "9", "1").result);
+        }
+
+        [Fact]
+        public void UserMenuGrantsAndGroupProductsOpenOnTheFirstUserAndGroup()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(typeof(BrariNex.UI.Privilage.UserMenu_Frm_Manager_Skin).Assembly);
+            FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(typeof(BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin).Assembly);
+            main.Show();
+            TransferHelper.TransferView("用户菜单权限", "UserMenu_Frm_Manager_Skin");
+            TransferHelper.TransferView("投资组产品", "InvestGroupProduct_Managenent_Skin");
+            for (DateTime end = DateTime.Now.AddSeconds(3); DateTime.Now < end;)
+            {
+                Application.DoEvents();
+            }
+            Func<string, string> shown = name => main.DocumentManager.View.Documents.Cast<BaseDocument>()
+                .Select(p => p.Control.Controls.Find(name, true).SingleOrDefault()).Single(p => p != null).Text;
+            main.Hide();
+            Assert.Equal("管理员(U0001)", shown("lbSelectedUser"));
+            Assert.Equal("固收投资组(IG001)", shown("lbInvestGroup"));
         }
     }
 }
