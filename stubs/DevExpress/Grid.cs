@@ -876,7 +876,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal virtual void OnSelectionShown() { Invalidate(); }
 
-        /// <summary>A double click or Enter on a row (the search look-up takes the row).</summary>
+        /// <summary>A click or Enter on a row (the search look-up takes the row and closes).</summary>
         internal Action<int> RowActivated;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;

@@ -308,7 +308,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.CurrentCellChanged += (s, e) => { if (!_filling && _grid.CurrentCellAddress.Y >= 0) _view.SetFocusedRowFromDisplay(_grid.CurrentCellAddress.Y); };
             _grid.SelectionChanged += (s, e) => { if (!_filling && _view.OptionsMultiSelect && !_view.CheckBoxSelection) _view.SyncSelection(SelectedHandles()); };
             _grid.CellMouseClick += OnCellMouseClick;
-            _grid.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) _view.RowActivated?.Invoke(e.RowIndex); };
+            _grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && e.Button == MouseButtons.Left) _view.RowActivated?.Invoke(e.RowIndex); };
             _grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && _view.FocusedRowHandle >= 0 && _view.RowActivated != null) { _view.RowActivated(_view.FocusedRowHandle); e.Handled = true; } };
             _grid.ColumnHeaderMouseClick += OnHeaderClick;
             _grid.CellFormatting += OnCellFormatting;
