@@ -43,8 +43,9 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {
             // A caller on a worker thread (a view's loading task before its handle exists) hands the form to the UI
-            // thread: a form made on a thread without a message loop would never close.
-            Form ui = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            // thread: a form made on a thread without a message loop would never close. The newest open form's thread
+            // is the one showing windows now (an older form's thread may no longer pump messages).
+            Form ui = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
             if (ui != null && ui.InvokeRequired)
             {
                 ui.Invoke(new MethodInvoker(() => ShowForm(parentForm, type, useFadeIn, useFadeOut, throwExceptionIfAlreadyOpened)));

@@ -63,8 +63,10 @@ namespace Views.Tests
             using (var view = ViewHost.Create<BaseDialogForm>(typeof(ProductCode_Map_Edit), "ProductCode_Map_Edit"))
             {
                 TransferHelper.SetTransferData("ProductCode_Map_Edit", new Dictionary<string, object> { { "Param", new ProductCodeMap { ProductCode = "SX0002", ProductName = "示例现金管理单一资产管理计划", CompanyType = 2, OtherProductCode = "HS9002" } } });
-                var timer = new System.Windows.Forms.Timer { Interval = 1000 };
-                timer.Tick += (s, e) => { timer.Stop(); view.Close(); };
+                var save = ViewHost.Field<SimpleButton>(view, "btn_Save_Edit");
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                // Save is enabled once the dialog has loaded its lists
+                timer.Tick += (s, e) => { if (save.Enabled) { timer.Stop(); view.Close(); } };
                 timer.Start();
                 view.ShowDialog();
 
