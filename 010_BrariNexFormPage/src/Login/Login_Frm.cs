@@ -174,9 +174,7 @@ namespace BrariNex.FormPage.Login
                     }
 
                     this.LoginRet = result;
-                    VisualHelper.ControlInvoke(this, new Action(() => { this.Hide(); }));
-
-                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    VisualHelper.ControlInvoke(this, new Action(() => { this.DialogResult = System.Windows.Forms.DialogResult.OK; this.Hide(); }));
                 }
                 else
                 {
