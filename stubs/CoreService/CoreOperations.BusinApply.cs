@@ -200,7 +200,10 @@ namespace CoreService
             app.RevokeInvestAppSheetNo = "R" + app.InvestAppSheetNo;
             app.RevokeTransactionDate = DateTime.Today;
             app.RevokeTransactionTime = DateTime.Now;
-            Move(app, app.AuditState, "撤单");
+            // The revoke is the cancellation's own audit ("099", what 014's 撤单 panel lists), entered by its preparer (0)
+            InvestAppaudit revoke = Move(app, app.AuditState, "撤单");
+            revoke.BusinessCode = "099";
+            revoke.AuditResult = 0;
             return Results.Ok(Store.Copy(app));
         }
 
@@ -273,9 +276,9 @@ namespace CoreService
         }
 
         /// <summary>
-        /// Sets the audit state and records the step in the application's audit trail
+        /// Sets the audit state and records the step in the application's audit trail (the row is answered)
         /// </summary>
-        private void Move(BusinApp app, int auditState, string remark)
+        private InvestAppaudit Move(BusinApp app, int auditState, string remark)
         {
             app.AuditState = auditState;
             app.UpdateTime = DateTime.Now;
@@ -283,6 +286,7 @@ namespace CoreService
             InvestAppaudit audit = new InvestAppaudit { ID = audits.Count == 0 ? 1 : audits.Max(p => p.ID) + 1, auditRemark = remark, CreateTime = DateTime.Now, UpdateTime = DateTime.Now };
             audit.SetByBusinapp(_caller, app);
             audits.Add(audit);
+            return audit;
         }
 
         private string ReviewModeType()

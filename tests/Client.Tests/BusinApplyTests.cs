@@ -76,6 +76,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void RevokeIsTheCancellationsAuditByItsPreparer()
+        {
+            string sheetNo = Order("022", "000001", 35000, 0);
+            Assert.Equal(1, Handle(sheetNo, "2", "0").result);
+            Assert.Equal(1, Handle(sheetNo, "2", "1").result);
+            Assert.Equal(1, Trade_Biz_Apply.Revoke(_user, new List<string> { sheetNo }).result);
+
+            // 014's detail lists the "099" audits under 撤单 (0: 经办人), the others under 执行状态
+            List<InvestAppaudit> audits = Trade_Biz_Apply.GetTradeContentDetail(_user, new TradeContentDetailCondition { ResourceCode = Listed(sheetNo).code }).data.InvestAppAudits;
+            InvestAppaudit revoke = audits.Single(p => p.BusinessCode == "099");
+            Assert.Equal(0m, revoke.AuditResult);
+            Assert.Equal("admin", revoke.UserName);
+            Assert.Equal(2, audits.Count(p => p.BusinessCode != "099"));
+        }
+
+        [Fact]
         public void OrderTypeListsTheOrdersThatReachedItsStep()
         {
             string waiting = Order("022", "000001", 21000, 0), sent = Order("022", "000001", 22000, 0);
