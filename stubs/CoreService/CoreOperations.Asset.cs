@@ -66,6 +66,14 @@ namespace CoreService
         }
 
         /// <summary>
+        /// The holdings of the company (of a product when one is given), one row a product, account and fund
+        /// </summary>
+        public ResultInfo<List<Share_Page>> GetProductAssetDetails(LoginUser loginUser, string productCode)
+        {
+            return Results.Ok(AssetShares().Where(p => string.IsNullOrEmpty(productCode) || p.ProductCode == productCode).ToList());
+        }
+
+        /// <summary>
         /// The day of the latest holdings of the company (yyyy-MM-dd)
         /// </summary>
         public ResultInfo<string> GetCurrentShareMaxDate(LoginUser loginUser)

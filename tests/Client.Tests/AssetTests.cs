@@ -85,6 +85,14 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void HoldingsOfAllProductsAtLoadAreTheCompanysOnly()
+        {
+            List<Trade_Ent_FundDetail> holdings = Trade_Biz_Apply.GetHoldFundDetail(Admin(), "").data;
+
+            Assert.Equal(new[] { "SX0001", "SX0002" }, holdings.Select(p => p.ExtProductCode).Distinct().OrderBy(p => p));
+        }
+
+        [Fact]
         public void AssetSummaryAndViewAreSummedFromTheHoldings()
         {
             LoginUser user = Admin();
