@@ -93,6 +93,17 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void AnotherCompanysUserHasThePositionMenuAndItsOwnHoldingAlone()
+        {
+            LoginUser zhaoliu = Login_Biz_Index.Login("zhaoliu", Helper_String_Number.Md5("Zl@12345")).data.LoginUser;
+
+            Assert.Contains(UserPrivilage_Biz_Index.GetGrantMenuByUser(zhaoliu), p => p.FormKey == "Trade_Frm_Position_Details_Skin");
+            Trade_Ent_FundDetail holding = Trade_Biz_Apply.GetHoldFundDetail(zhaoliu, "").data.Single();
+            Assert.Equal("SX0201", holding.ExtProductCode);
+            Assert.Equal("PRD201", Data_ProductList.GetData(zhaoliu).Single().ProductCode);
+        }
+
+        [Fact]
         public void AssetSummaryAndViewAreSummedFromTheHoldings()
         {
             LoginUser user = Admin();
