@@ -149,6 +149,16 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void SeededCodeMapIsFoundUnderTheCodeTheMapDialogWrites()
+        {
+            // 新增产品代码对照 writes the code its product lookup shows (ExtProductCode); the seed maps 示例稳健一号 for 赢时胜 (1)
+            LoginUser user = Admin();
+            Product product = Data_ProductList.GetData(user).Single(p => p.InvestorName == "示例稳健一号集合资产管理计划");
+            var map = new ProductCodeMap { ProductCode = product.ExtProductCode, ProductName = product.InvestorName, CompanyType = 1, OtherProductCode = "YSS9001", CompanyID = user.CompanyId };
+            Assert.Equal("该产品在此系统的代码映射已存在", ProductCode_Biz_Map.AddProductCodeMap(map).Message);
+        }
+
+        [Fact]
         public void UploadedFileIsKeptListedAndDeleted()
         {
             LoginUser user = Admin();
