@@ -1,7 +1,8 @@
 // Stand-in for the core service (ObvaRia.Business.Contract): not the real server. IUploadFile: an uploaded
 // product file (sent gzip-compressed) is kept unpacked in a folder of the temp directory and answered by its
 // address (a file: URI, which the client's download reads); the file records (UploadFileInfo) are rows of the
-// store, removed by their ids.
+// store, removed by their ids. A record of the data file has the address of its file in the data folder
+// (files/<product>/<name>), answered as that file's URI.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,6 +33,20 @@ namespace CoreService
                 gz.CopyTo(content);
                 return Results.Ok(KeepFile(productCode, fileName, content.ToArray()));
             }
+        }
+
+        /// <summary>
+        /// The company's file records of a product (and file type; blank: any); a record's address in the data
+        /// folder answered as the URI of that file
+        /// </summary>
+        public ResultInfo<List<UploadFileInfo>> GetUploadFileInfoList(string companyId, string productCode, string fileCode)
+        {
+            List<UploadFileInfo> files = StoreOperations.Matching<UploadFileInfo>(_store, _caller, new UploadFileInfo { ProductCode = productCode, FileCode = fileCode }).Select(Store.Copy).ToList();
+            foreach (UploadFileInfo file in files.Where(p => p.DownloadAddr != null && p.DownloadAddr.StartsWith("files/")))
+            {
+                file.DownloadAddr = new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", file.DownloadAddr)).AbsoluteUri;
+            }
+            return Results.Ok(files);
         }
 
         public ResultInfo<bool> DeleteFileInfo(string fileId)

@@ -176,6 +176,15 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void SeededProductFileDownloads()
+        {
+            UploadFileInfo seeded = Product_Biz.GetUploadFileInfoList(Admin(), "PRD001").Single(p => p.FileName == "营业执照.pdf");
+            byte[] content = DownloadFileBiz.DownloadNormalFileBytes(seeded.DownloadAddr);
+            Assert.NotNull(content);
+            Assert.StartsWith("%PDF-", System.Text.Encoding.ASCII.GetString(content));
+        }
+
+        [Fact]
         public void SubmittedRestrictionsAreReadBack()
         {
             LoginUser user = Admin();
