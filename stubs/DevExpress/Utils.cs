@@ -141,7 +141,8 @@ namespace DevExpress.Utils
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
-    /// <summary>Tool tips: ShowHint shows a text by the mouse pointer, in the active form.</summary>
+    /// <summary>Tool tips: ShowHint shows a text by the mouse pointer, in the active form (without a window manager none is
+    /// active: the form under the pointer, else the one holding the focus).</summary>
     public class ToolTipController : Component
     {
         private readonly ToolTip _tip = new ToolTip();
@@ -151,12 +152,26 @@ namespace DevExpress.Utils
         public ToolTipLocation ToolTipLocation { get; set; }
         public void ShowHint(string toolTip)
         {
-            var form = Form.ActiveForm;
+            var form = Form.ActiveForm ?? FormAt(Control.MousePosition);
             if (form == null) return;
             var p = form.PointToClient(Control.MousePosition);
             _tip.Show(toolTip, form, p.X, p.Y + 20, 3000);
         }
         protected override void Dispose(bool disposing) { if (disposing) _tip.Dispose(); base.Dispose(disposing); }
+
+        /// <summary>The last opened (topmost) shown form under the point, else the shown form that holds the focus.</summary>
+        private static Form FormAt(Point p)
+        {
+            Form focused = null;
+            for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+            {
+                var f = Application.OpenForms[i];
+                if (!f.Visible) continue;
+                if (f.RectangleToScreen(f.ClientRectangle).Contains(p)) return f;
+                if (focused == null && f.ContainsFocus) focused = f;
+            }
+            return focused;
+        }
     }
 }
 

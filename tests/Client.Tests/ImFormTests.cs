@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -112,6 +113,30 @@ namespace Client.Tests
                 ZhangsanWrites(group, "已确认");
                 Login("admin", "Admin@123");
                 Until(() => page.Lines.LastOrDefault() == "已确认");
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void EmptyMessageShowsItsHintByThePointer()
+        {
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+            CoreServiceFixture.MainWindow(Login("admin", "Admin@123"));
+            using (BaseDialogForm form = FormServiceHelper.GetViewByFormKey<BaseDialogForm>("IM_Frm_Main"))
+            {
+                form.Show();
+                Control send = form.Controls.Find("btnSend", true).Single();
+                // Plain Xvfb has no window manager, so no form is active: the pointer rests on 发送 as for a click
+                Cursor.Position = send.PointToScreen(new Point(send.Width / 2, send.Height / 2));
+                form.Controls.Find("rtxMessage", true).Single().Text = " ";
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(send, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+
+                // The tool tip's window (Mono's ToolTip.tooltip_window) of the view's hint controller
+                Func<object, string, object> field = (o, name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+                Control tip = (Control)field(field(field(form, "toolTipController1"), "_tip"), "tooltip_window");
+                Assert.True(tip.Visible);
+                Assert.Equal("不能发送空白信息", tip.Text);
                 form.Close();
             }
         }
