@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -177,7 +178,7 @@ namespace DevExpress.XtraEditors
             BackColor = SystemColors.Window;
             OnPropertiesChanged();
         }
-        protected virtual TextBox CreateMaskBox() { return new TextBox(); }
+        protected virtual TextBox CreateMaskBox() { return new MaskTextBox { AutoSize = false }; }
 
         public override string EditorTypeName { get { return "TextEdit"; } }
         internal override RepositoryItem CreateDefaultProperties() { return new RepositoryItemTextEdit(); }
@@ -258,8 +259,9 @@ namespace DevExpress.XtraEditors
             if (MaskBox.Multiline) MaskBox.Bounds = r;
             else
             {
-                int h = MaskBox.PreferredHeight;
-                MaskBox.Bounds = new Rectangle(r.X, r.Y + Math.Max(0, (r.Height - h) / 2), r.Width, Math.Min(h, Math.Max(r.Height, 1)));
+                // As tall as the line is drawn (Chinese glyphs come from a fallback font, taller than the font's own height), inside the border
+                int h = Math.Min(TextRenderer.MeasureText("中", MaskBox.Font).Height, Math.Max(Height - 2, 1));
+                MaskBox.Bounds = new Rectangle(r.X, Math.Max(1, r.Y + (r.Height - h) / 2), r.Width, h);
             }
             _prompt.Bounds = MaskBox.Bounds;
         }
@@ -274,6 +276,29 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (MaskBox.Visible && MaskBox.CanFocus) MaskBox.Focus(); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); UpdateDisplay(); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); BeginInvoke(new MethodInvoker(UpdateDisplay)); }
+    }
+
+    /// <summary>The inner box of a TextEdit. Mono keeps a one-line TextBox at its font's height whatever its AutoSize (.NET does
+    /// so only with AutoSize on); with AutoSize off this one takes the height it is given.</summary>
+    internal class MaskTextBox : TextBox
+    {
+        private static readonly Action<Control, int, int, int, int, BoundsSpecified> ControlSetBoundsCore = BaseSetBoundsCore();
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (AutoSize || Multiline) base.SetBoundsCore(x, y, width, height, specified);
+            else ControlSetBoundsCore(this, x, y, width, height, specified);
+        }
+        /// <summary>Control.SetBoundsCore called as a base call, past TextBoxBase's override.</summary>
+        private static Action<Control, int, int, int, int, BoundsSpecified> BaseSetBoundsCore()
+        {
+            var types = new[] { typeof(Control), typeof(int), typeof(int), typeof(int), typeof(int), typeof(BoundsSpecified) };
+            var m = new System.Reflection.Emit.DynamicMethod("ControlSetBoundsCore", null, types, typeof(MaskTextBox), true);
+            var il = m.GetILGenerator();
+            for (short i = 0; i < types.Length; i++) il.Emit(System.Reflection.Emit.OpCodes.Ldarg, i);
+            il.Emit(System.Reflection.Emit.OpCodes.Call, typeof(Control).GetMethod("SetBoundsCore", BindingFlags.Instance | BindingFlags.NonPublic));
+            il.Emit(System.Reflection.Emit.OpCodes.Ret);
+            return (Action<Control, int, int, int, int, BoundsSpecified>)m.CreateDelegate(typeof(Action<Control, int, int, int, int, BoundsSpecified>));
+        }
     }
 
     /// <summary>A text editor with buttons (plain Buttons) at its side.</summary>
