@@ -1,7 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using BrariNex.BusinessLogic.LogicCommon.Entity;
+using BrariNex.FormPage.Login;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
@@ -63,6 +67,26 @@ namespace Client.Tests
             PageResultInfo<Login_Ent_Index> again = Login_Biz_Index.Login("lisi", Helper_String_Number.Md5("Ls@54321"));
             Assert.Equal(1, again.result);
             Assert.Equal((int)EnumData.EnumIsNeedResetPwd.否, again.data.LoginUser.IsNeedResetPwd);
+        }
+
+        [Fact]
+        public void LoginDialogEndsInOkAfterAGoodLoginEveryTime()
+        {
+            for (int i = 0; i < 25; i++)
+            {
+                using (Login_Frm frm = new Login_Frm())
+                {
+                    frm.Shown += (s, e) =>
+                    {
+                        frm.Controls.Find("txt_name", true).Single().Text = "admin";
+                        frm.Controls.Find("txt_pwd", true).Single().Text = "Admin@123";
+                        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm.Controls.Find("picLoginOk", true).Single(), new object[] { EventArgs.Empty });
+                    };
+
+                    Assert.Equal(DialogResult.OK, frm.ShowDialog());
+                    Assert.Equal("admin", frm.LoginRet.data.LoginUser.LoginName);
+                }
+            }
         }
     }
 }
