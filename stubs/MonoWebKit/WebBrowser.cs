@@ -1,9 +1,10 @@
 // Stand-in for the browser engine that Mono's System.Windows.Forms.WebBrowser loads with MONO_BROWSER_ENGINE=webkit
 // (Mono.WebBrowser.Manager: the assembly "mono-webkit", Mono.WebKit.WebBrowser): not WebKit, and not Gecko, which
 // Debian does not package. It keeps the page's document in memory (Dom.cs), loads the HTML the page is given with the
-// load events (so that DocumentCompleted fires with ReadyState Complete), and shows the document's text in the control,
-// plainly, a line a block, in a read-only text box; a click on a line raises the click of the element that wrote it
-// and of its parents. Members the client does not reach throw NotSupportedException.
+// load events (so that DocumentCompleted fires with ReadyState Complete), again as it stands on a reload (Refresh, which
+// Mono's WebBrowser does on each change of its Enabled, as when a dialog opens), and shows the document's text in the
+// control, plainly, a line a block, in a read-only text box; a click on a line raises the click of the element that
+// wrote it and of its parents. Members the client does not reach throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -18,6 +19,7 @@ namespace Mono.WebKit
         private const string Blank = "about:blank";
         private readonly Document _document;
         private readonly Window _window;
+        private readonly Navigation _navigation;
         private Control _host;
         private TextBox _view;
         private List<Element> _lineOwners = new List<Element>();
@@ -28,6 +30,7 @@ namespace Mono.WebKit
         {
             _document = new Document(this);
             _window = new Window(_document);
+            _navigation = new Navigation(this);
         }
 
         internal static NotSupportedException Unsupported()
@@ -71,22 +74,34 @@ namespace Mono.WebKit
         /// </summary>
         public void Render(string html)
         {
-            _host.BeginInvoke(new MethodInvoker(() =>
+            _host.BeginInvoke(new MethodInvoker(() => Open(html)));
+        }
+
+        /// <summary>
+        /// The page loads with the load events: from the given HTML, or (null) again as its document stands
+        /// </summary>
+        internal void Open(string html)
+        {
+            LoadStartedEventArgs started = new LoadStartedEventArgs(Blank, string.Empty);
+            LoadStarted?.Invoke(this, started);
+            if (started.Cancel)
             {
-                LoadStartedEventArgs started = new LoadStartedEventArgs(Blank, string.Empty);
-                LoadStarted?.Invoke(this, started);
-                if (started.Cancel)
-                {
-                    return;
-                }
-                _window.RaiseUnload();
+                return;
+            }
+            _window.RaiseUnload();
+            if (html != null)
+            {
                 _scrollY = -1;
                 _document.Write(html);
-                LoadCommited?.Invoke(this, new LoadCommitedEventArgs(Blank));
-                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(1, 1));
-                LoadFinished?.Invoke(this, new LoadFinishedEventArgs(Blank));
-                _window.RaiseLoad();
-            }));
+            }
+            else
+            {
+                Changed();
+            }
+            LoadCommited?.Invoke(this, new LoadCommitedEventArgs(Blank));
+            ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(1, 1));
+            LoadFinished?.Invoke(this, new LoadFinishedEventArgs(Blank));
+            _window.RaiseLoad();
         }
 
         internal int LineHeight { get { return _view.Font.Height; } }
@@ -157,7 +172,7 @@ namespace Mono.WebKit
         void IWebBrowser.Render(string html, string uri, string contentType) { throw Unsupported(); }
         void IWebBrowser.ExecuteScript(string script) { throw Unsupported(); }
         bool IWebBrowser.Offline { get { throw Unsupported(); } set { throw Unsupported(); } }
-        INavigation IWebBrowser.Navigation { get { throw Unsupported(); } }
+        INavigation IWebBrowser.Navigation { get { return _navigation; } }
         event NodeEventHandler IWebBrowser.KeyDown { add { throw Unsupported(); } remove { } }
         event NodeEventHandler IWebBrowser.KeyPress { add { throw Unsupported(); } remove { } }
         event NodeEventHandler IWebBrowser.KeyUp { add { throw Unsupported(); } remove { } }
@@ -168,6 +183,42 @@ namespace Mono.WebKit
         event NodeEventHandler IWebBrowser.MouseMove { add { throw Unsupported(); } remove { } }
         event NodeEventHandler IWebBrowser.MouseUp { add { throw Unsupported(); } remove { } }
         event NavigationRequestedEventHandler IWebBrowser.NavigationRequested { add { throw Unsupported(); } remove { } }
+    }
+
+    /// <summary>
+    /// The page's navigation: a reload (Mono's WebBrowser.Refresh, also on each change of its Enabled) loads the page
+    /// again at once, as its document stands (it is in memory), so that the WebBrowser has its document again
+    /// </summary>
+    internal class Navigation : INavigation
+    {
+        private readonly WebBrowser _browser;
+
+        public Navigation(WebBrowser browser)
+        {
+            _browser = browser;
+        }
+
+        public void Reload()
+        {
+            _browser.Open(null);
+        }
+
+        public void Reload(ReloadOption option)
+        {
+            _browser.Open(null);
+        }
+
+        bool INavigation.CanGoBack { get { throw WebBrowser.Unsupported(); } }
+        bool INavigation.CanGoForward { get { throw WebBrowser.Unsupported(); } }
+        int INavigation.HistoryCount { get { throw WebBrowser.Unsupported(); } }
+        bool INavigation.Back() { throw WebBrowser.Unsupported(); }
+        bool INavigation.Forward() { throw WebBrowser.Unsupported(); }
+        void INavigation.Home() { throw WebBrowser.Unsupported(); }
+        void INavigation.Stop() { throw WebBrowser.Unsupported(); }
+        void INavigation.Go(int index) { throw WebBrowser.Unsupported(); }
+        void INavigation.Go(int index, bool relative) { throw WebBrowser.Unsupported(); }
+        void INavigation.Go(string url) { throw WebBrowser.Unsupported(); }
+        void INavigation.Go(string url, LoadFlags flags) { throw WebBrowser.Unsupported(); }
     }
 
     /// <summary>
