@@ -532,6 +532,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 _props = ListBindingHelper.GetListItemProperties(_list);
+            if (e.ListChangedType == ListChangedType.Reset) _selected.Clear();
             RebuildRows();
         }
 
