@@ -460,6 +460,7 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : PopupBaseEdit
     {
         private int _lastIndex = -1;
+        private object _lastItem;
 
         public override string EditorTypeName { get { return "ComboBoxEdit"; } }
         internal override RepositoryItem CreateDefaultProperties() { return new RepositoryItemComboBox(); }
@@ -480,9 +481,11 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged();
             int i = SelectedIndex;
-            if (i != _lastIndex)
+            var item = SelectedItem;
+            if (i != _lastIndex || !Equals(item, _lastItem))
             {
                 _lastIndex = i;
+                _lastItem = item;
                 Properties.RaiseSelectedIndexChanged(this);
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             }
