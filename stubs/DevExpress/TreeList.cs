@@ -349,6 +349,8 @@ namespace DevExpress.XtraTreeList
         }
         internal void SetSelected(TreeListNode node, bool selected)
         {
+            // In single selection, selecting a node focuses it (FocusedNodeChanged), as DevExpress does.
+            if (selected && !OptionsSelection.MultiSelect && node != _focused) { SetFocusedNode(node); return; }
             if (selected) { if (!OptionsSelection.MultiSelect) Selection.Clear(); Selection.Add(node); } else Selection.Remove(node);
             ShowFocus();
             SelectionChanged?.Invoke(this, EventArgs.Empty);
