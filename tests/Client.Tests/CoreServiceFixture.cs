@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
+using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.FormPage;
 using CoreService;
 using ObvaRia.Business.Entity;
@@ -56,6 +59,20 @@ namespace Client.Tests
             }
             MainForm._loginUser = loginUser;
             return _mainWindow;
+        }
+
+        private static readonly HashSet<Assembly> _views = new HashSet<Assembly>();
+
+        /// <summary>
+        /// Puts a UI module's views into the client's MEF container, once: a second catalog of the same module
+        /// makes its FormKeys ambiguous and the main window then fails to open them.
+        /// </summary>
+        public static void AddViews(Assembly module)
+        {
+            if (_views.Add(module))
+            {
+                FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(module);
+            }
         }
     }
 

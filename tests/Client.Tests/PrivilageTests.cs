@@ -18,6 +18,8 @@ using System.Windows.Forms;
 using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.FormPage;
 using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using Power_Biz_Group_Qperator = BrariNex.Biz.Power.Power_Biz_Group_Qperator;
 using Power_Biz_Group_Query = BrariNex.Biz.Power.Power_Biz_Group_Query;
 using PowerUser = BrariNex.Biz.Power.Power_Biz_User_Qperator;
@@ -232,8 +234,8 @@ namespace Client.Tests
         public void UserMenuGrantsAndGroupProductsOpenOnTheFirstUserAndGroup()
         {
             MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
-            FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(typeof(BrariNex.UI.Privilage.UserMenu_Frm_Manager_Skin).Assembly);
-            FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(typeof(BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin).Assembly);
+            CoreServiceFixture.AddViews(typeof(BrariNex.UI.Privilage.UserMenu_Frm_Manager_Skin).Assembly);
+            CoreServiceFixture.AddViews(typeof(BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin).Assembly);
             main.Show();
             TransferHelper.TransferView("用户菜单权限", "UserMenu_Frm_Manager_Skin");
             TransferHelper.TransferView("投资组产品", "InvestGroupProduct_Managenent_Skin");
@@ -246,6 +248,30 @@ namespace Client.Tests
             main.Hide();
             Assert.Equal("管理员(U0001)", shown("lbSelectedUser"));
             Assert.Equal("固收投资组(IG001)", shown("lbInvestGroup"));
+        }
+
+        [Fact]
+        public void GroupProductsRefreshDropsTheUnsavedTicksOfTheChosenGroup()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            CoreServiceFixture.AddViews(typeof(BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin).Assembly);
+            main.Show();
+            TransferHelper.TransferView("投资组产品", "InvestGroupProduct_Managenent_Skin");
+            BaseDocument document = main.DocumentManager.View.Documents.Cast<BaseDocument>().Single(p => p.Control is BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin);
+            Func<string, Control> field = name => (Control)document.Control.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(document.Control);
+            TreeList groups = (TreeList)field("treeInvestGroup"), products = (TreeList)field("treeProduct");
+            for (DateTime end = DateTime.Now.AddSeconds(3); DateTime.Now < end;)
+            {
+                Application.DoEvents();
+            }
+
+            groups.SetFocusedNode(groups.Nodes.Cast<TreeListNode>().Single(p => ((Priv_InvestGroup)groups.GetDataRecordByNode(p)).InvestGroupID == "IG002"));
+            ((Button)field("btnAll")).PerformClick();
+            ((Button)field("btnLoad")).PerformClick();
+            List<string> shown = ((List<ProductMappingState>)products.DataSource).Where(p => p.IsMapping).Select(p => p.Code).ToList();
+            main.DocumentManager.View.Controller.Close(document);
+            main.Hide();
+            Assert.Equal(InvestGroupProductMappingBiz.GetProductMappingStates(Admin(), "IG002").Result.Where(p => p.IsMapping).Select(p => p.Code), shown);
         }
     }
 }

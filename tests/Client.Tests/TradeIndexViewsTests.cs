@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrariNex.BusinessLogic.LogicCommon.Biz;
+using BrariNex.BusinessLogic.MainFormService;
+using BrariNex.BusinessLogic.TradeManager.Entity;
+using BrariNex.FormPage;
+using BrariNex.UI.AssetInfo;
+using BrariNex.UI.TradeIndex;
+using BrariNex.Utility;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Client.Tests
+{
+    /// <summary>
+    /// 015's 交易申请 and 028's 持仓明细, opened by FormKey through the main window, on the stand-in's orders and holdings.
+    /// </summary>
+    [Collection("CoreService")]
+    public class TradeIndexViewsTests
+    {
+        private static void Pump(Func<bool> until, int seconds = 10)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && !until();)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
+        /// Opens a view from the menu as the main window does; field reads its private fields
+        /// </summary>
+        private static T Open<T>(MainForm_Skin main, string caption, string formKey, out Func<string, object> field) where T : Control
+        {
+            CoreServiceFixture.AddViews(typeof(T).Assembly);
+            main.Show();
+            TransferHelper.TransferView(caption, formKey);
+            T view = main.DocumentManager.View.Documents.Cast<BaseDocument>().Select(p => p.Control).OfType<T>().Single();
+            field = name => typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(view);
+            return view;
+        }
+
+        private static void Close(MainForm_Skin main, Control view)
+        {
+            main.DocumentManager.View.Controller.Close(main.DocumentManager.View.Documents.Cast<BaseDocument>().Single(p => p.Control == view));
+            main.Hide();
+        }
+
+        [Fact]
+        public void OrderTickedInOneOrderTypeIsNotTickedInTheNextTypesList()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Login_Biz_Index.Login("admin", Helper_String_Number.Md5("Admin@123")).data.LoginUser);
+            Func<string, object> field;
+            Trade_Frm_Index_Skin view = Open<Trade_Frm_Index_Skin>(main, "交易申请", "Trade_Frm_Index_Skin", out field);
+            GridView rows = (GridView)field("customGridView1");
+            Pump(() => rows.RowCount > 0 && ((Control)field("btnQuery")).Enabled);
+            rows.SelectRow(0);
+
+            // 交易撤单: the query replaces the list
+            object executeList = field("DataList");
+            ((ComboBoxEdit)field("cmbOrderType")).SelectedIndex = 4;
+            Pump(() => field("DataList") != executeList && ((Control)field("btnQuery")).Enabled);
+            int revokable = rows.RowCount;
+            int[] ticked = rows.GetSelectedRows();
+            Close(main, view);
+            Assert.True(revokable > 0);
+            Assert.Empty(ticked);
+        }
+
+        [Fact]
+        public void HoldingsFollowTheProductChosenAfterAnother()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Login_Biz_Index.Login("admin", Helper_String_Number.Md5("Admin@123")).data.LoginUser);
+            Func<string, object> field;
+            Trade_Frm_Position_Details_Skin view = Open<Trade_Frm_Position_Details_Skin>(main, "持仓明细", "Trade_Frm_Position_Details_Skin", out field);
+            Pump(() => (bool)field("_isLoad"));
+            GridView rows = (GridView)field("customGridView1");
+            SearchLookUpEdit product = (SearchLookUpEdit)field("cmb_ProductList");
+
+            product.EditValue = "PRD001"; // SX0001
+            Pump(() => rows.RowCount > 0);
+            product.EditValue = "PRD002"; // SX0002
+            Pump(() => false, 1);
+            Trade_Ent_FundDetail[] shown = Enumerable.Range(0, rows.RowCount).Select(h => (Trade_Ent_FundDetail)rows.GetRow(h)).ToArray();
+            string total = ((Control)field("lbl_Total")).Text;
+            Close(main, view);
+            Assert.Equal(new[] { "PRD002" }, shown.Select(p => p.ProductCode).Distinct());
+            Assert.Equal(shown.Sum(p => p.MarketValue).ToString("N2"), total);
+        }
+    }
+}
