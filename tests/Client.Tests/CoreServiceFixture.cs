@@ -61,6 +61,17 @@ namespace Client.Tests
             return _mainWindow;
         }
 
+        /// <summary>
+        /// Lets the UI thread handle its messages until the condition holds (or the seconds are up)
+        /// </summary>
+        public static void Pump(Func<bool> until, int seconds = 10)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && !until();)
+            {
+                System.Windows.Forms.Application.DoEvents();
+            }
+        }
+
         private static readonly HashSet<Assembly> _views = new HashSet<Assembly>();
 
         /// <summary>

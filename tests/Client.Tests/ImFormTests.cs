@@ -274,8 +274,7 @@ namespace Client.Tests
                 Control send = form.Controls.Find("btnSend", true).Single();
                 // Plain Xvfb has no window manager, so no form is active: the pointer rests on 发送 as for a click
                 Cursor.Position = send.PointToScreen(new Point(send.Width / 2, send.Height / 2));
-                form.Controls.Find("rtxMessage", true).Single().Text = " ";
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(send, new object[] { EventArgs.Empty });
+                Send(form, " ");
                 Application.DoEvents();
 
                 // The tool tip's window (Mono's ToolTip.tooltip_window) of the view's hint controller

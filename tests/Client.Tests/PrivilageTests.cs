@@ -239,10 +239,7 @@ namespace Client.Tests
             main.Show();
             TransferHelper.TransferView("用户菜单权限", "UserMenu_Frm_Manager_Skin");
             TransferHelper.TransferView("投资组产品", "InvestGroupProduct_Managenent_Skin");
-            for (DateTime end = DateTime.Now.AddSeconds(3); DateTime.Now < end;)
-            {
-                Application.DoEvents();
-            }
+            CoreServiceFixture.Pump(() => false, 3);
             Func<string, string> shown = name => main.DocumentManager.View.Documents.Cast<BaseDocument>()
                 .Select(p => p.Control.Controls.Find(name, true).SingleOrDefault()).Single(p => p != null).Text;
             main.Hide();
@@ -260,10 +257,7 @@ namespace Client.Tests
             BaseDocument document = main.DocumentManager.View.Documents.Cast<BaseDocument>().Single(p => p.Control is BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin);
             Func<string, Control> field = name => (Control)document.Control.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(document.Control);
             TreeList groups = (TreeList)field("treeInvestGroup"), products = (TreeList)field("treeProduct");
-            for (DateTime end = DateTime.Now.AddSeconds(3); DateTime.Now < end;)
-            {
-                Application.DoEvents();
-            }
+            CoreServiceFixture.Pump(() => false, 3);
 
             groups.SetFocusedNode(groups.Nodes.Cast<TreeListNode>().Single(p => ((Priv_InvestGroup)groups.GetDataRecordByNode(p)).InvestGroupID == "IG002"));
             ((Button)field("btnAll")).PerformClick();

@@ -22,14 +22,6 @@ namespace Client.Tests
     [Collection("CoreService")]
     public class TradeIndexViewsTests
     {
-        private static void Pump(Func<bool> until, int seconds = 10)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && !until();)
-            {
-                Application.DoEvents();
-            }
-        }
-
         /// <summary>
         /// Opens a view from the menu as the main window does; field reads its private fields
         /// </summary>
@@ -56,13 +48,13 @@ namespace Client.Tests
             Func<string, object> field;
             Trade_Frm_Index_Skin view = Open<Trade_Frm_Index_Skin>(main, "交易申请", "Trade_Frm_Index_Skin", out field);
             GridView rows = (GridView)field("customGridView1");
-            Pump(() => rows.RowCount > 0 && ((Control)field("btnQuery")).Enabled);
+            CoreServiceFixture.Pump(() => rows.RowCount > 0 && ((Control)field("btnQuery")).Enabled);
             rows.SelectRow(0);
 
             // 交易撤单: the query replaces the list
             object executeList = field("DataList");
             ((ComboBoxEdit)field("cmbOrderType")).SelectedIndex = 4;
-            Pump(() => field("DataList") != executeList && ((Control)field("btnQuery")).Enabled);
+            CoreServiceFixture.Pump(() => field("DataList") != executeList && ((Control)field("btnQuery")).Enabled);
             int revokable = rows.RowCount;
             int[] ticked = rows.GetSelectedRows();
             Close(main, view);
@@ -76,14 +68,14 @@ namespace Client.Tests
             MainForm_Skin main = CoreServiceFixture.MainWindow(Login_Biz_Index.Login("admin", Helper_String_Number.Md5("Admin@123")).data.LoginUser);
             Func<string, object> field;
             Trade_Frm_Position_Details_Skin view = Open<Trade_Frm_Position_Details_Skin>(main, "持仓明细", "Trade_Frm_Position_Details_Skin", out field);
-            Pump(() => (bool)field("_isLoad"));
+            CoreServiceFixture.Pump(() => (bool)field("_isLoad"));
             GridView rows = (GridView)field("customGridView1");
             SearchLookUpEdit product = (SearchLookUpEdit)field("cmb_ProductList");
 
             product.EditValue = "PRD001"; // SX0001
-            Pump(() => rows.RowCount > 0);
+            CoreServiceFixture.Pump(() => rows.RowCount > 0);
             product.EditValue = "PRD002"; // SX0002
-            Pump(() => false, 1);
+            CoreServiceFixture.Pump(() => false, 1);
             Trade_Ent_FundDetail[] shown = Enumerable.Range(0, rows.RowCount).Select(h => (Trade_Ent_FundDetail)rows.GetRow(h)).ToArray();
             string total = ((Control)field("lbl_Total")).Text;
             Close(main, view);

@@ -21,25 +21,17 @@ namespace Client.Tests
     [Collection("CoreService")]
     public class TradeReportViewsTests
     {
-        private static void Pump(Func<bool> until, int seconds = 10)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && !until();)
-            {
-                Application.DoEvents();
-            }
-        }
-
         [Fact]
         public void ApplicationQueryKeepsAConfirmedRowTickedAfterAClickOnItsCheckBox()
         {
             MainForm_Skin main = CoreServiceFixture.MainWindow(Login_Biz_Index.Login("admin", Helper_String_Number.Md5("Admin@123")).data.LoginUser);
-            FormServiceHelper.GetAssemblyContainer().AddAssemblyCatalog(typeof(Trade_Frm_Application_Query_Skin).Assembly);
+            CoreServiceFixture.AddViews(typeof(Trade_Frm_Application_Query_Skin).Assembly);
             main.Show();
             TransferHelper.TransferView("申请查询", "Trade_Frm_Application_Query_Skin");
             Control view = main.DocumentManager.View.Documents.Cast<BaseDocument>().Select(p => p.Control).OfType<Trade_Frm_Application_Query_Skin>().Single();
             Func<string, object> field = name => view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
             GridView rows = (GridView)field("customGridView1");
-            Pump(() => rows.RowCount > 0);
+            CoreServiceFixture.Pump(() => rows.RowCount > 0);
             int row = Enumerable.Range(0, rows.RowCount).First(h => ((Trade_Ent_Apply)rows.GetRow(h)).ReturnCode == "0000");
 
             // A left click on the row's check cell, through the grid control's own mouse messages
@@ -50,7 +42,7 @@ namespace Client.Tests
             MethodInfo wndProc = typeof(DataGridView).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0201, (IntPtr)1, at) });
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0202, IntPtr.Zero, at) });
-            Pump(() => false, 1);
+            CoreServiceFixture.Pump(() => false, 1);
             main.Hide();
             Assert.True(((Trade_Ent_Apply)rows.GetRow(row)).IsSelected);
         }
