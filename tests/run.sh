@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the solution and runs every test project under Mono (windows under Xvfb); ends on "N passed, N failed".
+# Builds the solution and runs every test project under Mono (windows under Xvfb); ends on "N passed, N failed". Tests run one at a time: Mono can fail a type load (TypeLoadException "Recursive type definition") when two test threads load WCF types at once.
 set -uo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
@@ -8,7 +8,7 @@ runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.cons
 dlls=$(grep -o 'tests\\[A-Za-z.]*\\' BrariNex.sln | tr '\\' / | while read -r d; do ls "$d"bin/Debug/*.Tests.dll; done)
 [ -n "$dlls" ] || { echo "no test assemblies"; exit 1; }
 xml=$(mktemp --suffix .xml)
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" $dlls -noshadow -xml "$xml"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" $dlls -noshadow -parallel none -xml "$xml"
 python3 - "$xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 t = ET.parse(sys.argv[1]).getroot()
