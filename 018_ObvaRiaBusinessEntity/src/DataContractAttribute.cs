@@ -3,10 +3,10 @@ using System;
 namespace ObvaRia.Business.Entity
 {
     /// <summary>
-    /// Because this type is declared in this namespace, a bare [DataContract] on the entity classes
-    /// here resolves to it rather than to the System.Runtime.Serialization attribute.
+    /// This type has a distinct name, so a bare [DataContract] on the entity classes
+    /// here resolves to the System.Runtime.Serialization attribute.
     /// </summary>
-    internal class DataContractAttribute : Attribute
+    internal class LocalDataContractAttribute : Attribute
     {
     }
 }
