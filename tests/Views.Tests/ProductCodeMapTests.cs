@@ -34,7 +34,8 @@ namespace Views.Tests
                     lookup.ClosePopup();
                     view.Close();
                 };
-                timer.Start();
+                // Started after the dialog's own Load has disabled its controls
+                view.Load += (s, e) => timer.Start();
                 view.ShowDialog();
 
                 Assert.Equal("新增产品对照信息", view.Text);

@@ -67,7 +67,8 @@ namespace Views.Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 // Save is enabled once the dialog has loaded its lists
                 timer.Tick += (s, e) => { if (save.Enabled) { timer.Stop(); view.Close(); } };
-                timer.Start();
+                // Started after the dialog's own Load has disabled its controls
+                view.Load += (s, e) => timer.Start();
                 view.ShowDialog();
 
                 Assert.Equal("编辑产品对照信息", view.Text);
