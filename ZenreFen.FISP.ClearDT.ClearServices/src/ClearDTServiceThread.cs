@@ -634,8 +634,8 @@ namespace ZenreFen.FISP.ClearDT.ClearServices
                         sf.IsEnabled = 1;
                         sf.CreateTime = DateTime.Now;
                         sf.UpdateTime = DateTime.Now;
-                        bool flag = CoreBizAdo<FundSplitShare>.Instance.Insert(conn, sf);
-                        SimpleLogger.Log(MonitorConstValues._pathName, _folderName_Info, flag ? "分仓份额 插入成功 FundSplitShareId:" + sf.FundSplitShareId : "分仓份额 插入失败 InvestAppSheetNo:" + cfm.InvestAppSheetNo);
+                        bool inserted = CoreBizAdo<FundSplitShare>.Instance.Insert(conn, sf);
+                        SimpleLogger.Log(MonitorConstValues._pathName, _folderName_Info, inserted ? "分仓份额 插入成功 FundSplitShareId:" + sf.FundSplitShareId : "分仓份额 插入失败 InvestAppSheetNo:" + cfm.InvestAppSheetNo);
                     }
                 }
             }
@@ -663,30 +663,30 @@ namespace ZenreFen.FISP.ClearDT.ClearServices
             if (sfs != null && sfs.Count > 0)
             {
                 //分红基金金额/净值
-                decimal num = new decimal(0); ;
+                decimal addedVol = new decimal(0);
                 // The dividend amount is turned into shares by dividing by the current NAV; with
                 // no NAV row or a NAV of zero the amount itself is added. For example 1000 at a
                 // NAV of 1.25 adds 800 shares.
                 if (cf == null)
                 {
                     //如果查不到业务确认金额的话，暂且处理为吧分红确认金额添加到分仓份额上
-                    num = dividend.ConfirmedAmount;
+                    addedVol = dividend.ConfirmedAmount;
                 }
                 else
                 {
                     if (cf != null && cf.Nav != 0)
                     {
-                        num = dividend.ConfirmedAmount / cf.Nav;
+                        addedVol = dividend.ConfirmedAmount / cf.Nav;
                     }
                     else
                     {
-                        num = dividend.ConfirmedAmount;
+                        addedVol = dividend.ConfirmedAmount;
                     }
                     
                 }
                 var sqlUpdateSplitShare = @" update OBVARIA.TB_FUNDSPLITSHARE set TotalVol=TotalVol+?,ResidualVol=ResidualVol+?,UpdateTime=sysdate where INVESTPRODUCTCODE=? and DISTRIBUTORCODE2=? and FUNDCODE=? and SHAREREGISTERDATE=? and ISENABLED=1 ";
                 int res = CoreBizAdo<FundSplitShare>.Instance.ExecuteNonQuery(conn, sqlUpdateSplitShare,
-                     num,num,
+                     addedVol,addedVol,
                      dividend.InvestProductCode, dividend.DistributorCode2, dividend.FundCode, DateTime.ParseExact(dividend.DividentDate, "yyyyMMdd", CultureInfo.CurrentCulture));
                 SimpleLogger.Log(MonitorConstValues._pathName, _folderName_Info, res > 0 ? "分红导致分仓份额加 更新成功 分红ID:" + dividend.ID : "分红导致分仓份额加 更新失败 分红ID:" + dividend.ID);
             }
@@ -725,8 +725,8 @@ namespace ZenreFen.FISP.ClearDT.ClearServices
                 sf.IsEnabled = 1;
                 sf.CreateTime = DateTime.Now;
                 sf.UpdateTime = DateTime.Now;
-                bool flag = CoreBizAdo<FundSplitShare>.Instance.Insert(conn, sf);
-                SimpleLogger.Log(MonitorConstValues._pathName, _folderName_Info, flag ? "分红分仓份额 插入成功 FundSplitShareId:" + sf.FundSplitShareId : "分红分仓份额 插入失败 分红ID" + dividend.ID);
+                bool inserted = CoreBizAdo<FundSplitShare>.Instance.Insert(conn, sf);
+                SimpleLogger.Log(MonitorConstValues._pathName, _folderName_Info, inserted ? "分红分仓份额 插入成功 FundSplitShareId:" + sf.FundSplitShareId : "分红分仓份额 插入失败 分红ID" + dividend.ID);
             }
         }
 
