@@ -30,10 +30,9 @@ namespace ZenreFen.FISP.Interface.Clear.ReImport
 
                 #region 参数部分
 
-                // The run date is today at midnight, not the previous day, whatever the variable
-                // name says; the flow check, delete, restore and backfill all key on this same
-                // date.
-                DateTime YesterDay = DateTime.Today;
+                // The run date is today at midnight, not the previous day; the flow check, delete,
+                // restore and backfill all key on this same date.
+                DateTime runDate = DateTime.Today;
                 // Both settings must exist and parse as integers; a missing key or a non-numeric
                 // value throws here, and the outer catch turns that into a false result before any
                 // data is touched.
@@ -47,7 +46,7 @@ namespace ZenreFen.FISP.Interface.Clear.ReImport
                 try
                 {
                     SimpleLogger.Log(MonitorConstValues._pathName, ClearDTServiceThread._folderName_Info, "###开始还原回填数据============");
-                    bIsExits = ServiceFlowManage.IsExistsFlow(YesterDay, LastServiceId.ToString());
+                    bIsExits = ServiceFlowManage.IsExistsFlow(runDate, LastServiceId.ToString());
 
                     // Deletion and snapshot restore happen only when a flow for LastServiceId
                     // already exists for the date; otherwise re-import still runs on top of the
@@ -55,7 +54,7 @@ namespace ZenreFen.FISP.Interface.Clear.ReImport
                     if (bIsExits)
                     {
                         //继续重复执行还原操作，清算操作与清算回填不需要处理，直接覆盖掉便可以了
-                        ServiceFlowManage.DeleteServiceFlow(YesterDay);
+                        ServiceFlowManage.DeleteServiceFlow(runDate);
                         SimpleLogger.Log(MonitorConstValues._pathName, ClearDTServiceThread._folderName_Info, @"当前清算文件回填已经完成，删除流水");
                         ClearDTServiceThread service = new ClearDTServiceThread();
                         service.RestoreData();
@@ -94,12 +93,12 @@ namespace ZenreFen.FISP.Interface.Clear.ReImport
                     // The backfill reruns only when the flow check reports that clearing may
                     // continue for this date; if not, the call still returns true without a
                     // backfill.
-                    bIsExits = ServiceFlowManage.CheckContinue(LastServiceId.ToString(), YesterDay);
+                    bIsExits = ServiceFlowManage.CheckContinue(LastServiceId.ToString(), runDate);
                     if (bIsExits)
                     {
                         SimpleLogger.Log(MonitorConstValues._pathName, ClearDTServiceThread._folderName_Info, "####开始重新回填清算数据============");
                         ClearDTServiceThread service = new ClearDTServiceThread();
-                        service.Execute_DataBack(YesterDay, @"$执行重回填$");
+                        service.Execute_DataBack(runDate, @"$执行重回填$");
                         SimpleLogger.Log(MonitorConstValues._pathName, ClearDTServiceThread._folderName_Info, "####结束重新回填清算数据============");
                     }
                     
