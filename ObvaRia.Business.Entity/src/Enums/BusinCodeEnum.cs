@@ -269,7 +269,7 @@ namespace ObvaRia.Business.Entity.Enums
             // included, since == on strings accepts null. For example, T0Transfer "336" is treated
             // as derivative, but its refund T0RefundRemittance "936" and TradeAdjust "811" are
             // not.
-            Boolean flag = false;
+            Boolean isDerivative = false;
             
             // JHDistributeTrade is marked Obsolete but still counts here, so a stored "JHT" keeps
             // being treated as derivative. This test is the only place that decides the answer, so
@@ -279,9 +279,9 @@ namespace ObvaRia.Business.Entity.Enums
             // so any code taken to this test must keep its full length.
             if (businCode == T0Transfer || businCode == T1Transfer || businCode == JHDistributeTrade)
             {
-                flag = true;
+                isDerivative = true;
             }
-            return flag;
+            return isDerivative;
         }
     }
 }
