@@ -8,7 +8,7 @@ using ObvaRia.Business.Entity.WCF;
 namespace ObvaRia.Business.Contract
 {
     /// <summary>
-    /// 核心服务契约 IAccountV2（操作与参数取自客户端各调用处）
+    /// 核心服务契约 IAccountV2
     /// </summary>
     [ServiceContract]
     public interface IAccountV2

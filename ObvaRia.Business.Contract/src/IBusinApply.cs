@@ -13,7 +13,7 @@ using ObvaRia.Business.Entity.Ysstech;
 namespace ObvaRia.Business.Contract
 {
     /// <summary>
-    /// 核心服务契约 IBusinApply（操作与参数取自客户端各调用处）
+    /// 核心服务契约 IBusinApply
     /// </summary>
     [ServiceContract]
     public interface IBusinApply

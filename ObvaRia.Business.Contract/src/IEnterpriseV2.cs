@@ -5,7 +5,7 @@ using ObvaRia.Business.Entity.WCF;
 namespace ObvaRia.Business.Contract
 {
     /// <summary>
-    /// 核心服务契约 IEnterpriseV2（操作与参数取自客户端各调用处）
+    /// 核心服务契约 IEnterpriseV2
     /// </summary>
     [ServiceContract]
     public interface IEnterpriseV2

@@ -6,7 +6,7 @@ using ObvaRia.Business.Entity.WCF;
 namespace ObvaRia.Business.Contract
 {
     /// <summary>
-    /// 核心服务契约 IInvestGroup（操作与参数取自客户端各调用处）
+    /// 核心服务契约 IInvestGroup
     /// </summary>
     [ServiceContract]
     public interface IInvestGroup

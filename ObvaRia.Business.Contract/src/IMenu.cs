@@ -7,7 +7,7 @@ using ObvaRia.Business.Entity.WCF;
 namespace ObvaRia.Business.Contract
 {
     /// <summary>
-    /// 核心服务契约 IMenu（操作与参数取自客户端各调用处）
+    /// 核心服务契约 IMenu
     /// </summary>
     [ServiceContract]
     public interface IMenu

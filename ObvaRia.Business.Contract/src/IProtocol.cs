@@ -3,7 +3,7 @@ using System.ServiceModel;
 namespace ObvaRia.Business.Contract
 {
     /// <summary>
-    /// 核心服务契约 IProtocol（操作与参数取自客户端各调用处）
+    /// 核心服务契约 IProtocol
     /// </summary>
     [ServiceContract]
     public interface IProtocol
