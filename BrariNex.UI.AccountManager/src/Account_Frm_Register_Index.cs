@@ -89,21 +89,18 @@ namespace BrariNex.UI.AccountManager
             set
             {
                 this._stepNo = value;
-                bool flag = this._stepNo < 1;
-                if (flag)
+                if (this._stepNo < 1)
                 {
                     this._stepNo = 1;
                 }
                 else
                 {
-                    bool flag2 = this._stepNo > 3;
-                    if (flag2)
+                    if (this._stepNo > 3)
                     {
                         this._stepNo = 3;
                     }
                 }
-                bool flag3 = this._stepNo == 1;
-                if (flag3)
+                if (this._stepNo == 1)
                 {
                     this.lbHead1.Appearance.ForeColor = System.Drawing.Color.FromArgb(66, 154, 255);
                     this.lbHead3.Appearance.ForeColor = System.Drawing.Color.White;
@@ -114,8 +111,7 @@ namespace BrariNex.UI.AccountManager
                 }
                 else
                 {
-                    bool flag4 = this._stepNo == 2;
-                    if (flag4)
+                    if (this._stepNo == 2)
                     {
                         this.lbHead1.Appearance.ForeColor = System.Drawing.Color.White;
                         this.lbHead3.Appearance.ForeColor = System.Drawing.Color.FromArgb(66, 154, 255);
@@ -124,8 +120,7 @@ namespace BrariNex.UI.AccountManager
                         Product investProductByProductCode = Data_ProductList.GetInvestProductByProductCode(TransferHelper.LoginUser, selectProduct.ProductCode);
                         // If the invest product cannot be loaded, the panel stays empty: step 2 is
                         // shown with no content and no error message.
-                        bool flag5 = investProductByProductCode == null;
-                        if (!flag5)
+                        if (investProductByProductCode != null)
                         {
                             this.step3.ProductNm = investProductByProductCode.InvestorName;
                             this.step3.ProductNm2 = this.step3.ProductNm;
@@ -134,8 +129,7 @@ namespace BrariNex.UI.AccountManager
                             // Certificate type codes found in the lookup are shown by their
                             // display text; unknown codes are shown raw instead of throwing
                             // KeyNotFoundException.
-                            bool flag6 = data.ContainsKey(investProductByProductCode.CertificateType);
-                            if (flag6)
+                            if (data.ContainsKey(investProductByProductCode.CertificateType))
                             {
                                 this.step3.CertificateType = data[investProductByProductCode.CertificateType];
                             }
@@ -151,8 +145,7 @@ namespace BrariNex.UI.AccountManager
                             int num = 0;
                             // Only when TA code "98" is among the selected TAs is the SZ holder
                             // account filled in; otherwise that field is hidden.
-                            bool flag7 = this.step1.SelectTas.IndexOf("98") != -1;
-                            if (flag7)
+                            if (this.step1.SelectTas.IndexOf("98") != -1)
                             {
                                 this.step3.SzShareHolderAccount = investProductByProductCode.SZSecuritiesAccountID;
                             }
@@ -163,8 +156,7 @@ namespace BrariNex.UI.AccountManager
                             }
                             // Only when TA code "99" is selected is the SH holder account filled
                             // in; otherwise that field is hidden.
-                            bool flag8 = this.step1.SelectTas.IndexOf("99") != -1;
-                            if (flag8)
+                            if (this.step1.SelectTas.IndexOf("99") != -1)
                             {
                                 this.step3.ShShareHolderAccount = investProductByProductCode.SHSecuritiesAccountID;
                             }
@@ -173,8 +165,7 @@ namespace BrariNex.UI.AccountManager
                                 this.step3.SetShShareHolderAccount(LayoutVisibility.Never);
                                 num++;
                             }
-                            bool flag9 = num == 2;
-                            if (flag9)
+                            if (num == 2)
                             {
                                 this.step3.SetConHolderInfoVisible(LayoutVisibility.Never);
                             }
@@ -203,21 +194,17 @@ namespace BrariNex.UI.AccountManager
         private void BtnNext_Click(object sender, EventArgs e)
         {
             this.stepFlag = 0;
-            bool flag = this.StepNo > 3;
-            if(!flag)
+            if(this.StepNo <= 3)
             {
-                bool flag2 = this.StepNo == 1;
-                if(flag2)
+                if(this.StepNo == 1)
                 {
-                    bool flag3 = this.step1.SelectCbProduct.EditValue == null;
-                    if(flag3)
+                    if(this.step1.SelectCbProduct.EditValue == null)
                     {
                         this.ShowError("请选择机构/资管产品", "", true);
                     }
                     else
                     {
-                        bool flag4 = this.step1.TAInfoList == null || this.step1.TAInfoList.Count <= 0;
-                        if (flag4)
+                        if (this.step1.TAInfoList == null || this.step1.TAInfoList.Count <= 0)
                         {
                             this.ShowError("请添加待注册登记机构", "", true);
                         }
@@ -228,8 +215,7 @@ namespace BrariNex.UI.AccountManager
                             // and the same call is made again on submit to get the data that is
                             // sent.
                             ResultInfo<List<InvestmentUnitModel>> investmentUnitModels = Account_Biz.GetInvestmentUnitModels(TransferHelper.LoginUser, this._selectProduct.ProductCode);
-                            bool flag5 = !investmentUnitModels.Succeed || investmentUnitModels.Result == null;
-                            if(flag5)
+                            if(!investmentUnitModels.Succeed || investmentUnitModels.Result == null)
                             {
                                 this.ShowError(investmentUnitModels.Message, investmentUnitModels.ErrorCode, true);
                             }
@@ -242,8 +228,7 @@ namespace BrariNex.UI.AccountManager
                                 ResultInfo<List<TAInfo>> tAAssociatedList = Account_Biz.GetTAAssociatedList(TransferHelper.LoginUser,productCode,investManagerCode,qualaViaDistributorCode,selectTas);
                                 // Only Succeed is checked here, so a successful call with a null
                                 // Result makes the OrderBy below throw.
-                                bool flag6 = !tAAssociatedList.Succeed;
-                                if (flag6)
+                                if (!tAAssociatedList.Succeed)
                                 {
                                     this.ShowError(tAAssociatedList.Message, tAAssociatedList.ErrorCode, true);
                                 }
@@ -263,8 +248,7 @@ namespace BrariNex.UI.AccountManager
                 }
                 else
                 {
-                    bool flag7 = this.StepNo == 2;
-                    if (flag7)
+                    if (this.StepNo == 2)
                     {
                         BusinAccountApp businAccountApp = new BusinAccountApp();
                         ProductSimpleInfo content = DevHelper_LoopUpEdit.GetContent<ProductSimpleInfo>(this.step1.SelectCbProduct);
@@ -298,8 +282,7 @@ namespace BrariNex.UI.AccountManager
                                 // Matches on TAInstCode only; if step 1 holds duplicate codes, the
                                 // first row wins.
                                 TAInfo tAInfo = this.step1.TAInfoList.FirstOrDefault((TAInfo o) => o.TAInstCode == current.TAInstCode);
-                                bool flag8 = tAInfo != null;
-                                if (flag8)
+                                if (tAInfo != null)
                                 {
                                     list2.Add(new TAAccountDetail
                                     {
@@ -312,8 +295,7 @@ namespace BrariNex.UI.AccountManager
                             }
                             // An empty list means no server TA matched any user row, so nothing is
                             // submitted.
-                            bool flag9 = list2.Count <= 0;
-                            if (flag9)
+                            if (list2.Count <= 0)
                             {
                                 this.ShowWarning("需要登记机构为空，请检查", "", true);
                             }
@@ -322,8 +304,7 @@ namespace BrariNex.UI.AccountManager
                                 PageResultInfo<bool> pageResultInfo = Account_Biz.RegAccount(TransferHelper.LoginUser, businAccountApp, list2, result);
                                 // Success requires a non-null result with result == 1; any other
                                 // value, or null, is treated as a failure and the form stays open.
-                                bool flag10 = pageResultInfo != null && pageResultInfo.result == 1;
-                                if (flag10)
+                                if (pageResultInfo != null && pageResultInfo.result == 1)
                                 {
                                     this.ShowInformation("提交修改申请成功", "", true);
                                     this.Close();
@@ -345,14 +326,12 @@ namespace BrariNex.UI.AccountManager
         {
             this.stepFlag = 1;
             // Resets the label that BtnNext_Click changed on entering step 2.
-            bool flag = this.btnNext.Text != "下一步";
-            if(flag)
+            if(this.btnNext.Text != "下一步")
             {
                 this.btnNext.Text = "下一步";
             }
             // Going back from step 1 does nothing; the setter's clamp would also keep it at 1.
-            bool flag2 = this.StepNo <= 1;
-            if(!flag2)
+            if(this.StepNo > 1)
             {
                 this.StepNo--;
             }
