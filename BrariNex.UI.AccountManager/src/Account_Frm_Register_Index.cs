@@ -142,7 +142,7 @@ namespace BrariNex.UI.AccountManager
                             this.step3.BindDataGrid(this.step1.TAInfoList);
                             // Counts hidden exchange account fields; when both are hidden (2), the
                             // whole holder block is hidden.
-                            int num = 0;
+                            int hiddenAccountCount = 0;
                             // Only when TA code "98" is among the selected TAs is the SZ holder
                             // account filled in; otherwise that field is hidden.
                             if (this.step1.SelectTas.IndexOf("98") != -1)
@@ -152,7 +152,7 @@ namespace BrariNex.UI.AccountManager
                             else
                             {
                                 this.step3.SetSzShareHolderAccount(LayoutVisibility.Never);
-                                num++;
+                                hiddenAccountCount++;
                             }
                             // Only when TA code "99" is selected is the SH holder account filled
                             // in; otherwise that field is hidden.
@@ -163,9 +163,9 @@ namespace BrariNex.UI.AccountManager
                             else
                             {
                                 this.step3.SetShShareHolderAccount(LayoutVisibility.Never);
-                                num++;
+                                hiddenAccountCount++;
                             }
-                            if (num == 2)
+                            if (hiddenAccountCount == 2)
                             {
                                 this.step3.SetConHolderInfoVisible(LayoutVisibility.Never);
                             }
@@ -274,7 +274,7 @@ namespace BrariNex.UI.AccountManager
                         else
                         {
                             List<InvestmentUnitModel> result = investmentUnitModels2.Result;
-                            List<TAAccountDetail> list2 = new List<TAAccountDetail>();
+                            List<TAAccountDetail> taAccountDetails = new List<TAAccountDetail>();
                             // Keeps the server order (sorted by name) but takes each TAAccountCode
                             // from the user's step 1 rows; TAs the user did not enter are skipped.
                             foreach (TAInfo current in this.tAAssociatedInfos)
@@ -284,7 +284,7 @@ namespace BrariNex.UI.AccountManager
                                 TAInfo tAInfo = this.step1.TAInfoList.FirstOrDefault((TAInfo o) => o.TAInstCode == current.TAInstCode);
                                 if (tAInfo != null)
                                 {
-                                    list2.Add(new TAAccountDetail
+                                    taAccountDetails.Add(new TAAccountDetail
                                     {
                                         AssociatedStatus = current.TAAssociatedStatus,
                                         TAInstCode = current.TAInstCode,
@@ -295,13 +295,13 @@ namespace BrariNex.UI.AccountManager
                             }
                             // An empty list means no server TA matched any user row, so nothing is
                             // submitted.
-                            if (list2.Count <= 0)
+                            if (taAccountDetails.Count <= 0)
                             {
                                 this.ShowWarning("需要登记机构为空，请检查", "", true);
                             }
                             else
                             {
-                                PageResultInfo<bool> pageResultInfo = Account_Biz.RegAccount(TransferHelper.LoginUser, businAccountApp, list2, result);
+                                PageResultInfo<bool> pageResultInfo = Account_Biz.RegAccount(TransferHelper.LoginUser, businAccountApp, taAccountDetails, result);
                                 // Success requires a non-null result with result == 1; any other
                                 // value, or null, is treated as a failure and the form stays open.
                                 if (pageResultInfo != null && pageResultInfo.result == 1)
@@ -345,11 +345,11 @@ namespace BrariNex.UI.AccountManager
         {
             int width = this.bottomPanelControl.Size.Width;
             int height = this.bottomPanelControl.Size.Height;
-            int num = this.btnNext.Width + this.btnPre.Width + 10;
-            int height2 = this.btnNext.Height;
-            this.btnPre.Location = new System.Drawing.Point((width - num) / 2, (height - height2) / 2);
+            int buttonsWidth = this.btnNext.Width + this.btnPre.Width + 10;
+            int buttonHeight = this.btnNext.Height;
+            this.btnPre.Location = new System.Drawing.Point((width - buttonsWidth) / 2, (height - buttonHeight) / 2);
             var location = this.btnPre.Location;
-            this.btnNext.Location = new System.Drawing.Point(location.X + this.btnPre.Width + 10, (height - height2) / 2);
+            this.btnNext.Location = new System.Drawing.Point(location.X + this.btnPre.Width + 10, (height - buttonHeight) / 2);
         }
 
         protected override void Dispose(bool disposing)
