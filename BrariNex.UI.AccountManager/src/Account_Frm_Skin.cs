@@ -317,7 +317,7 @@ namespace BrariNex.UI.AccountManager
                         step2.BindDataGrid(tAAssociatedInfos,isNewAdd);
 
                         //判断是否显示沪、深证券账号
-                        int flag = 0;
+                        int hiddenAccountCount = 0;
                         // TA code "98" controls the SzShareHolderAccount field and "99" controls
                         // the ShShareHolderAccount field. On this page both checks read the status
                         // list returned by the step1 query.
@@ -328,7 +328,7 @@ namespace BrariNex.UI.AccountManager
                         } else
                         {
                              step2.SetSzShareHolderAccount(LayoutVisibility.Never);
-                            flag += 1;
+                            hiddenAccountCount += 1;
                         }
                         if (tAAssociatedInfos != null && tAAssociatedInfos.Exists(p => p.TAInstCode == "99"))
                         {
@@ -338,10 +338,10 @@ namespace BrariNex.UI.AccountManager
                         {
                             step2.SetShShareHolderAccount(LayoutVisibility.Never);
 
-                            flag += 1;
+                            hiddenAccountCount += 1;
                         }
                         //得判断沪、深有几个不显示 两个都不显示，则整行都不显示
-                        if (flag == 2)
+                        if (hiddenAccountCount == 2)
                         {
                             step2.SetConHolderInfoVisible(LayoutVisibility.Never);
                         } else
@@ -368,7 +368,7 @@ namespace BrariNex.UI.AccountManager
                         step3.CertValidDate = step2.CertValidDate.ToString("yyyy-MM-dd");
                         step3.BindDataGrid(_step2TaList);
                         //判断是否显示沪、深证券账号
-                        int flag = 0;
+                        int hiddenAccountCount = 0;
                         if (step1.SelectTas.ContainsKey("98"))
                         {
                             step3.SzShareHolderAccount = step2.SzShareHolderAccount;
@@ -376,7 +376,7 @@ namespace BrariNex.UI.AccountManager
                         else
                         {
                             step3.SetSzShareHolderAccount(LayoutVisibility.Never);
-                            flag += 1;
+                            hiddenAccountCount += 1;
                         }
                         if (step1.SelectTas.ContainsKey("99"))
                         {
@@ -385,10 +385,10 @@ namespace BrariNex.UI.AccountManager
                         else
                         {
                             step3.SetShShareHolderAccount(LayoutVisibility.Never);
-                            flag += 1;
+                            hiddenAccountCount += 1;
                         }
                         //得判断沪、深有几个不显示 两个都不显示，则整行都不显示
-                        if (flag == 2)
+                        if (hiddenAccountCount == 2)
                         {
                             step3.SetConHolderInfoVisible(LayoutVisibility.Never);
                         }
