@@ -882,10 +882,10 @@ namespace BrariNex.UI.Privilage
 
                     if (parentMenuIdObj != null && hitInfo.Column != null)
                     {
-                        // Reused as a flag for the event raised below: 0 means everything was
+                        // The outcome for the event raised below: 0 means everything was
                         // unchecked, 1 means everything was checked, and -1 means nothing was
                         // done.
-                        int menuId = -1;
+                        int toggleOutcome = -1;
 
                         if (hitInfo.Column.Name == MODULE_NAME)
                         {
@@ -900,13 +900,13 @@ namespace BrariNex.UI.Privilage
                                 {
                                     UnCheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj),
                                         Convert.ToInt32(menuIdObj));
-                                    menuId = 0;
+                                    toggleOutcome = 0;
                                 }
                                 else
                                 {
                                     CheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj),
                                         Convert.ToInt32(menuIdObj));
-                                    menuId = 1;
+                                    toggleOutcome = 1;
                                 }
                             }
                             else
@@ -917,12 +917,12 @@ namespace BrariNex.UI.Privilage
                                 if (IsCheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj)))
                                 {
                                     UnCheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj));
-                                    menuId = 0;
+                                    toggleOutcome = 0;
                                 }
                                 else
                                 {
                                     CheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj));
-                                    menuId = 1;
+                                    toggleOutcome = 1;
                                 }
                             }
                         }
@@ -934,13 +934,13 @@ namespace BrariNex.UI.Privilage
                             {
                                 UnCheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj),
                                     Convert.ToInt32(menuIdObj));
-                                menuId = 0;
+                                toggleOutcome = 0;
                             }
                             else
                             {
                                 CheckAllPrivilage(gridView, Convert.ToInt32(parentMenuIdObj),
                                     Convert.ToInt32(menuIdObj));
-                                menuId = 1;
+                                toggleOutcome = 1;
                             }
                         }
 
@@ -948,11 +948,11 @@ namespace BrariNex.UI.Privilage
                         // events from SetRowCellValue.
                         if (ValueChanged != null)
                         {
-                            if (menuId == 0)
+                            if (toggleOutcome == 0)
                             {
                                 ValueChanged(sender, CHECK, UNCHECK);
                             }
-                            else if (menuId == 1)
+                            else if (toggleOutcome == 1)
                             {
                                 ValueChanged(sender, UNCHECK, CHECK);
                             }
@@ -973,7 +973,7 @@ namespace BrariNex.UI.Privilage
                     {
                         // The column is decided once, before the loop. If it is fully checked,
                         // every valid cell is cleared; otherwise every valid cell is checked.
-                        bool tag = IsCheckAllPrivilage(gridView, hitInfo.Column.Tag);
+                        bool columnAllChecked = IsCheckAllPrivilage(gridView, hitInfo.Column.Tag);
 
 
                         for (int i = 0; i < gridView.RowCount; i++)
@@ -987,7 +987,7 @@ namespace BrariNex.UI.Privilage
                                 if (menuPrivilageMapList.ContainsKey(GetMpKey(menuId, hitInfo.Column.Tag)))
                                 {
                                     string cellVal = CHECK;
-                                    if (tag)
+                                    if (columnAllChecked)
                                     {
                                         cellVal = UNCHECK;
                                     }
