@@ -469,17 +469,17 @@ namespace BrariNex.UI.Privilage
 
         
             //获取用户菜单记录
-            var result1 = PrivilageBiz.GetUserMenuPrivilage(userNo,
+            var userMenuResult = PrivilageBiz.GetUserMenuPrivilage(userNo,
                  TransferHelper.LoginUser);
-            if (!result1.Succeed)
+            if (!userMenuResult.Succeed)
             {
                 IsChanged = false;
-                ShowError(result1.Message, result1.ErrorCode);
+                ShowError(userMenuResult.Message, userMenuResult.ErrorCode);
                 return;
             }
             var selectedMenuPrivilage = new Dictionary<int, List<int>>();
             //整理结果
-            foreach (var item in result1.Result)
+            foreach (var item in userMenuResult.Result)
             {
                 if (!selectedMenuPrivilage.ContainsKey(item.MenuID))
                 {
