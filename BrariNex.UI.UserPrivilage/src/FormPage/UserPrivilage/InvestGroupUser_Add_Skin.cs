@@ -156,9 +156,7 @@ namespace BrariNex.FormPage.UserPrivilage
                 // to UpdateUser and CheckedInput to its edit rules.
                 if (pars != null)
                 {
-                    var m = pars.ContainsKey("User");
-
-                    if (m)
+                    if (pars.ContainsKey("User"))
                     {
                         var user = pars["User"] as Power_Ent_User_Query;
 
