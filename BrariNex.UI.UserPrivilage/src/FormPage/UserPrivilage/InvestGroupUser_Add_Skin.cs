@@ -109,9 +109,9 @@ namespace BrariNex.FormPage.UserPrivilage
                     Close();
                     return;
                 }
-                var g = InvestGroupManageBiz.GetPrivInvestGroupList(TransferHelper.LoginUser);
+                var groupListResult = InvestGroupManageBiz.GetPrivInvestGroupList(TransferHelper.LoginUser);
                 var groups = new List<Priv_InvestGroup>();
-                if (g.Succeed)
+                if (groupListResult.Succeed)
                 {
                     // Only a user whose group is "000000" sees every group, with a synthetic
                     // institution entry placed first. Anyone else sees only their own group, with
@@ -119,15 +119,15 @@ namespace BrariNex.FormPage.UserPrivilage
                     // left empty. If the group query fails, the list stays empty for everyone.
                     if (loginUserGroupId == "000000")
                     {
-                        Priv_InvestGroup gp = new Priv_InvestGroup();
-                        gp.InvestGroupID = loginUserGroupId;
-                        gp.InvestGroupName = "机构";
-                        groups.Add(gp);
-                        groups.AddRange(g.Result);
+                        Priv_InvestGroup institutionGroup = new Priv_InvestGroup();
+                        institutionGroup.InvestGroupID = loginUserGroupId;
+                        institutionGroup.InvestGroupName = "机构";
+                        groups.Add(institutionGroup);
+                        groups.AddRange(groupListResult.Result);
                     }
                     else
                     {
-                        foreach (var item in g.Result)
+                        foreach (var item in groupListResult.Result)
                         {
                             if (item.InvestGroupID == loginUserGroupId)
                             {
@@ -162,9 +162,9 @@ namespace BrariNex.FormPage.UserPrivilage
 
                         if (user != null)
                         {
-                            var lu = Login_Biz_Index.GetLoginUser(user.UserNo);
+                            var loginUserResult = Login_Biz_Index.GetLoginUser(user.UserNo);
 
-                            if (!lu.Succeed || lu.Result==null)
+                            if (!loginUserResult.Succeed || loginUserResult.Result==null)
                             {
                                 this.ShowError("获取修改用户失败，可能原因：网络通信异常或用户不存在。", "", true);
                                 this.Close();
@@ -176,20 +176,20 @@ namespace BrariNex.FormPage.UserPrivilage
                                 txtUserName.Text = user.UserName;
 
                                
-                                DevComboBoxHelper.SetSelectedValue<string>(cbCertType, lu.Result.CertificateType, null);
-                                txtCertNo.Text = lu.Result.CertificateNo;
+                                DevComboBoxHelper.SetSelectedValue<string>(cbCertType, loginUserResult.Result.CertificateType, null);
+                                txtCertNo.Text = loginUserResult.Result.CertificateNo;
                                 // DateTime.MinValue from the service stands for "no validity date"
                                 // and is shown as an empty editor. Leaving it out would display
                                 // the minimum date instead.
-                                if (lu.Result.CertificateValidDate == DateTime.MinValue)
+                                if (loginUserResult.Result.CertificateValidDate == DateTime.MinValue)
                                 {
                                     dtCertValidDate.Text = string.Empty;
                                 }
                                 else
                                 {
-                                    dtCertValidDate.DateTime = lu.Result.CertificateValidDate;
+                                    dtCertValidDate.DateTime = loginUserResult.Result.CertificateValidDate;
                                 }
-                                txtPhoneNo.Text = lu.Result.MobileNO;
+                                txtPhoneNo.Text = loginUserResult.Result.MobileNO;
 
                                 // Setting the group here overrides the default of groups[0] chosen
                                 // above. If InvestGroupNo is not in the list, the lookup shows
