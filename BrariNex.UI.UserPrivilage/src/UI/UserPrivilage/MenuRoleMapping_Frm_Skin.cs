@@ -57,10 +57,10 @@ namespace BrariNex.UI.UserPrivilage
             
             // Only a non-null result changes the flag; when the lookup returns null,
             // IsHavePrivilaged keeps its default false and the screen stays read-only.
-            var obj = BusinessLogic.LogicCommon.Biz.Data_IsHavePrivilaged.GetData(TransferHelper.LoginUser, "5000");
-            if (obj != null)
+            var privilage = BusinessLogic.LogicCommon.Biz.Data_IsHavePrivilaged.GetData(TransferHelper.LoginUser, "5000");
+            if (privilage != null)
             {
-                if (obj.IsHavedPrivilage)
+                if (privilage.IsHavedPrivilage)
                 {
                     IsHavePrivilaged = true;
                 }
