@@ -122,11 +122,11 @@ namespace BrariNex.UI.UserPrivilage
         }
 
 
-        List<Priv_InvestGroup> res2 = collection.OrderBy(o => o.InvestGroupID).ToList();
+        List<Priv_InvestGroup> sortedGroups = collection.OrderBy(o => o.InvestGroupID).ToList();
 
         // With no visible groups the product tree is cleared and the group tree keeps its old
         // data.
-        if (res2.Count == 0)
+        if (sortedGroups.Count == 0)
         {
           treeProduct.DataSource = null;
           return;
@@ -142,16 +142,16 @@ namespace BrariNex.UI.UserPrivilage
         // trigger a product load for a node that is only focused in passing; it is attached again
         // right after.
         treeInvestGroup.FocusedNodeChanged -= TreeInvestGroup_FocusedNodeChanged;
-        treeInvestGroup.DataSource = res2;
+        treeInvestGroup.DataSource = sortedGroups;
         treeInvestGroup.FocusedNodeChanged += TreeInvestGroup_FocusedNodeChanged;
 
         if (curSelection != null)
         {
           foreach (TreeListNode node in treeInvestGroup.Nodes)
           {
-            var node1 = DevTreeListHelper.GetDataByNode<Priv_InvestGroup>(treeInvestGroup, node);
+            var nodeGroup = DevTreeListHelper.GetDataByNode<Priv_InvestGroup>(treeInvestGroup, node);
 
-            if (node1.InvestGroupID == curSelection.InvestGroupID)
+            if (nodeGroup.InvestGroupID == curSelection.InvestGroupID)
             {
               // When the node is already selected, no focus change is expected, so the products
               // are reloaded explicitly below.
@@ -179,7 +179,7 @@ namespace BrariNex.UI.UserPrivilage
         else
         {
           //这个判断是为了防止用户在选中节点相同的情况下点击刷新
-          if (!hasSelectedChanged || res2.Count == 1)
+          if (!hasSelectedChanged || sortedGroups.Count == 1)
           {
             LoadData(TransferHelper.LoginUser, curSelection.InvestGroupID);
           }
