@@ -420,7 +420,7 @@ namespace BrariNex.UI.AccountManager {
         private bool IsHaveOperationPrivilage() {
             bool isHavePrivileged = true;
             Fisp.Business.Entity.WCF.ResultInfo<bool> res = BusinessLogic.LogicCommon.Biz.Data_IsHavePrivilaged.IsHaveOperationPrivilage(BusinessLogic.MainFormService.TransferHelper.LoginUser,
-                "Account_Frm_QueryApp_Skin", 1003);
+                "Account_Frm_QueryApp_Skin", ObvaRia.Business.Entity.Enums.PrivilageEnum.EXPORT);
             if (!res.Succeed || !res.Result) {
                 ShowWarning(res.Message, res.ErrorCode, true);
                 isHavePrivileged = false;

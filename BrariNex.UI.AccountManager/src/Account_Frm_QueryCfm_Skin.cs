@@ -17,6 +17,7 @@ using BrariNex.Utility;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Model;
+using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.WCF;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.PageEntity.TradeInfo;
@@ -495,7 +496,7 @@ namespace BrariNex.UI.AccountManager
         {
             bool returnValue = true;
 
-            ResultInfo<bool> isHavePrivilage = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Account_Frm_QueryCfm_Skin", 1003);
+            ResultInfo<bool> isHavePrivilage = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Account_Frm_QueryCfm_Skin", PrivilageEnum.EXPORT);
             // The check fails when the call fails or when the right is missing, and both cases
             // show the server's message. The result object is used without a null check.
             if ((!isHavePrivilage.Succeed) || (!isHavePrivilage.Result))

@@ -18,6 +18,7 @@ using BrariNex.UI.UICommon.BasicForm;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Model;
+using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
 using BraleVo.LogManager;
@@ -596,7 +597,7 @@ namespace BrariNex.UI.AssetInfo
             var isCanSave = true;
             //验证是否对该窗口是否有保存权限 写操作类型:1003
             ResultInfo<bool> jzResult = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Position_Details_Skin",
-                1003);
+                PrivilageEnum.EXPORT);
             // Denied both when the check itself fails and when it succeeds with a false result.
             // The caller must return without acting in either case.
             if (!jzResult.Succeed || (jzResult.Succeed && !jzResult.Result))
