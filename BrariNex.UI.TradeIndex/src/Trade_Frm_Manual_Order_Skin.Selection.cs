@@ -188,17 +188,16 @@ namespace BrariNex.UI.TradeIndex
 				// the network read-only update below.
 				return;
 			}
-			string text = txt_FundCode.Text;
-			string text2 = txt_TargetFundCode.Text;
-			string text3 = SelectBusinType;
+			string fundCode = txt_FundCode.Text;
+			string businType = SelectBusinType;
 			// The fee-rate lookup runs only for a six-character fund code and only for types "020"
 			// and "022"; in every other case the Tag is cleared so txt_Amount_EditValueChanged
 			// stops estimating a rate.
-			if (text.Length==6&&!string.IsNullOrEmpty(text3))
+			if (fundCode.Length==6&&!string.IsNullOrEmpty(businType))
 			{
-				if (text3 == "022" || text3 == "020")
+				if (businType == "022" || businType == "020")
 				{
-					FundSimpleInfo fundInfoV = Data_FundInfoList.GetFundInfoV2(TransferHelper.LoginUser, text, text3);
+					FundSimpleInfo fundInfoV = Data_FundInfoList.GetFundInfoV2(TransferHelper.LoginUser, fundCode, businType);
 					// The fetched info is kept in the label's Tag so later amount edits can
 					// recompute the rate without querying again.
 					lbl_FundRate.Tag = fundInfoV;
@@ -240,11 +239,11 @@ namespace BrariNex.UI.TradeIndex
 			try
 			{
 				PortfolioInfo portfolioInfo = PortfolioInfo;
-				string text = ((portfolioInfo == null) ? string.Empty : portfolioInfo.CustomerNo);
-				if (!string.IsNullOrWhiteSpace(text))
+				string customerNo = ((portfolioInfo == null) ? string.Empty : portfolioInfo.CustomerNo);
+				if (!string.IsNullOrWhiteSpace(customerNo))
 				{
 					SetDividendMethod(portfolioInfo.TransactionAccountID, txt_FundCode.Text);
-					PageResultInfo<List<Trade_Ent_FundDetail>> holdFundDetail = Trade_Biz_Apply.GetHoldFundDetail(TransferHelper.LoginUser, ProductCode, text);
+					PageResultInfo<List<Trade_Ent_FundDetail>> holdFundDetail = Trade_Biz_Apply.GetHoldFundDetail(TransferHelper.LoginUser, ProductCode, customerNo);
 					// A result code of 1 is read as success; any other result, or an empty data
 					// list, clears the grid so holdings of a previous portfolio are not left
 					// showing.
