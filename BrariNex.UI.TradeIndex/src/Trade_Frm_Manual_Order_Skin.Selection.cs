@@ -402,15 +402,15 @@ namespace BrariNex.UI.TradeIndex
 		{
 			try
 			{
-				string text = txt_Amount.Text.Trim();
-				string text2 = SelectBusinType;
-				decimal num = default(decimal);
-				if (!string.IsNullOrEmpty(text) && decimal.TryParse(text, out num))
+				string amountText = txt_Amount.Text.Trim();
+				string businType = SelectBusinType;
+				decimal amount = default(decimal);
+				if (!string.IsNullOrEmpty(amountText) && decimal.TryParse(amountText, out amount))
 				{
 					FundSimpleInfo fundSimpleInfo = lbl_FundRate.Tag as FundSimpleInfo;
-					if (fundSimpleInfo != null && num> decimal.Zero&&(text2 == "022" || text2 == "020"))
+					if (fundSimpleInfo != null && amount> decimal.Zero&&(businType == "022" || businType == "020"))
 					{
-						SetFundRate(lbl_FundRate, num, fundSimpleInfo?.RateList);
+						SetFundRate(lbl_FundRate, amount, fundSimpleInfo?.RateList);
 					}
 					else
 					{
@@ -419,7 +419,7 @@ namespace BrariNex.UI.TradeIndex
 					}
 					// The amount in words is refreshed for any parseable number, including zero or
 					// negative values, independent of the business type.
-					lbl_MaxAmount.Text = num.ToUpperMoney();
+					lbl_MaxAmount.Text = amount.ToUpperMoney();
 					ShowControls(lbl_MaxAmount);
 				}
 				else
@@ -441,12 +441,11 @@ namespace BrariNex.UI.TradeIndex
 		{
 			try
 			{
-				string text = txt_Vol.Text.Trim();
-				string selectBusinType = SelectBusinType;
-				decimal num = default(decimal);
-				if (!string.IsNullOrEmpty(text) && decimal.TryParse(text, out num))
+				string volText = txt_Vol.Text.Trim();
+				decimal vol = default(decimal);
+				if (!string.IsNullOrEmpty(volText) && decimal.TryParse(volText, out vol))
 				{
-					lbl_MaxVol.Text = num.ToUpperVol();
+					lbl_MaxVol.Text = vol.ToUpperVol();
 					ShowControls(lbl_MaxVol);
 				}
 				else
