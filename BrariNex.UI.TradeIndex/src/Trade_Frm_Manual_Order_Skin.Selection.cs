@@ -197,19 +197,19 @@ namespace BrariNex.UI.TradeIndex
 			{
 				if (businType == "022" || businType == "020")
 				{
-					FundSimpleInfo fundInfoV = Data_FundInfoList.GetFundInfoV2(TransferHelper.LoginUser, fundCode, businType);
+					FundSimpleInfo fundInfo = Data_FundInfoList.GetFundInfoV2(TransferHelper.LoginUser, fundCode, businType);
 					// The fetched info is kept in the label's Tag so later amount edits can
 					// recompute the rate without querying again.
-					lbl_FundRate.Tag = fundInfoV;
-					if (fundInfoV!=null&&fundInfoV.RateList!=null&&fundInfoV.RateList.Count>0)
+					lbl_FundRate.Tag = fundInfo;
+					if (fundInfo!=null&&fundInfo.RateList!=null&&fundInfo.RateList.Count>0)
 					{
-						decimal d = default(decimal);
-						decimal.TryParse(txt_Amount.Text, out d);
+						decimal amount = default(decimal);
+						decimal.TryParse(txt_Amount.Text, out amount);
 						// A zero, negative or unparsable amount shows no estimate; the label is
 						// added empty so its layout item is still made visible.
-						if (d> decimal.Zero)
+						if (amount> decimal.Zero)
 						{
-							SetFundRate(lbl_FundRate, d, fundInfoV.RateList);
+							SetFundRate(lbl_FundRate, amount, fundInfo.RateList);
 						}
 						else
 						{
@@ -473,11 +473,11 @@ namespace BrariNex.UI.TradeIndex
 				if (unitPortfolioListByProductCode.data != null && unitPortfolioListByProductCode.data.Count > 0)
 				{
 					List<DevCbSource<InvestmentUnitModel>> list = new List<DevCbSource<InvestmentUnitModel>>();
-					foreach (InvestmentUnitModel datum in unitPortfolioListByProductCode.data)
+					foreach (InvestmentUnitModel unit in unitPortfolioListByProductCode.data)
 					{
 						// The entry with id 100 is shown by name only; every other entry gets its
 						// code appended in parentheses.
-						list.Add(new DevCbSource<InvestmentUnitModel>(datum.InvestmentUnitInfo.UnitId, (datum.InvestmentUnitInfo.UnitId == 100) ? datum.InvestmentUnitInfo.UnitName : $"{datum.InvestmentUnitInfo.UnitName}({datum.InvestmentUnitInfo.UnitCode})", datum));
+						list.Add(new DevCbSource<InvestmentUnitModel>(unit.InvestmentUnitInfo.UnitId, (unit.InvestmentUnitInfo.UnitId == 100) ? unit.InvestmentUnitInfo.UnitName : $"{unit.InvestmentUnitInfo.UnitName}({unit.InvestmentUnitInfo.UnitCode})", unit));
 					}
 					// temSelUnitId preselects a unit just once and is then cleared, so later
 					// product changes do not reselect it.
@@ -504,9 +504,9 @@ namespace BrariNex.UI.TradeIndex
 			if (selectedValue != null)
 			{
 				List<DevCbSource<PortfolioInfo>> list = new List<DevCbSource<PortfolioInfo>>();
-				foreach (PortfolioInfo portfolioList in selectedValue.PortfolioList)
+				foreach (PortfolioInfo portfolio in selectedValue.PortfolioList)
 				{
-					list.Add(new DevCbSource<PortfolioInfo>(portfolioList.PortfolioId, (portfolioList.PortfolioId == 100) ? portfolioList.PortfolioName : $"{portfolioList.PortfolioName}({portfolioList.PortfolioCode})", portfolioList));
+					list.Add(new DevCbSource<PortfolioInfo>(portfolio.PortfolioId, (portfolio.PortfolioId == 100) ? portfolio.PortfolioName : $"{portfolio.PortfolioName}({portfolio.PortfolioCode})", portfolio));
 				}
 				// temSelPortfolioId preselects a portfolio only for this one rebinding and is
 				// cleared afterwards.
@@ -534,15 +534,15 @@ namespace BrariNex.UI.TradeIndex
 			// Only double-clicks on data rows react; negative handles are group or header rows.
 			if (e.RowHandle >= 0 && e.Clicks == 2)
 			{
-				Trade_Ent_FundDetail trade_Ent_FundDetail = customGridView1.GetRow(e.RowHandle) as Trade_Ent_FundDetail;
-				if (trade_Ent_FundDetail != null)
+				Trade_Ent_FundDetail fundDetail = customGridView1.GetRow(e.RowHandle) as Trade_Ent_FundDetail;
+				if (fundDetail != null)
 				{
-					txt_FundCode.Text = trade_Ent_FundDetail.FundCode;
+					txt_FundCode.Text = fundDetail.FundCode;
 					// Available volume is copied only with redeem-all checked, so the volume
 					// always reflects the whole holding of the clicked fund.
 					if (chk_RedemAll.Checked)
 					{
-						txt_Vol.Text = trade_Ent_FundDetail.AvailableVol.ToString();
+						txt_Vol.Text = fundDetail.AvailableVol.ToString();
 					}
 				}
 			}
