@@ -137,9 +137,8 @@ namespace BrariNex.UI.TradeIndex
 
         private BusinAppSimple GetBusinAppSimple()
         {
-            string str10;
             string selectBusinType = this.SelectBusinType;
-            BusinAppSimple simple1 = new BusinAppSimple {
+            BusinAppSimple businApp = new BusinAppSimple {
                 Resource = "Form",
                 ResourceType = "1"
             };
@@ -148,37 +147,35 @@ namespace BrariNex.UI.TradeIndex
             // as 0. CheckInput rejects this beforehand only for the types that need an amount or
             // volume.
             decimal.TryParse(this.txt_Amount.Text.Trim(), out dAmount);
-            simple1.ApplicationAmount = dAmount;
+            businApp.ApplicationAmount = dAmount;
             decimal dVol = 0M;
             decimal.TryParse(this.txt_Vol.Text.Trim(), out dVol);
-            simple1.ApplicationVol = dVol;
-            simple1.BusinessCode = selectBusinType;
-            simple1.FundCode = this.txt_FundCode.Text.Trim();
-            simple1.CodeOfTargetFund = this.txt_TargetFundCode.Text.Trim();
-            simple1.TargetDistributorCode = this.txt_TargetSale.Text.Trim();
-            simple1.TargetBranchCode = this.txt_NetWork.Text.Trim();
-            simple1.LargeRedemptionFlag = DevHelper_ComboBoxEdit.GetValue(this.cmb_LargeRedemptionFlag);
-            simple1.TargetTransactionAccountID = this.txt_TargetTransactionAccountID.Text.Trim();
-            simple1.ProductCode = this.ProductCode;
-            simple1.UnitId = this.UnitInfo.UnitId;
-            simple1.PortfolioId = this.PortfolioInfo.PortfolioId;
+            businApp.ApplicationVol = dVol;
+            businApp.BusinessCode = selectBusinType;
+            businApp.FundCode = this.txt_FundCode.Text.Trim();
+            businApp.CodeOfTargetFund = this.txt_TargetFundCode.Text.Trim();
+            businApp.TargetDistributorCode = this.txt_TargetSale.Text.Trim();
+            businApp.TargetBranchCode = this.txt_NetWork.Text.Trim();
+            businApp.LargeRedemptionFlag = DevHelper_ComboBoxEdit.GetValue(this.cmb_LargeRedemptionFlag);
+            businApp.TargetTransactionAccountID = this.txt_TargetTransactionAccountID.Text.Trim();
+            businApp.ProductCode = this.ProductCode;
+            businApp.UnitId = this.UnitInfo.UnitId;
+            businApp.PortfolioId = this.PortfolioInfo.PortfolioId;
             // RedemptionAll is set only for these four business types. For the others it keeps its
             // default.
             if (((selectBusinType == "024") || (selectBusinType == "336")) || ((selectBusinType == "536") || (selectBusinType == "936")))
             {
-                str10 = this.chk_RedemAll.Checked ? "1" : "0";
-                simple1.RedemptionAll = str10;
+                businApp.RedemptionAll = this.chk_RedemAll.Checked ? "1" : "0";
             }
             if (selectBusinType == "024")
             {
-                str10 = this.chk_EarlyToAccount.Checked ? "1" : "0";
-                simple1.RedemptionAdvanceAccount = str10;
+                businApp.RedemptionAdvanceAccount = this.chk_EarlyToAccount.Checked ? "1" : "0";
             }
             if (((selectBusinType == "029") || (selectBusinType == "022")) || (selectBusinType == "020"))
             {
-                simple1.DefDividendMethod = DevHelper_ComboBoxEdit.GetValue(this.cmb_DividendMethod);
+                businApp.DefDividendMethod = DevHelper_ComboBoxEdit.GetValue(this.cmb_DividendMethod);
             }
-            return simple1;
+            return businApp;
         }
 
         /// <summary>
