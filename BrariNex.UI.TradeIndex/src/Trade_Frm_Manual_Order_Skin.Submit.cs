@@ -213,17 +213,17 @@ namespace BrariNex.UI.TradeIndex
         /// </summary>
         private string GetIp()
         {
-            string str = string.Empty;
+            string ip = string.Empty;
             IPHostEntry hostEntry = Dns.GetHostEntry(Dns.GetHostName());
             for (int i = 0; i < hostEntry.AddressList.Length; i++)
             {
                 if (hostEntry.AddressList[i].AddressFamily == AddressFamily.InterNetwork)
                 {
-                    str = hostEntry.AddressList[i].ToString();
+                    ip = hostEntry.AddressList[i].ToString();
                     break;
                 }
             }
-            return str;
+            return ip;
         }
 
         /// <summary>
@@ -323,19 +323,19 @@ namespace BrariNex.UI.TradeIndex
             {
                 // Each account to open is prefilled from the current product. The fixed "00000000"
                 // values fill the registrar, transaction account and TA account fields.
-                foreach (BusinAccountInfo info2 in info.data.OpenBusinAccountInfo.BusinAccountInfo)
+                foreach (BusinAccountInfo accountInfo in info.data.OpenBusinAccountInfo.BusinAccountInfo)
                 {
-                    info2.ProductApp.InvestProductCode = this.Product.InvestProductCode;
-                    info2.ProductApp.InvestProductName = this.Product.InvestorName;
-                    info2.ProductApp.DistributorCode2 = BaseBiz._tianTianDistributorCode2;
-                    info2.ProductApp.InvestorName = Product.InvestorName;
-                    info2.ProductApp.RegistrarCode2 = "00000000";
-                    info2.ProductApp.TransactionAccountID = "00000000";
-                    info2.ProductApp.SendAttachFlag = "0";
-                    info2.ProductApp.SendAccAttach = "0";
-                    info2.ProductApp.TAAccountID = "00000000";
-                    info2.ProductApp.ReservedField2 = "手工下单开户";
-                    info2.ProductApp.ProductCode = Product.ProductCode;
+                    accountInfo.ProductApp.InvestProductCode = this.Product.InvestProductCode;
+                    accountInfo.ProductApp.InvestProductName = this.Product.InvestorName;
+                    accountInfo.ProductApp.DistributorCode2 = BaseBiz._tianTianDistributorCode2;
+                    accountInfo.ProductApp.InvestorName = Product.InvestorName;
+                    accountInfo.ProductApp.RegistrarCode2 = "00000000";
+                    accountInfo.ProductApp.TransactionAccountID = "00000000";
+                    accountInfo.ProductApp.SendAttachFlag = "0";
+                    accountInfo.ProductApp.SendAccAttach = "0";
+                    accountInfo.ProductApp.TAAccountID = "00000000";
+                    accountInfo.ProductApp.ReservedField2 = "手工下单开户";
+                    accountInfo.ProductApp.ProductCode = Product.ProductCode;
                 }
                 List<InvestmentUnitModel> investmentUnits = new List<InvestmentUnitModel> {
                     new InvestmentUnitModel { InvestmentUnitInfo=UnitInfo, PortfolioList=new List<PortfolioInfo>{ PortfolioInfo}}
@@ -435,8 +435,8 @@ namespace BrariNex.UI.TradeIndex
             }
             if ((((businessCode == "024") || (businessCode == "336")) || (businessCode == "536")) || (businessCode == "936"))  
             {
-                decimal num2 = 0M;
-                if (!decimal.TryParse(this.txt_Vol.Text.Trim(), out num2) || (num2 <= 0M))
+                decimal vol = 0M;
+                if (!decimal.TryParse(this.txt_Vol.Text.Trim(), out vol) || (vol <= 0M))
                 {
                     base.ShowWarning("输入的份额无效", "", true);
                     this.txt_Vol.Focus();
@@ -467,22 +467,22 @@ namespace BrariNex.UI.TradeIndex
                 {
                     FundDiscountRate rateModel = null;
                     FundDiscountRate theLargestRate = rateList[0];
-                    foreach (FundDiscountRate rate2 in rateList)
+                    foreach (FundDiscountRate rate in rateList)
                     {
                         // The first tier whose inclusive range holds the amount wins, so
                         // overlapping tiers resolve by list order. If either limit is null, the
                         // lifted comparison is false and that tier never matches.
-                        if ((((decimal?)amount) >= rate2.LowerLimit) && (((decimal?)amount) <= rate2.UpperLimit))
+                        if ((((decimal?)amount) >= rate.LowerLimit) && (((decimal?)amount) <= rate.UpperLimit))
                         {
-                            rateModel = rate2;
+                            rateModel = rate;
                             break;
                         }
                         // A tier with a null UpperLimit never becomes the largest tier. If the
                         // first tier's limit is null, no other tier replaces it, and the fallback
                         // comparison above is false.
-                        if ((rate2.UpperLimit > theLargestRate.UpperLimit) && (rate2.UpperLimit != null && theLargestRate.UpperLimit!=null ))
+                        if ((rate.UpperLimit > theLargestRate.UpperLimit) && (rate.UpperLimit != null && theLargestRate.UpperLimit!=null ))
                         {
-                            theLargestRate = rate2;
+                            theLargestRate = rate;
                         }
                     }
                     // An amount above every tier's upper limit falls back to the tier with the
