@@ -398,23 +398,23 @@ namespace BrariNex.UI.TradeIndex
             string businessCode = this.SelectBusinType;
             if ((this.Product == null) || string.IsNullOrWhiteSpace(this.Product.ProductCode))
             {
-                base.ShowWarning(string.Format("请选择投管产品", new object[0]), "", true);
+                base.ShowWarning("请选择投管产品", "", true);
                 return false;
             }
             // A zero UnitId or PortfolioId counts as not chosen.
             if (((this.UnitInfo == null) || (this.PortfolioInfo == null)) || ((this.UnitInfo.UnitId == 0) || (this.PortfolioInfo.PortfolioId == 0)))
             {
-                base.ShowWarning(string.Format("请选择投资单元和组合", new object[0]), "", true);
+                base.ShowWarning("请选择投资单元和组合", "", true);
                 return false;
             }
             if (string.IsNullOrWhiteSpace(businessCode))
             {
-                base.ShowWarning(string.Format("请选择交易业务类型", new object[0]), "", true);
+                base.ShowWarning("请选择交易业务类型", "", true);
                 return false;
             }
             if (string.IsNullOrWhiteSpace(this.PortfolioInfo.VirtualAccountNo) || string.IsNullOrWhiteSpace(this.PortfolioInfo.CustomerNo))
             {
-                base.ShowWarning(string.Format("该单元组合没有交易账户", new object[0]), "", true);
+                base.ShowWarning("该单元组合没有交易账户", "", true);
                 return false;
             }
             if (string.IsNullOrWhiteSpace(this.txt_FundCode.Text))
