@@ -472,7 +472,7 @@ namespace BrariNex.UI.TradeIndex
                         // The first tier whose inclusive range holds the amount wins, so
                         // overlapping tiers resolve by list order. If either limit is null, the
                         // lifted comparison is false and that tier never matches.
-                        if ((((decimal?)amount) >= rate.LowerLimit) && (((decimal?)amount) <= rate.UpperLimit))
+                        if ((amount >= rate.LowerLimit) && (amount <= rate.UpperLimit))
                         {
                             rateModel = rate;
                             break;
@@ -488,7 +488,7 @@ namespace BrariNex.UI.TradeIndex
                     // An amount above every tier's upper limit falls back to the tier with the
                     // largest limit. An amount below every tier, or one that lands in a gap
                     // between tiers, finds no rate and hides the label.
-                    if ((rateModel == null) && ((decimal?)amount) > theLargestRate.UpperLimit)
+                    if ((rateModel == null) && amount > theLargestRate.UpperLimit)
                     {
                         rateModel = theLargestRate;
                     }
