@@ -86,10 +86,10 @@ namespace BrariNex.UI.TradeIndex
             if (dicTransfer!=null&&dicTransfer.Count>0
                 &&dicTransfer["FormName"].ToString()== "Trade_Frm_O32_Skin")
             {
-                var dateTime = (DateTime)dicTransfer["BeginTime"];
-                var dateTime1 = (DateTime)dicTransfer["EndTime"];
-                dtp_BeginTime.DateTime = dateTime;
-                dtp_EndTime.DateTime = dateTime1;
+                var beginTime = (DateTime)dicTransfer["BeginTime"];
+                var endTime = (DateTime)dicTransfer["EndTime"];
+                dtp_BeginTime.DateTime = beginTime;
+                dtp_EndTime.DateTime = endTime;
                 txt_OrderCode.Text = string.Empty;
                 txt_FundCode.Text = string.Empty;
                 cmb_BusinType.SelectedIndex = 0;
@@ -246,10 +246,10 @@ namespace BrariNex.UI.TradeIndex
             {
                 if (dicTransfer["FormName"].ToString() == "Trade_Frm_O32_Skin")
                 {
-                    var dateTime = (DateTime)dicTransfer["BeginTime"];
-                    var dateTime1 = (DateTime)dicTransfer["EndTime"];
-                    dtp_BeginTime.DateTime = dateTime;
-                    dtp_EndTime.DateTime = dateTime1;
+                    var beginTime = (DateTime)dicTransfer["BeginTime"];
+                    var endTime = (DateTime)dicTransfer["EndTime"];
+                    dtp_BeginTime.DateTime = beginTime;
+                    dtp_EndTime.DateTime = endTime;
                     txt_OrderCode.Text = string.Empty;
                     txt_FundCode.Text = string.Empty;
                     cmb_BusinType.SelectedIndex = 0;
