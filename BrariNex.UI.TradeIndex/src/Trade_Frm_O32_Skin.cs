@@ -329,8 +329,8 @@ namespace BrariNex.UI.TradeIndex
                     // chosen orders.
                     submit.O32DataList = Enumerable.ToList(Enumerable.Where(submit.O32DataList, o => o.IsSelected == 1));
 
-                    BrariNex.Utility.PageResultInfo<BusinAppResponse> result1 = BrariNex.BusinessLogic.TradeManager.Biz.Trade_Biz_O32.SubmitO32(BusinessLogic.MainFormService.TransferHelper.LoginUser, submit);
-                    if (result1.result == 1)
+                    BrariNex.Utility.PageResultInfo<BusinAppResponse> submitResult = BrariNex.BusinessLogic.TradeManager.Biz.Trade_Biz_O32.SubmitO32(BusinessLogic.MainFormService.TransferHelper.LoginUser, submit);
+                    if (submitResult.result == 1)
                     {
                         this.lbl_HeadTitle.Text = "指令导入处理成功";
                         if (this.lbl_HeadTitle.ForeColor != this.headTitleColor)
@@ -365,26 +365,26 @@ namespace BrariNex.UI.TradeIndex
                     }
                     else
                     {
-                        this.lbl_HeadTitle.Text = result1.message;
+                        this.lbl_HeadTitle.Text = submitResult.message;
                         this.lbl_HeadTitle.ForeColor = Color.Red;
                         // Result 0 with NeedOpenBusinAccount opens batch account opening for the
                         // listed accounts instead of a plain warning. Each account is tagged
                         // "O32开户" before conversion.
-                        if (result1.result == 0 && result1.data != null && result1.data.OpenBusinAccountInfo != null && result1.data.OpenBusinAccountInfo.NeedOpenBusinAccount)
+                        if (submitResult.result == 0 && submitResult.data != null && submitResult.data.OpenBusinAccountInfo != null && submitResult.data.OpenBusinAccountInfo.NeedOpenBusinAccount)
                         {
-                            List<BusinAccountInfo> accounts = result1.data.OpenBusinAccountInfo.BusinAccountInfo;
+                            List<BusinAccountInfo> accounts = submitResult.data.OpenBusinAccountInfo.BusinAccountInfo;
                             accounts.ForEach(o => o.ProductApp.ReservedField2 = "O32开户");
                             var investUnits =
                                 BrariNex.BusinessLogic.LogicCommon.Biz.InvestmentUnitModelConverter.Convert2InvestmentUnitModel(accounts);
                             BusinessLogic.MainFormService.TransferHelper.ShowDialogView("机构开户", "Account_Frm_BatchOpenAccount_Skin", new Dictionary<string, object> { { "Param", accounts }, { "InvestmentUnits", investUnits } });
                         }
-                        else if (string.IsNullOrWhiteSpace(result1.message))
+                        else if (string.IsNullOrWhiteSpace(submitResult.message))
                         {
                             base.ShowWarning("O32文件提交失败", "", true);
                         }
                         else
                         {
-                            base.ShowWarning(result1.message, result1.errorcode, true);
+                            base.ShowWarning(submitResult.message, submitResult.errorcode, true);
                         }
                     }
                 }
