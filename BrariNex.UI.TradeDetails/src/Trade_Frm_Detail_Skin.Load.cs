@@ -76,8 +76,8 @@ namespace BrariNex.UI.TradeDetails
                             // Entries are added in CreateTime order, so the rows read as a
                             // timeline. DealStatus 0 or -1 marks the preparer, and any other value
                             // marks a reviewer.
-                            IEnumerable<O32AuditApp> enumerable = data.O32AuditApps.OrderBy<O32AuditApp, DateTime>(p => p.CreateTime);
-                            foreach (O32AuditApp app in enumerable)
+                            IEnumerable<O32AuditApp> o32Audits = data.O32AuditApps.OrderBy<O32AuditApp, DateTime>(p => p.CreateTime);
+                            foreach (O32AuditApp app in o32Audits)
                             {
                                 if ((app.DealStatus == 0M) || (app.DealStatus == -1M))
                                 {
@@ -120,12 +120,12 @@ namespace BrariNex.UI.TradeDetails
                         {
                             // Cancellation audits ("099") and debit audits ("MOA") are left out
                             // here. They are listed in their own groups further down.
-                            IOrderedEnumerable<InvestAppaudit> enumerable2 = from p in data.InvestAppAudits
+                            IOrderedEnumerable<InvestAppaudit> orderAudits = from p in data.InvestAppAudits
                                                                              where (p.BusinessCode != "099") && (p.BusinessCode != "MOA")
                                                                              select p into w
                                                                              orderby w.CreateTime
                                                                              select w;
-                            foreach (InvestAppaudit audit in enumerable2)
+                            foreach (InvestAppaudit audit in orderAudits)
                             {
                                 // AuditResult 0, 8 and 100 are preparer entries, and 1, 6 and 2
                                 // are reviewer entries. Every other value is listed as an
@@ -153,29 +153,29 @@ namespace BrariNex.UI.TradeDetails
                             this.lbl_MoneyStatue.Text = this.GetDebitOrderStatue(data.debitOrder.OrderState);
                             if ((data.InvestAppAudits != null) && (data.InvestAppAudits.Count > 0))
                             {
-                                IOrderedEnumerable<InvestAppaudit> enumerable3 = from p in data.InvestAppAudits
+                                IOrderedEnumerable<InvestAppaudit> debitAudits = from p in data.InvestAppAudits
                                                                                  where p.BusinessCode == "MOA"
                                                                                  select p into w
                                                                                  orderby w.CreateTime
                                                                                  select w;
-                                foreach (InvestAppaudit audit2 in enumerable3)
+                                foreach (InvestAppaudit debitAudit in debitAudits)
                                 {
                                     // Among the MOA audits, results 1, 6 and 2 are first-level
                                     // reviews and 11, 16 and 12 are second-level reviews. All
                                     // other results are skipped.
-                                    if (((audit2.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "1") || (audit2.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "6")) || (audit2.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "2"))
+                                    if (((debitAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "1") || (debitAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "6")) || (debitAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "2"))
                                     {
-                                        this._AddlayoutControlItems(this.layoutControlGroup4, "一级复核", audit2.UserName, audit2.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                                        this._AddlayoutControlItems(this.layoutControlGroup4, "一级复核", debitAudit.UserName, debitAudit.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
                                         continue;
                                     }
-                                    if ((audit2.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) != "11") && (audit2.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) != "16"))
+                                    if ((debitAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) != "11") && (debitAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) != "16"))
                                     {
-                                        if (audit2.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) != "12")
+                                        if (debitAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) != "12")
                                         {
                                             continue;
                                         }
                                     }
-                                    this._AddlayoutControlItems(this.layoutControlGroup4, "二级复核", audit2.UserName, audit2.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                                    this._AddlayoutControlItems(this.layoutControlGroup4, "二级复核", debitAudit.UserName, debitAudit.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
                                 }
                             }
                             this.layoutControl4.Height = this.layoutControlGroup4.Height;
@@ -202,23 +202,23 @@ namespace BrariNex.UI.TradeDetails
                             }
                             this.revokeState = revokeStatus[1];
                             this.revokeStateName = revokeStatus[0];
-                            foreach (InvestAppaudit audit3 in from p in data.InvestAppAudits
+                            foreach (InvestAppaudit revokeAudit in from p in data.InvestAppAudits
                                                               where p.BusinessCode == "099"
                                                               select p into w
                                                               orderby w.CreateTime
                                                               select w)
                             {
-                                if (((audit3.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "0") || (audit3.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "8")) || (audit3.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "100"))
+                                if (((revokeAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "0") || (revokeAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "8")) || (revokeAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "100"))
                                 {
-                                    this._AddlayoutControlItems(this.layoutControlGroup7, "经办人", audit3.UserName, audit3.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                                    this._AddlayoutControlItems(this.layoutControlGroup7, "经办人", revokeAudit.UserName, revokeAudit.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
                                 }
-                                else if (((audit3.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "1") || (audit3.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "6")) || (audit3.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "2"))
+                                else if (((revokeAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "1") || (revokeAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "6")) || (revokeAudit.AuditResult.ToString(System.Globalization.CultureInfo.InvariantCulture) == "2"))
                                 {
-                                    this._AddlayoutControlItems(this.layoutControlGroup7, "复核人", audit3.UserName, audit3.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                                    this._AddlayoutControlItems(this.layoutControlGroup7, "复核人", revokeAudit.UserName, revokeAudit.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
                                 }
                                 else
                                 {
-                                    this._AddlayoutControlItems(this.layoutControlGroup7, "审核人", audit3.UserName, audit3.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                                    this._AddlayoutControlItems(this.layoutControlGroup7, "审核人", revokeAudit.UserName, revokeAudit.CreateTime.ToString("yyyy-MM-dd HH:mm:ss"));
                                 }
                             }
                             this.lbl_RevokeState.Text = this.revokeStateName;
@@ -370,24 +370,24 @@ namespace BrariNex.UI.TradeDetails
                                               where (p.ApplicationAmount != -999M) && (p.ApplicationVol != -999M)
                                               select p).ToList<BusinApp>();
                             List<Trade_Ent_App> list = new List<Trade_Ent_App>();
-                            foreach (BusinApp app2 in from p in data.ChildBuinApps
+                            foreach (BusinApp childApp in from p in data.ChildBuinApps
                                                       where (p.ApplicationAmount != -999M) && (p.ApplicationVol != -999M)
                                                       select p)
                             {
                                 Trade_Ent_App item = new Trade_Ent_App();
-                                item.WorkDay = app2.WorkDay.ToString("yyyyMMdd");
-                                item.FundName = app2.FundName;
-                                item.FundCode = app2.FundCode;
-                                item.AppBusinTypeFriendlyName = app2.AppBusinTypeFriendlyName;
-                                item.ApplicationAmount = app2.ApplicationAmount.ToString("N2");
-                                item.ApplicationVol = app2.ApplicationVol.ToString("N2");
+                                item.WorkDay = childApp.WorkDay.ToString("yyyyMMdd");
+                                item.FundName = childApp.FundName;
+                                item.FundCode = childApp.FundCode;
+                                item.AppBusinTypeFriendlyName = childApp.AppBusinTypeFriendlyName;
+                                item.ApplicationAmount = childApp.ApplicationAmount.ToString("N2");
+                                item.ApplicationVol = childApp.ApplicationVol.ToString("N2");
                                 list.Add(item);
-                                app2.InvestAppSheetNo = data.App.InvestAppSheetNo;
-                                app2.InvestProductCode = data.App.InvestProductCode;
-                                app2.InvestProductCodeName = data.App.InvestProductCodeName;
-                                app2.OriginalAppSheetNo = data.App.OriginalAppSheetNo;
-                                app2.CodeOfTargetFund = data.App.CodeOfTargetFund;
-                                app2.CodeOfTargetFundName = data.App.CodeOfTargetFundName;
+                                childApp.InvestAppSheetNo = data.App.InvestAppSheetNo;
+                                childApp.InvestProductCode = data.App.InvestProductCode;
+                                childApp.InvestProductCodeName = data.App.InvestProductCodeName;
+                                childApp.OriginalAppSheetNo = data.App.OriginalAppSheetNo;
+                                childApp.CodeOfTargetFund = data.App.CodeOfTargetFund;
+                                childApp.CodeOfTargetFundName = data.App.CodeOfTargetFundName;
                             }
                             this.gcAppDetailsInfo.DataSource = list;
                             this.gcAppDetailsInfo.RefreshDataSource();
