@@ -113,7 +113,7 @@ namespace BrariNex.UI.TradeDetails
                             }
                         }
                         // Index 0 of the result is the display name and index 1 is the state key.
-                        string[] execStatus = GetExecStatus(data.App.DealStatus, (decimal) data.App.AuditState, data.App.RevokeState.ToString(), data.App.ReturnCode, mode);
+                        string[] execStatus = GetExecStatus(data.App.DealStatus, data.App.AuditState, data.App.RevokeState.ToString(), data.App.ReturnCode, mode);
                         this.execState = execStatus[1];
                         this.execStateName = execStatus[0];
                         if ((data.InvestAppAudits != null) && (data.InvestAppAudits.Count > 0))
