@@ -245,7 +245,7 @@ namespace BrariNex.UI.TradeDetails
                         {
                             // ProcessNum 11 hides the fund-arrival row even for the 020, 022 and
                             // 039 codes that otherwise show it.
-                            if (0xb != data.App.ProcessNum)
+                            if (11 != data.App.ProcessNum)
                             {
                                 if (data.App.PayStatus == "0001")
                                 {
