@@ -44,7 +44,7 @@ namespace BrariNex.UI.TradeDetails
                         O32FileInfo = data.O32File;
                         // Resource types 0 and 2 are file based and show the O32 file name when it
                         // is present. Every other type clears the source name, so the visibility
-                        // check at 85 then hides that row.
+                        // check below then hides that row.
                         if (data.App.ResourceType == 0)
                         {
                             lbl_Source.Text = "O3.2";
