@@ -448,7 +448,7 @@ namespace BrariNex.UI.TradeDetails
             try
             {
                 // GenerateTradeBill writes every collected bill into the single file fileName.
-                ex.GenerateTradeBill(fileName, t_TradeBillInfoList);
+                pdfExport.GenerateTradeBill(fileName, t_TradeBillInfoList);
                 return true;
             }
             catch (Exception ex)
@@ -488,7 +488,7 @@ namespace BrariNex.UI.TradeDetails
                 if (t_TradeBillInfoList.Count == 0)
                     return false;
 
-                ex.GenerateTradeBill(fileName, t_TradeBillInfoList);
+                pdfExport.GenerateTradeBill(fileName, t_TradeBillInfoList);
                 return true;
             }
             catch (Exception ex)

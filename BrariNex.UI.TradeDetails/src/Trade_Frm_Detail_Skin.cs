@@ -41,7 +41,7 @@ namespace BrariNex.UI.TradeDetails
         /// A single PdfExport instance per dialog, created with the form and reused for every
         /// export from it.
         /// </summary>
-        PdfExport ex = new PdfExport();
+        PdfExport pdfExport = new PdfExport();
         /// <summary>
         /// 确认信息
         /// </summary>
