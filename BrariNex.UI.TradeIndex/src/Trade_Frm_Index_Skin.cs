@@ -282,7 +282,7 @@ namespace BrariNex.UI.TradeIndex
         {
            // Export is guarded by its own operation privilege (1003 on this form), separate from
            // the order-type privileges.
-           var func= Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Index_Skin", 1003);
+           var func= Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Index_Skin", ObvaRia.Business.Entity.Enums.PrivilageEnum.EXPORT);
             if (!func.Succeed || !func.Result)
             {
                 this.ShowWarning(func.Message, func.ErrorCode);

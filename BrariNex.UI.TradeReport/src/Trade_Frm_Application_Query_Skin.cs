@@ -551,7 +551,7 @@ namespace BrariNex.UI.TradeReport
             bool isSucceed = true;
             // The form name and the code 1003 identify the operation being checked. Both exports
             // call this with the same arguments.
-            ResultInfo<bool> result = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Application_Query_Skin", 1003);
+            ResultInfo<bool> result = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Application_Query_Skin", ObvaRia.Business.Entity.Enums.PrivilageEnum.EXPORT);
             if (!result.Succeed || !result.Result)
             {
                 this.ShowWarning(result.Message, result.ErrorCode);

@@ -502,7 +502,7 @@ namespace BrariNex.UI.TradeReport {
 
             //权限校验
             ResultInfo<bool> resultInfo =
-                Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Confirm_Query_Skin", 1003);
+                Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Confirm_Query_Skin", ObvaRia.Business.Entity.Enums.PrivilageEnum.EXPORT);
             // Either a failed call or a false result blocks the action and shows the server's
             // message.
             if (!resultInfo.Succeed || !resultInfo.Result) {

@@ -591,7 +591,7 @@ namespace BrariNex.UI.TradeReport
             // The page name and operation code 1003 identify this export operation to the
             // privilege service. A failed call and a denied right both show the service's message
             // and block the export.
-            var resultInfo = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Trade_Export_Skin", 1003);
+            var resultInfo = Data_IsHavePrivilaged.IsHaveOperationPrivilage(TransferHelper.LoginUser, "Trade_Frm_Trade_Export_Skin", ObvaRia.Business.Entity.Enums.PrivilageEnum.EXPORT);
             if (!resultInfo.Succeed || !resultInfo.Result)
             {
                 ShowWarning(resultInfo.Message, resultInfo.ErrorCode);
