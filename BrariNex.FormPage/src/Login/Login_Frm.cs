@@ -528,7 +528,7 @@ namespace BrariNex.FormPage.Login
         private int PingUrl(string url)
         {
             int ret = -1;
-            bool flag = url.LastIndexOf("/") == url.Length - 1;
+            bool endsWithSlash = url.LastIndexOf("/") == url.Length - 1;
             try
             {
                 using (WebClientPro client = new WebClientPro())
@@ -550,7 +550,7 @@ namespace BrariNex.FormPage.Login
                         ret = 0;
                         return ret;
                     }
-                    if (flag)
+                    if (endsWithSlash)
                     {
                         url = url.Substring(0, url.Length - 1);
                     }
