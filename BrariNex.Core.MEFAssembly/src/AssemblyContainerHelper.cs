@@ -189,8 +189,7 @@ namespace BrariNex.Core.MEFAssembly
         static bool IsConditionsOk(FileInfo fileInfo)
         {
             // Currently accepts every file; any filtering rule belongs here.
-            bool flag = true;
-            return flag;
+            return true;
         }
 
         /// <summary>
@@ -200,8 +199,7 @@ namespace BrariNex.Core.MEFAssembly
         /// <returns></returns>
         static bool IsConditionsOk(string codeBase)
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
 
         /// <summary>
@@ -211,8 +209,7 @@ namespace BrariNex.Core.MEFAssembly
         /// <returns></returns>
         static bool IsConditionsOk(Assembly assembly)
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
         #endregion
 
