@@ -415,9 +415,9 @@ namespace BrariNex.FormPage.Trade
 
                 //交易信息相关部分
                 //业务类型：申购、认购、定投
-                List<String> list1 = new List<string>() { "020", "022", "039" };
+                List<String> amountBusinTypes = new List<string>() { "020", "022", "039" };
                 //根据业务类型，填写申请金额或申请份额
-                if (list1.Contains(businType))
+                if (amountBusinTypes.Contains(businType))
                 {
                     // Amount-based types send ApplicationAmount together with the sale company's
                     // account fields. Every other type sends ApplicationVol instead.
@@ -464,7 +464,7 @@ namespace BrariNex.FormPage.Trade
                 apply.CombineNum = string.Empty;
 
 
-                if (list1.Contains(businType))
+                if (amountBusinTypes.Contains(businType))
                     apply.PayFlag = string.Empty;
 
                 if (businType == "0262")
