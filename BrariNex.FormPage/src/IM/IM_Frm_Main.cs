@@ -725,24 +725,24 @@ namespace BrariNex.FormPage.IM
 
         private string GetFileSize(long size)
         {
-            double num = 1024.0;
-            if (size < num)
+            double unit = 1024.0;
+            if (size < unit)
             {
                 return (size.ToString() + "B");
             }
-            if (size < Math.Pow(num, 2.0))
+            if (size < Math.Pow(unit, 2.0))
             {
-                return ((((double)size) / num).ToString("f1") + "K");
+                return ((size / unit).ToString("f1") + "K");
             }
-            if (size < Math.Pow(num, 3.0))
+            if (size < Math.Pow(unit, 3.0))
             {
-                return ((((double)size) / Math.Pow(num, 2.0)).ToString("f1") + "M");
+                return ((size / Math.Pow(unit, 2.0)).ToString("f1") + "M");
             }
-            if (size < Math.Pow(num, 4.0))
+            if (size < Math.Pow(unit, 4.0))
             {
-                return ((((double)size) / Math.Pow(num, 3.0)).ToString("f1") + "G");
+                return ((size / Math.Pow(unit, 3.0)).ToString("f1") + "G");
             }
-            return ((((double)size) / Math.Pow(num, 4.0)).ToString("f1") + "T");
+            return ((size / Math.Pow(unit, 4.0)).ToString("f1") + "T");
         }
 
         private void InvokeMethod(Action act)
