@@ -133,18 +133,17 @@ namespace BrariNex.FormPage.IM
                         });
                         if (existingTopic == null)
                         {
-                            List<WebChat_Ent_TopicUser> userList = new List<WebChat_Ent_TopicUser>();
-                            userList.Add(new WebChat_Ent_TopicUser {
+                            List<WebChat_Ent_TopicUser> topicUsers = new List<WebChat_Ent_TopicUser>();
+                            topicUsers.Add(new WebChat_Ent_TopicUser {
                                 ParticipantCode = this._ParticipantCode,
                                 ParticipantName = this._ParticipantName,
                                 ParticipantPic = "pic_02.jpg"
                             });
-                            userList.Add(new WebChat_Ent_TopicUser {
+                            topicUsers.Add(new WebChat_Ent_TopicUser {
                                 ParticipantCode = distributorCode,
                                 ParticipantName = distributorName,
                                 ParticipantPic = "pic_01.jpg"
                             });
-                            List<WebChat_Ent_TopicUser> topicUsers = userList;
                             IM_Ent_Thumbnail newTopic = new IM_Ent_Thumbnail {
                                 TopicInfo = new WebChat_Ent_TopicInfo {
                                     TopicId = _WebChat_Biz.CreateTopicId(topicUsers),
