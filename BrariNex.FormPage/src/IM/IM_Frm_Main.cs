@@ -326,19 +326,19 @@ namespace BrariNex.FormPage.IM
                         span.InnerHtml = "正在接收…";
                         new Thread(() => {
                             bool success = _WebChat_Biz.FetchFilesByName(webChatInfo);
-                            string item = success ? "接收完毕" : "接收失败";
+                            string stateText = success ? "接收完毕" : "接收失败";
                             this.InvokeMethod(delegate {
                                 try
                                 {
                                     HtmlElement elementById = this.wbsMessage.Document.GetElementById(webChatInfo.MessageId);
                                     if (elementById != null)
                                     {
-                                        elementById.InnerHtml = item;
+                                        elementById.InnerHtml = stateText;
                                     }
                                     else if (webChatInfo.TopicInfo.TopicId == this._CurrTopic.TopicInfo.TopicId)
                                     {
                                         this.AddDateFormatNotice(webChatInfo.CreateTime, true);
-                                        this.AddReceiverFile(webChatInfo, item, true);
+                                        this.AddReceiverFile(webChatInfo, stateText, true);
                                     }
                                 }
                                 catch (Exception exception)
@@ -694,17 +694,17 @@ namespace BrariNex.FormPage.IM
                             try
                             {
                                 bool success = _WebChat_Biz.SendFile(webChatInfo, bytes, true, this._isCouldVersion);
-                                string item = success ? "发送成功" : "发送失败";
+                                string stateText = success ? "发送成功" : "发送失败";
                                 this.InvokeMethod(() => {
                                     HtmlElement elementById = this.wbsMessage.Document.GetElementById(webChatInfo.MessageId);
                                     if (elementById != null)
                                     {
-                                        elementById.InnerHtml = item;
+                                        elementById.InnerHtml = stateText;
                                     }
                                     else if (webChatInfo.TopicInfo.TopicId == this._CurrTopic.TopicInfo.TopicId)
                                     {
                                         this.AddDateFormatNotice(webChatInfo.CreateTime, true);
-                                        this.AddSenderFile(participantPic, webChatInfo.MessageId, ofd.FileName, fileSize, item, true);
+                                        this.AddSenderFile(participantPic, webChatInfo.MessageId, ofd.FileName, fileSize, stateText, true);
                                     }
                                 });
                             }
