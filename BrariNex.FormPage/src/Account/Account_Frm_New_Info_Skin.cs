@@ -33,7 +33,7 @@ namespace BrariNex.FormPage.Account
         private void AddFile(System.IO.FileInfo fileInfo)
         {
             // The Id is the list position before adding, so two files give Ids "1" and "2".
-            var num = FileList.Count + 1;
+            var nextId = FileList.Count + 1;
             // Files are matched by full path; the same name in another folder counts as a new
             // file.
             if (FileList.Exists(p => p.FullName == fileInfo.FullName))
@@ -43,7 +43,7 @@ namespace BrariNex.FormPage.Account
             }
             FileList.Add(new Product_File_Info()
             {
-                Id = num.ToString(),
+                Id = nextId.ToString(),
                 FileName = fileInfo.Name,
                 FullName = fileInfo.FullName,
                 Length = fileInfo.Length.CountSize()
