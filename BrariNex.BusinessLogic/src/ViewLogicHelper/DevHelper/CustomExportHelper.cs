@@ -43,15 +43,15 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                 #region 处理数据集合
                 ///暂未50000行数据为一个sheet 
                 int rowCount = dataTable.Rows.Count;
-                int sheetCount = 50000;
+                int rowsPerSheet = 50000;
                 // Ceiling division into sheets of 50,000 rows. A table with 0 rows makes no sheet,
                 // so sheet stays null, the AutoSizeColumn call below throws, and the catch
                 // swallows that error.
-                int num = (rowCount + sheetCount - 1) / sheetCount;
+                int sheetTotal = (rowCount + rowsPerSheet - 1) / rowsPerSheet;
                 DataRowCollection rowsCol = dataTable.Rows;
                 ISheet sheet = null;
 
-                for (int k = 0; k < num; k++)
+                for (int k = 0; k < sheetTotal; k++)
                 {
                     sheet = workbook.CreateSheet(string.Format("Sheet{0}", k + 1));
                     IRow headRow = sheet.CreateRow(0);
@@ -63,7 +63,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                     }
 
                     int i = 0;//行索引
-                    for (int n = k * sheetCount; n < rowCount;)
+                    for (int n = k * rowsPerSheet; n < rowCount;)
                     {
                         IRow dataRow = sheet.CreateRow(i + 1);
                         for (int j = 0; j < headTexts.Length; j++)
@@ -75,7 +75,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                         }
 
                         //判断时候是最后一个sheet页
-                        if (n == sheetCount * (k + 1) - 1)
+                        if (n == rowsPerSheet * (k + 1) - 1)
                         {
                             break;
                         }

@@ -68,12 +68,12 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
             #region 处理数据集合
             ///暂未50000行数据为一个sheet 
             int rowCount = dataList.Count;
-            int sheetCount = 50000;
+            int rowsPerSheet = 50000;
             // This is ceiling division. For example, 120,001 rows at 50,000 per sheet gives
             // (120,001 + 49,999) / 50,000 = 3 sheets.
-            int num = (rowCount + sheetCount - 1) / sheetCount;
+            int sheetTotal = (rowCount + rowsPerSheet - 1) / rowsPerSheet;
             ISheet sheet = null;
-            for (int k = 0; k < num; k++)
+            for (int k = 0; k < sheetTotal; k++)
             {
                 sheet = workbook.CreateSheet(string.Format("第{0}页", k + 1));
                 IRow headRow = sheet.CreateRow(0);
@@ -92,7 +92,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                  
                 // n is the global record index and i is the row within the sheet. Row 0 holds the
                 // header, so record n is written to row i + 1.
-                for (int n = k * sheetCount; n < rowCount;)
+                for (int n = k * rowsPerSheet; n < rowCount;)
 
                 {
                     IRow dataRow = sheet.CreateRow(i + 1);
@@ -133,7 +133,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                         }
                     }
                     //判断时候是最后一个sheet页
-                    if (n == sheetCount * (k + 1) - 1)
+                    if (n == rowsPerSheet * (k + 1) - 1)
                     {
                         break;
                     }
@@ -208,10 +208,10 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                 #region 处理数据集合
                 ///暂未50000行数据为一个sheet 
                 int rowCount = dataList.Count;
-                int sheetCount = 50000;
-                int num = (rowCount + sheetCount - 1) / sheetCount;
+                int rowsPerSheet = 50000;
+                int sheetTotal = (rowCount + rowsPerSheet - 1) / rowsPerSheet;
                 ISheet sheet = null;
-                for (int k = 0; k < num; k++)
+                for (int k = 0; k < sheetTotal; k++)
                 {
                     sheet = workbook.CreateSheet(string.Format("第{0}页", k + 1));
                     IRow headRow = sheet.CreateRow(0);
@@ -226,7 +226,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
 
                     int i = 0;//行索引
 
-                    for (int n = k * sheetCount; n < rowCount;)
+                    for (int n = k * rowsPerSheet; n < rowCount;)
                     {
 
                         IRow dataRow = sheet.CreateRow(i + 1);
@@ -235,7 +235,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                             dataRow.CreateCell(j).SetCellValue(dataTable.Rows[n][j] != null ? dataTable.Rows[n][j].ToString() : string.Empty);
                         }
                         //判断时候是最后一个sheet页
-                        if (n == sheetCount * (k + 1) - 1)
+                        if (n == rowsPerSheet * (k + 1) - 1)
                         {
                             break;
                         }
@@ -307,10 +307,10 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                 #region 处理数据集合
                 ///暂未50000行数据为一个sheet 
                 int rowCount = dataList.Count;
-                int sheetCount = 50000;
-                int num = (rowCount + sheetCount - 1) / sheetCount;
+                int rowsPerSheet = 50000;
+                int sheetTotal = (rowCount + rowsPerSheet - 1) / rowsPerSheet;
                 ISheet sheet = null;
-                for (int k = 0; k < num; k++)
+                for (int k = 0; k < sheetTotal; k++)
                 {
                     sheet = workbook.CreateSheet(string.Format("第{0}页", k + 1));
                     // A new style is created for each sheet, not for each cell. This keeps the
@@ -327,7 +327,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
 
                     int i = 0;//行索引
 
-                    for (int n = k * sheetCount; n < rowCount;)
+                    for (int n = k * rowsPerSheet; n < rowCount;)
                     {
 
                         IRow dataRow = sheet.CreateRow(i + 1);
@@ -390,7 +390,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                                 }
                         }
                         //判断时候是最后一个sheet页
-                        if (n == sheetCount * (k + 1) - 1)
+                        if (n == rowsPerSheet * (k + 1) - 1)
                         {
                             break;
                         }
