@@ -202,8 +202,7 @@ namespace BrariNex.UI.UICommon.BasicForm
                 this.OnFormClosed(e);
                 if (this.FormClosed != null)
                 {
-                    EventArgs e2 = new EventArgs();
-                    this.FormClosed(this, e2);
+                    this.FormClosed(this, new EventArgs());
                 }
             }
         }
