@@ -87,18 +87,18 @@ namespace BrariNex.FormPage.Sys
                 return;
             }
             string FundCodeText = FundCode.Text;
-            string code2 = DistributorType.SelectedValue.ToString();
+            string distributorCode2 = DistributorType.SelectedValue.ToString();
             string value1 = Discount1.Text;
             string value2 = Discount2.Text;
             string value3 = Discount3.Text;
             BrariNex.Utility.PageResultInfo<bool> result = null;
             if (isCreate)
             {
-                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.AddSalesChannelConfig(MainForm._loginUser, FundCodeText, code2, Convert.ToDecimal(value1), Convert.ToDecimal(value2), Convert.ToDecimal(value3));
+                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.AddSalesChannelConfig(MainForm._loginUser, FundCodeText, distributorCode2, Convert.ToDecimal(value1), Convert.ToDecimal(value2), Convert.ToDecimal(value3));
             }
             else
             {
-                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.UpdateSalesChannelConfig(MainForm._loginUser, ID, FundCodeText, code2, Convert.ToDecimal(value1), Convert.ToDecimal(value2), Convert.ToDecimal(value3));    
+                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.UpdateSalesChannelConfig(MainForm._loginUser, ID, FundCodeText, distributorCode2, Convert.ToDecimal(value1), Convert.ToDecimal(value2), Convert.ToDecimal(value3));    
             }
             // A save counts as successful only when result is 1 and data is true. Anything else
             // keeps the dialog open.
