@@ -169,7 +169,7 @@ namespace BrariNex.FormPage.IM
                     }
                     catch (Exception exception)
                     {
-                        LogTrigger.WriteErrorLog("wbsMessage_DocumentCompleted", exception, new object[0]);
+                        LogTrigger.WriteErrorLog("wbsMessage_DocumentCompleted", exception);
                     }
                     this.SetTimer(0L);
                 });
@@ -220,7 +220,7 @@ namespace BrariNex.FormPage.IM
                 }
                 catch (Exception exception)
                 {
-                    LogTrigger.WriteErrorLog("tileView1_FocusedRowObjectChanged", exception, new object[0]);
+                    LogTrigger.WriteErrorLog("tileView1_FocusedRowObjectChanged", exception);
                 }
             });
         }
@@ -343,7 +343,7 @@ namespace BrariNex.FormPage.IM
                                 }
                                 catch (Exception exception)
                                 {
-                                    LogTrigger.WriteErrorLog("AddReceiverFile", exception, new object[0]);
+                                    LogTrigger.WriteErrorLog("AddReceiverFile", exception);
                                 }
                                 finally
                                 {
@@ -478,7 +478,7 @@ namespace BrariNex.FormPage.IM
                 }
                 catch (Exception exception)
                 {
-                    LogTrigger.WriteErrorLog("btnSend_Click", exception, new object[0]);
+                    LogTrigger.WriteErrorLog("btnSend_Click", exception);
                 }
             }
         }
@@ -628,7 +628,7 @@ namespace BrariNex.FormPage.IM
             }
             catch (Exception exception)
             {
-                LogTrigger.WriteErrorLog("WorkingExecute", exception, new object[0]);
+                LogTrigger.WriteErrorLog("WorkingExecute", exception);
             }
             // 启动一个周期性定时器
             if (this._ScanTimer != null)
@@ -710,7 +710,7 @@ namespace BrariNex.FormPage.IM
                             }
                             catch (Exception exception)
                             {
-                                LogTrigger.WriteErrorLog("btnMenu_ButtonClick", exception, new object[0]);
+                                LogTrigger.WriteErrorLog("btnMenu_ButtonClick", exception);
                             }
                         }).Start();
                         this.AddSenderFile(participantPic, webChatInfo.MessageId, ofd.FileName, fileSize, "正在发送…", true);
