@@ -319,9 +319,9 @@ namespace BrariNex.ServiceProxy
         /// <returns></returns>
         private static bool IsConfig()
         {
-            var b = false;
-            bool.TryParse(ConfigurationManager.AppSettings["isConfig"],out b);
-            return b;
+            var enabled = false;
+            bool.TryParse(ConfigurationManager.AppSettings["isConfig"],out enabled);
+            return enabled;
         }
 
         /// <summary>
@@ -330,9 +330,9 @@ namespace BrariNex.ServiceProxy
         /// <returns></returns>
         private static bool IsCertificate()
         {
-            var b = false;
-            bool.TryParse(ConfigurationManager.AppSettings["isCertificate"],out b);
-            return b;
+            var enabled = false;
+            bool.TryParse(ConfigurationManager.AppSettings["isCertificate"],out enabled);
+            return enabled;
         }
 
         /// <summary>
@@ -352,9 +352,9 @@ namespace BrariNex.ServiceProxy
         /// <returns></returns>
         private static bool IsCompress()
         {
-            var b = false;
-            bool.TryParse(ConfigurationManager.AppSettings["isCompress"],out b);
-            return b;
+            var enabled = false;
+            bool.TryParse(ConfigurationManager.AppSettings["isCompress"],out enabled);
+            return enabled;
         }
         #endregion
     }
