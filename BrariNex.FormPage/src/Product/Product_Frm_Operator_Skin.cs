@@ -582,23 +582,23 @@ namespace BrariNex.FormPage.Product
             ent_Operator.OrgLaunchCertDate = (DateTime)dtp_OrgLaunchCertDate.EditValue;
             ent_Operator.OrgLaunchCertDateCheck = ckb_OrgLaunchCertDateCheck.Checked;
             //账户信息
-            List<BankAccountInfo> bankCount = new List<BankAccountInfo>();
-            BankAccountInfo countInfo = new BankAccountInfo();
-            countInfo.BankCode = DevHelper.DevHelper_ComboBoxEdit.GetValue(cmb_BankInfo);
+            List<BankAccountInfo> bankAccounts = new List<BankAccountInfo>();
+            BankAccountInfo bankAccount = new BankAccountInfo();
+            bankAccount.BankCode = DevHelper.DevHelper_ComboBoxEdit.GetValue(cmb_BankInfo);
             // AccountAgency and BankBranch both take the branch text box, which mirrors
             // BindPageData filling txt_BankBranch from AccountAgency.
-            countInfo.AccountAgency = txt_BankBranch.Text.Trim();
-            countInfo.AccountName = txt_AccountName.Text.Trim();
-            countInfo.AccountNo = txt_AccountNo.Text.Trim();
-            countInfo.Province = txt_Province.Text.Trim();
-            countInfo.City = txt_City.Text.Trim();
-            countInfo.BankBranch = txt_BankBranch.Text.Trim();
-            countInfo.LargePayNum = txt_LargePayNum.Text.Trim();
+            bankAccount.AccountAgency = txt_BankBranch.Text.Trim();
+            bankAccount.AccountName = txt_AccountName.Text.Trim();
+            bankAccount.AccountNo = txt_AccountNo.Text.Trim();
+            bankAccount.Province = txt_Province.Text.Trim();
+            bankAccount.City = txt_City.Text.Trim();
+            bankAccount.BankBranch = txt_BankBranch.Text.Trim();
+            bankAccount.LargePayNum = txt_LargePayNum.Text.Trim();
             // Written as BankCode|Province|City, for example "X|P|C". BindPageData reads this back
             // by position, taking index 1 as province and index 2 as city.
-            countInfo.AccountAgencyRegion = countInfo.BankCode + "|" + countInfo.Province + "|" + countInfo.City;
-            bankCount.Add(countInfo);
-            ent_Operator.BankAccountList = bankCount;
+            bankAccount.AccountAgencyRegion = bankAccount.BankCode + "|" + bankAccount.Province + "|" + bankAccount.City;
+            bankAccounts.Add(bankAccount);
+            ent_Operator.BankAccountList = bankAccounts;
             // "C01" by default, "B01" when the edit constructor ran.
             ent_Operator.BusinessCode = _businessCode;
             return ent_Operator;
