@@ -100,11 +100,11 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper {
             }
             //查找所有进程
             Process[] readyKillPs = Process.GetProcessesByName(appName.Substring(0, appName.LastIndexOf(".exe", StringComparison.OrdinalIgnoreCase)));
-            foreach (Process key in readyKillPs) {
+            foreach (Process process in readyKillPs) {
                 try {
                     // Kill failures, such as a process that already exited or access being denied,
                     // are ignored so the remaining processes are still tried.
-                    key.Kill();
+                    process.Kill();
                 } catch (Exception) {
                 }
             }
