@@ -389,13 +389,13 @@ namespace BrariNex.Biz.Power
 
                 // The profile comes from _iPrivilageV2, not the _iPrivilage service used by the
                 // other methods.
-                ResultInfo<UserSimInfo> obj = BrariNex.BusinessLogic.LogicCommon.Biz.BaseBiz._iPrivilageV2.GetUserSimInfo(loginUser, userNo);
+                ResultInfo<UserSimInfo> userSimInfoResult = BrariNex.BusinessLogic.LogicCommon.Biz.BaseBiz._iPrivilageV2.GetUserSimInfo(loginUser, userNo);
 
                 // result.result becomes 1 only when the service succeeded and returned a profile.
                 // Otherwise data stays null and result keeps its default value.
-                if (obj != null && obj.Result != null && obj.Succeed)
+                if (userSimInfoResult != null && userSimInfoResult.Result != null && userSimInfoResult.Succeed)
                 {
-                    result.data = obj.Result;
+                    result.data = userSimInfoResult.Result;
                     if (result.data != null)
                     {
                         result.result = 1;

@@ -34,24 +34,24 @@ namespace BrariNex.Biz.Sys
                     if (saleCompanyResult != null && saleCompanyResult.Succeed && saleCompanyResult.Result != null &&
                         salesService != null && salesService.Succeed && salesService.Result != null)
                     {
-                        resultInfo.Result.ForEach(obj =>
+                        resultInfo.Result.ForEach(channelConfig =>
                         {
-                            var entity = saleCompanyResult.Result.FirstOrDefault(fod => fod.ParticipantCode == obj.DistributorCode2);
-                            var distributorCode2Text = entity == null ? obj.DistributorCode2 : entity.ParticipantName + "(" + obj.DistributorCode2 + ")";
+                            var entity = saleCompanyResult.Result.FirstOrDefault(fod => fod.ParticipantCode == channelConfig.DistributorCode2);
+                            var distributorCode2Text = entity == null ? channelConfig.DistributorCode2 : entity.ParticipantName + "(" + channelConfig.DistributorCode2 + ")";
 
-                            var fundInfoEntity = salesService.Result.FirstOrDefault(fod => fod.FundCode == obj.FundCode);
-                            var fundCodeText = fundInfoEntity == null ? obj.FundCode : fundInfoEntity.FundName + "(" + obj.FundCode + ")";
+                            var fundInfoEntity = salesService.Result.FirstOrDefault(fod => fod.FundCode == channelConfig.FundCode);
+                            var fundCodeText = fundInfoEntity == null ? channelConfig.FundCode : fundInfoEntity.FundName + "(" + channelConfig.FundCode + ")";
                             
                             data.Add(new Sys_Ent_FirstTransactionChannel()
                             {
-                                DistributorCode2 = obj.DistributorCode2,
+                                DistributorCode2 = channelConfig.DistributorCode2,
                                 DistributorCode2Text = distributorCode2Text,
-                                FundCode = obj.FundCode,
+                                FundCode = channelConfig.FundCode,
                                 FundCodeText = fundCodeText,
-                                Value1 = obj.Value1,
-                                Value2 = obj.Value2,
-                                Value3 = obj.Value3,
-                                ID = obj.ID
+                                Value1 = channelConfig.Value1,
+                                Value2 = channelConfig.Value2,
+                                Value3 = channelConfig.Value3,
+                                ID = channelConfig.ID
                             });
                         });
                     }

@@ -51,10 +51,10 @@ namespace BrariNex.Biz.WebChat
             DirectoryInfo di = new DirectoryInfo(ConsignSavedPath);
             foreach (FileInfo fi in di.GetFiles())
             {
-                var obj = Helper_String_Number.JsonDeserializeNet<ConsignInfo>(File.ReadAllText(fi.FullName));
-                if (obj != null)
+                var consign = Helper_String_Number.JsonDeserializeNet<ConsignInfo>(File.ReadAllText(fi.FullName));
+                if (consign != null)
                 {
-                    list.Add(obj);
+                    list.Add(consign);
                 }
             }
 

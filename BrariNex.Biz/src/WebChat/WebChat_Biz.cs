@@ -195,10 +195,10 @@ namespace BrariNex.Biz.WebChat
             {
                 if (dirInfo.Name.Length == 32)
                 {
-                    var obj = FetchHistoryMessageList(dirInfo.Name, 1).FirstOrDefault();
-                    if (obj != null)
+                    var topicMessage = FetchHistoryMessageList(dirInfo.Name, 1).FirstOrDefault();
+                    if (topicMessage != null)
                     {
-                        retList.Add(obj);
+                        retList.Add(topicMessage);
                     }
                 }
             }
