@@ -210,10 +210,10 @@ namespace BrariNex.Biz.Trade
 
                     List<ProductChannel> productChannelList = null;
 
-                    var result1 = BaseBiz._iPublicInfo.GetProductChannelList(fundCodeList);
-                    if (result1 != null && result1.Succeed && result1.Result != null)
+                    var channelResult = BaseBiz._iPublicInfo.GetProductChannelList(fundCodeList);
+                    if (channelResult != null && channelResult.Succeed && channelResult.Result != null)
                     {
-                        productChannelList = result1.Result;
+                        productChannelList = channelResult.Result;
                     }
                     #endregion
 
@@ -1715,10 +1715,10 @@ namespace BrariNex.Biz.Trade
                     // If status does not parse, TryParse sets statusValue to 0, not the -1 written
                     // above.
                     int.TryParse(status, out statusValue);
-                    var result1 = BaseBiz._iBusinApply.BatchHandleBusinAppValidate(userInfo, list, statusValue);
+                    var validateResult = BaseBiz._iBusinApply.BatchHandleBusinAppValidate(userInfo, list, statusValue);
                     // Data is true only when the validation call succeeds and returns true. Any
                     // other outcome leaves data at its default, with no message set.
-                    if (result1 != null && result1.Succeed && result1.Result)
+                    if (validateResult != null && validateResult.Succeed && validateResult.Result)
                     {
                         resultInfo.data = true;
                     }
@@ -1773,8 +1773,8 @@ namespace BrariNex.Biz.Trade
                     // application sheet numbers only.
                     if (checkType == "0")
                     {
-                        ResultInfo<HandleValidateResult> result1 = BaseBiz._iBusinApply.BatchHandleBusinApp(userInfo, list, statusValue);
-                        if (result1 != null && result1.Succeed && result1.Result != null && result1.Result.Result)
+                        ResultInfo<HandleValidateResult> handleResult = BaseBiz._iBusinApply.BatchHandleBusinApp(userInfo, list, statusValue);
+                        if (handleResult != null && handleResult.Succeed && handleResult.Result != null && handleResult.Result.Result)
                         {
                             resultInfo.data = true;
                         }
@@ -1784,37 +1784,37 @@ namespace BrariNex.Biz.Trade
                             resultInfo.data = false;
                             // The message from the handling result is preferred. The outer message
                             // is used only when that result is missing.
-                            if (result1.Result != null)
+                            if (handleResult.Result != null)
                             {
-                                resultInfo.message = result1.Result.Message;
+                                resultInfo.message = handleResult.Result.Message;
                             }
                             else
                             {
-                                resultInfo.message = result1.Message;
+                                resultInfo.message = handleResult.Message;
                             }
                         }
                     }
                     else
                     {
-                        ResultInfo<bool> result2 = new ResultInfo<bool>();
+                        ResultInfo<bool> checkResult = new ResultInfo<bool>();
                         // A check type that does not parse counts as 1 (review). Every parsed
                         // value other than 1 goes to audit.
                         if (CoreParse.GetInt32(checkType, 1, NumberStyles.Integer) == 1)
                         {
-                            result2 = BaseBiz._iBusinApply.BatchReviewBusinApp(
+                            checkResult = BaseBiz._iBusinApply.BatchReviewBusinApp(
                                 userInfo,
                                 list.Select(p => p.InvestAppSheetNo).ToList<string>(),
                                 statusValue);
                         }
                         else
                         {
-                            result2 = BaseBiz._iBusinApply.BatchAuditBusinApp(
+                            checkResult = BaseBiz._iBusinApply.BatchAuditBusinApp(
                                userInfo,
                                list.Select(p => p.InvestAppSheetNo).ToList<string>(),
                                statusValue);
                         }
                         
-                        if (result2 != null && result2.Succeed && result2.Result)
+                        if (checkResult != null && checkResult.Succeed && checkResult.Result)
                         {
                             resultInfo.data = true;
                         }
@@ -1822,10 +1822,10 @@ namespace BrariNex.Biz.Trade
                         {
                             resultInfo.result = 0;
                             resultInfo.data = false;
-                            resultInfo.message = result2.CodeMessage;
+                            resultInfo.message = checkResult.CodeMessage;
                             if (string.IsNullOrWhiteSpace(resultInfo.message))
                             {
-                                resultInfo.message = result2.Message;
+                                resultInfo.message = checkResult.Message;
                             }
                         }
                     }
