@@ -52,12 +52,12 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 // way as a failure.
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
-                    foreach (var item1 in resultInfo.Result)
+                    foreach (var debitOrder in resultInfo.Result)
                     {
                         var item = new Money_Ent_Query_DebitOrder();
                         // DebitOrderInfo picks the ConvertData overload that also copies the
                         // operator and the two sets of review fields.
-                        ConvertData(item, item1);
+                        ConvertData(item, debitOrder);
                         list.Add(item);
                     }
 
