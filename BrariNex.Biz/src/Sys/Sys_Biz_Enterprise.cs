@@ -81,12 +81,12 @@ namespace BrariNex.Biz.Sys
             var mtdName = "UpdateEnterpriseInfo";
             try
             {
-                var tmp = BaseBiz._iEnterpriseV2
+                var updateResult = BaseBiz._iEnterpriseV2
                       .UpdateEnterpriseInfo(enterprise, loginUser);
 
                 // Success needs a non-null Result, but only true is returned to the page; the
                 // Result itself is discarded.
-                if (tmp != null && tmp.Succeed && tmp.Result != null)
+                if (updateResult != null && updateResult.Succeed && updateResult.Result != null)
                 {
                     result.data = true;
                     result.result = 1;
@@ -98,9 +98,9 @@ namespace BrariNex.Biz.Sys
                     result.result = 0;
 
 
-                    if (tmp != null)
+                    if (updateResult != null)
                     {
-                        result.message = tmp.Message;
+                        result.message = updateResult.Message;
                     }
 
                     if (string.IsNullOrWhiteSpace(result.message))

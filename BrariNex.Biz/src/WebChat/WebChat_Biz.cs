@@ -155,21 +155,21 @@ namespace BrariNex.Biz.WebChat
 
             foreach (String t in topicIds)
             {
-                var a = t.Split(',');
-                if (a.Length >= 2)
+                var fields = t.Split(',');
+                if (fields.Length >= 2)
                 {
                     DateTime updateTime = DateTime.MinValue;
-                    if (DateTime.TryParse(a[0], out updateTime))
+                    if (DateTime.TryParse(fields[0], out updateTime))
                     {
-                        if (updateTime > dt && !String.IsNullOrEmpty(a[1]))
+                        if (updateTime > dt && !String.IsNullOrEmpty(fields[1]))
                         {
-                            if (countDic.ContainsKey(a[1]))
+                            if (countDic.ContainsKey(fields[1]))
                             {
-                                countDic[a[1]]++;
+                                countDic[fields[1]]++;
                             }
                             else
                             {
-                                countDic.Add(a[1], 1);
+                                countDic.Add(fields[1], 1);
                             }
                         }
                     }
