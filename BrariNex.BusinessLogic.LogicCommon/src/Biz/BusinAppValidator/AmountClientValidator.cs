@@ -17,10 +17,10 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz.BusinAppValidator
         protected override void ValidateByBusiness()
         {
             // Zero or negative amounts are rejected.
-            bool b = BusinApp.ApplicationAmount > 0;
-            if (!b)
+            bool isValid = BusinApp.ApplicationAmount > 0;
+            if (!isValid)
             {
-                SetValidate(b, "申请金额无效!");
+                SetValidate(isValid, "申请金额无效!");
             }
         }
     }

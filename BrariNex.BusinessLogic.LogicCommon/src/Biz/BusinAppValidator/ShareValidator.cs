@@ -11,12 +11,12 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz.BusinAppValidator
         {
              // Zero and negative shares are rejected, and the message is empty when the value is
              // valid.
-             bool b = businApp.ApplicationVol > 0;
-                if (!b)
+             bool isValid = businApp.ApplicationVol > 0;
+                if (!isValid)
                 {
-                    return ClientValidateResult.Create(b, "申请份额无效！");
+                    return ClientValidateResult.Create(isValid, "申请份额无效！");
                 }
-                return ClientValidateResult.Create(b, "");
+                return ClientValidateResult.Create(isValid, "");
         }
     }
 }

@@ -23,10 +23,10 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz.BusinAppValidator
         {
 			// Unlike the other validators, both checks run with no early return, so each failure
 			// reaches SetValidate.
-			bool b = BusinApp.ApplicationVol > 0;
-			if (!b)
+			bool isValid = BusinApp.ApplicationVol > 0;
+			if (!isValid)
 			{
-				SetValidate(b, "申请份额无效！");
+				SetValidate(isValid, "申请份额无效！");
 			}
 
 			if (string.IsNullOrEmpty(BusinApp.CodeOfTargetFund))
