@@ -47,10 +47,10 @@ namespace BrariNex.Biz.Sys
                     foreach (var p in template.GetType().GetProperties())
                     {
                         string propertyName = p.Name;
-                        var v = productType.GetProperty(propertyName);
-                        if (v != null)
+                        var sourceProperty = productType.GetProperty(propertyName);
+                        if (sourceProperty != null)
                         {
-                            p.SetValue(template, v.GetValue(res.Result, null), null);
+                            p.SetValue(template, sourceProperty.GetValue(res.Result, null), null);
                         }
                     }
 

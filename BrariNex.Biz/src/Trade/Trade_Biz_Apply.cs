@@ -1147,7 +1147,7 @@ namespace BrariNex.Biz.Trade
 
                         // The channel name is shortened with GetSubString to length 4 here, while
                         // the trade lists cut distributor names to 6 characters.
-                        var t = new Trade_Ent_SaleData()
+                        var saleData = new Trade_Ent_SaleData()
                                     {
                                         DistributorName = Helper_String_Number.GetSubString(p.DistributorName, 4),
                                         RgAmount = p.RgAmount.ToString("0.00"),
@@ -1168,7 +1168,7 @@ namespace BrariNex.Biz.Trade
                                         DefDividEndMethodFee = p.DefDividEndMethodFee.ToString("0.00"),
                                         DefDividEndMethodFeeRate = defDividEndMethodFeeStr
                                     };
-                        result.Add(t);
+                        result.Add(saleData);
                     }
 
                     // The summary row is always appended last and always shows "100.00%", even in

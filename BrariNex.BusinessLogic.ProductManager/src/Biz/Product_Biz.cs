@@ -489,15 +489,15 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                         var result = from p in info.Result orderby p.FileCode select p;
                         foreach (UploadFileInfo item in result)
                         {
-                            string str = "未知类型";
+                            string fileTypeName = "未知类型";
                             if (fileCodeMap.ContainsKey(item.FileCode))
                             {
-                                str = fileCodeMap[item.FileCode];
+                                fileTypeName = fileCodeMap[item.FileCode];
                             }
                             // FileCode is overwritten with the display name on the service's own
                             // objects, so after this call the items no longer carry their original
                             // code.
-                            item.FileCode = str;
+                            item.FileCode = fileTypeName;
                             list.Add(item);
                         }
                     }
