@@ -98,12 +98,12 @@ namespace BrariNex.Biz.Account
                 // message.
                 if (resultEnts != null && resultEnts.Count > 0)
                 {
-                    pageResult.result = 1;
+                    pageResult.result = ResultType.Succeed;
                     pageResult.data = resultEnts;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.data = null;
                 }
 
@@ -162,7 +162,7 @@ namespace BrariNex.Biz.Account
                         });
                     }
                     // The loop has added at least one row by now, so this always yields 1.
-                    pageResult.result = pageResult.data == null || pageResult.data.Count <= 0 ? 0 : 1;
+                    pageResult.result = pageResult.data == null || pageResult.data.Count <= 0 ? ResultType.Fail : ResultType.Succeed;
                 }
 
             }

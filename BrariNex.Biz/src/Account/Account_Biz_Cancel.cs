@@ -45,12 +45,12 @@ namespace BrariNex.Biz.Account
                 // returns false counts as failure.
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
-                    pageResult.result = 1;
+                    pageResult.result = ResultType.Succeed;
                     pageResult.data = true;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     // This reads resultInfo.Message even when resultInfo itself is null. A null
                     // reply therefore throws here and is handled by the catch block, which maps
                     // the exception.

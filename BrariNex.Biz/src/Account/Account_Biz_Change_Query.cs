@@ -59,7 +59,7 @@ namespace BrariNex.Biz.Account
                 // a failure.
                 if (result != null && result.Succeed && result.Result != null)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     returnList = new List<Account_Ent_Change_Query_SearchData>();
                     foreach (AuditInfo auditInfo in result.Result)
                     {
@@ -91,10 +91,10 @@ namespace BrariNex.Biz.Account
                 {
                     // A failed service call does not set result to 0 by itself, and data stays
                     // unset.
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     if (result != null && !string.IsNullOrWhiteSpace(resultInfo.message))
                     {
-                        resultInfo.result = 0;
+                        resultInfo.result = ResultType.Fail;
                         resultInfo.message = resultInfo.message;
                     }
                 }

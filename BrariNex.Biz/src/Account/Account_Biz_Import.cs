@@ -46,12 +46,12 @@ namespace BrariNex.Biz.Account
                 // Success only needs a non-null result, whatever value that result holds.
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
-                    pageResult.result = 1;
+                    pageResult.result = ResultType.Succeed;
                     pageResult.data = true;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     // A null reply throws at this point and goes to the exception mapping. A reply
                     // with a blank message falls back to the fixed import error text.
                     pageResult.message = string.IsNullOrWhiteSpace(resultInfo.Message) ? "存量导入基金交易账户信息异常" : resultInfo.Message;

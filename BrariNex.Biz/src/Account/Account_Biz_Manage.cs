@@ -31,7 +31,7 @@ namespace BrariNex.Biz.Account
                 var resultInfo = BaseBiz._iAccount.GetTransactionList(loginUser, investProductCode);
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
-                    pageResult.result = 1;
+                    pageResult.result = ResultType.Succeed;
                     var ent = new Account_Ent_Manage();
                     // The account list and the registrar list are passed through as returned, with
                     // no filtering.
@@ -41,7 +41,7 @@ namespace BrariNex.Biz.Account
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     // A null reply throws here and is mapped by the catch block, not reported
                     // through this message.
                     pageResult.message = string.IsNullOrWhiteSpace(resultInfo.Message) ? "获取基金交易账户信息异常" : resultInfo.Message;

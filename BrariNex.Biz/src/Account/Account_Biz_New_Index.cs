@@ -50,12 +50,12 @@ namespace BrariNex.Biz.Account
                         info.TAAssociatedStatusDisplay = ProductHelper.GetAssociatedName(item.TAAssociatedStatus);
                         ent.Add(info);
                     }
-                    pageResult.result = 1;
+                    pageResult.result = ResultType.Succeed;
                     pageResult.data = ent;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.message = "#数据查询异常GetTAAssociatedInfoList";
                 }
 

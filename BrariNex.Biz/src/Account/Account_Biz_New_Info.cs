@@ -36,7 +36,7 @@ namespace BrariNex.Biz.Account
                 ProductInfo ProductInfo = Data_Product.GetData(loginUser,pageParams.InvestProductCode);
                 if (ProductInfo == null || ProductInfo.BankAccountAppList == null || ProductInfo.BankAccountAppList.Count == 0)
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.message = "获取投管产品信息异常";
                     return pageResult;
                 }
@@ -53,14 +53,14 @@ namespace BrariNex.Biz.Account
                 ProductTemplate ProductTemplate = Data_ProductTemplate.GetData(loginUser.CompanyId);
                 if (ProductTemplate == null)
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.message = "获取投管产品模板信息异常";
                     return pageResult;
                 }
                 pageParams.ProductTemplate = ProductTemplate;
                 #endregion
 
-                pageResult.result = 1;
+                pageResult.result = ResultType.Succeed;
                 pageResult.data = pageParams;
 
 
@@ -169,12 +169,12 @@ namespace BrariNex.Biz.Account
                 var resultInfo = BaseBiz._iAccount.K01OrK02BusinAccount(loginUser, businAccountApp, talist, data.AttachedFileList);
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
-                    pageResult.result = 1;
+                    pageResult.result = ResultType.Succeed;
                     pageResult.data = true;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     // This reads resultInfo.Message without a null check, so a null reply ends in
                     // the catch block. A blank message is passed on as is, with no fallback text.
                     pageResult.message =  resultInfo.Message;

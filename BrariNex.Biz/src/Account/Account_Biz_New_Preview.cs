@@ -45,7 +45,7 @@ namespace BrariNex.Biz.Account
                 // because the preview cannot be drawn without at least one bank account.
                 if (productInfo == null || productInfo.BankAccountAppList == null || productInfo.BankAccountAppList.Count == 0)
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = "获取投管产品信息异常";
                     return result;
                 }
@@ -56,7 +56,7 @@ namespace BrariNex.Biz.Account
                 ResultInfo<FundAccountDetailInfo> TAAccountResult = BaseBiz._iAccount.GetTAAccountDetailInfo(loginUser, investProductCode, investManagerCode, registrarCode2, transactionAccountID);
                 if (TAAccountResult == null || !TAAccountResult.Succeed || TAAccountResult.Result == null)
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = "获取账户信息信息异常";
                     return result;
                 }
@@ -64,7 +64,7 @@ namespace BrariNex.Biz.Account
                 // fields of FundAccountDetailInfo are not used.
                 data.BusinAccount = TAAccountResult.Result.BusinAccount;
 
-                result.result = 1;
+                result.result = ResultType.Succeed;
                 result.data = data;
             }
             catch (Exception ex)
@@ -103,7 +103,7 @@ namespace BrariNex.Biz.Account
                 ResultInfo<AccountAppInfo> accountAppByInvestSheetNoResult = BaseBiz._iAccount.GetAccountAppByInvestSheetNo(loginUser, investAppSheetNo);
                 if (accountAppByInvestSheetNoResult == null || !accountAppByInvestSheetNoResult.Succeed || accountAppByInvestSheetNoResult.Result == null)
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = "获取账户信息异常";
                     return result;
                 }
@@ -112,7 +112,7 @@ namespace BrariNex.Biz.Account
                 data.Product = accountAppByInvestSheetNoResult.Result.Product;
                 data.AccountBankInfoList = accountAppByInvestSheetNoResult.Result.AccountBankInfoList;
                 data.BusinAccountApp = accountAppByInvestSheetNoResult.Result.BusinAccountApp;
-                result.result = 1;
+                result.result = ResultType.Succeed;
                 result.data = data;
             }
             catch (Exception ex)

@@ -87,11 +87,11 @@ namespace BrariNex.Biz.Money
                         lstOrderResult.Add(item);
                     }
                     resultInfo.data = lstOrderResult;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // The service message is preferred; the fixed text is used only when it is
                     // null or whitespace.
                     if (orders != null) resultInfo.message = orders.Message;
@@ -133,11 +133,11 @@ namespace BrariNex.Biz.Money
                 {
                     ConvertData(lstOrderResult, orders.Result);
                     resultInfo.data = lstOrderResult;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (orders != null) resultInfo.message = orders.Message;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))
                         resultInfo.message = "获取指令失败";
@@ -171,12 +171,12 @@ namespace BrariNex.Biz.Money
                 if (delete != null && delete.Succeed && delete.Result)
                 {
                     resultInfo.data = true;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
                     resultInfo.data = false;
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (delete != null) resultInfo.message = delete.Message;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))
                         resultInfo.message = "删除指令失败";
@@ -254,13 +254,13 @@ namespace BrariNex.Biz.Money
                 if (modify != null && modify.Succeed && modify.Result != null)
                 {
                     resultInfo.data = true;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
 
                 }
                 else
                 {
                     resultInfo.data = false;
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (modify != null) resultInfo.message = modify.Message;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))
                         resultInfo.message = "更新指令失败";
@@ -295,12 +295,12 @@ namespace BrariNex.Biz.Money
                 if (result != null && result.Succeed && result.Result)
                 {
                     resultInfo.data = true;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
                     resultInfo.data = false;
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (result != null) resultInfo.message = result.Message;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))
                         resultInfo.message = "导出到赢时胜系统失败";
@@ -334,11 +334,11 @@ namespace BrariNex.Biz.Money
                 if (result != null && result.Succeed)
                 {
                     resultInfo.data = result.Result;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (result != null) resultInfo.message = result.Message;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))
                         resultInfo.message = "生成指令失败";

@@ -54,13 +54,13 @@ namespace BrariNex.Biz.Power
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;
@@ -97,7 +97,7 @@ namespace BrariNex.Biz.Power
                 if (privilageResult == null || !privilageResult.Succeed || privilageResult.Result == null)
                 {
                     result.message = "操作失败，权限不足";
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     return result;
                 }
 
@@ -107,12 +107,12 @@ namespace BrariNex.Biz.Power
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;

@@ -123,11 +123,11 @@ namespace BrariNex.Biz.Power
                     power_Ent_Group_SingleGroup.ProductGroupList = appList2;
 
                     result.data = power_Ent_Group_SingleGroup;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;

@@ -64,13 +64,13 @@ namespace BrariNex.Biz.Power
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;
@@ -116,7 +116,7 @@ namespace BrariNex.Biz.Power
                 if (privilageResult == null || !privilageResult.Succeed || privilageResult.Result == null)
                 {
                     result.message = "重置密码失败，权限不足";
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     return result;
                 }
 
@@ -143,13 +143,13 @@ namespace BrariNex.Biz.Power
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.message = "重置密码成功";
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;
@@ -199,7 +199,7 @@ namespace BrariNex.Biz.Power
                 if (privilageResult == null || !privilageResult.Succeed || privilageResult.Result == null)
                 {
                     result.message = "操作失败，权限不足";
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     return result;
                 }
                 List<UserGroup> listPrivilage = new List<UserGroup>();
@@ -207,13 +207,13 @@ namespace BrariNex.Biz.Power
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.message = "操作成功";
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;
@@ -253,7 +253,7 @@ namespace BrariNex.Biz.Power
                 if (privilageResult == null || !privilageResult.Succeed || privilageResult.Result == null)
                 {
                     result.message = "操作失败，权限不足";
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     return result;
                 }
 
@@ -261,13 +261,13 @@ namespace BrariNex.Biz.Power
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.message = "操作成功";
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                     {
                         result.message = resultInfo.Message;

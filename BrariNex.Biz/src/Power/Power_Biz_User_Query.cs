@@ -220,11 +220,11 @@ namespace BrariNex.Biz.Power
                     }
 
                     result.data = retSingle;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
                     if (retInfo != null)
                     {
@@ -293,11 +293,11 @@ namespace BrariNex.Biz.Power
                     }
 
                     result.data = retSingle;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
                     if (retInfo != null)
                     {
@@ -398,7 +398,7 @@ namespace BrariNex.Biz.Power
                     result.data = userSimInfoResult.Result;
                     if (result.data != null)
                     {
-                        result.result = 1;
+                        result.result = ResultType.Succeed;
                     }
                 }
 

@@ -45,7 +45,7 @@ namespace BrariNex.Biz.Product
                 //判断反参状态
                 if (result != null && result.Succeed && result.Result != null)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     data = new List<Product_Ent_Change_Check_SearchData>();
 
                     foreach (var product in result.Result)
@@ -76,11 +76,11 @@ namespace BrariNex.Biz.Product
                 {
                     // A failed call with no message is still reported as success, with null data,
                     // so an empty search shows no error.
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
 
                     if (result != null && !string.IsNullOrWhiteSpace(result.Message))
                     {
-                        resultInfo.result = 0;
+                        resultInfo.result = ResultType.Fail;
                         resultInfo.message = result.Message;
                     }
                 }
@@ -133,7 +133,7 @@ namespace BrariNex.Biz.Product
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // The service message is discarded, so the page always shows the same fixed
                     // failure text.
                     resultInfo.message = "复核失败";

@@ -48,7 +48,7 @@ namespace BrariNex.Biz.Product
                 //判断反参状态
                 if (result != null && result.Succeed && result.Result != null)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     data = new List<Product_Ent_Change_Query_SearchData>();
 
                     foreach (var product in result.Result)
@@ -73,11 +73,11 @@ namespace BrariNex.Biz.Product
                 else
                 {
                     // An empty or failed query with no message counts as success with null data.
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
 
                     if (result != null && !string.IsNullOrWhiteSpace(result.Message))
                     {
-                        resultInfo.result = 0;
+                        resultInfo.result = ResultType.Fail;
                         resultInfo.message = result.Message;
                     }
                 }

@@ -45,7 +45,7 @@ namespace BrariNex.Biz.Product
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                 }
                 #endregion
@@ -87,12 +87,12 @@ namespace BrariNex.Biz.Product
 
                 if (result != null && result.Succeed && result.Result)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = result.Result;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     if (result != null && !string.IsNullOrWhiteSpace(result.Message))
                     {

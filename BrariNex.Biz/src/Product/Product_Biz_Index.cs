@@ -41,7 +41,7 @@ namespace BrariNex.Biz.Product
                 #region 返回数据
                 if (result != null && result.Succeed && result.Result != null)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     data = new List<Product_Ent_Index_SearchData>();
 
                     foreach (var product in result.Result)
@@ -94,11 +94,11 @@ namespace BrariNex.Biz.Product
                 else
                 {
                     // No data and no message is treated as success with null data.
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
 
                     if (result != null && !string.IsNullOrWhiteSpace(result.Message))
                     {
-                        resultInfo.result = 0;
+                        resultInfo.result = ResultType.Fail;
                         resultInfo.message = result.Message;
                     }
                 }
@@ -146,12 +146,12 @@ namespace BrariNex.Biz.Product
                 //判断反参状态
                 if (result != null && result.Succeed && result.Result)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = true;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     if (result != null && !string.IsNullOrWhiteSpace(result.Message))
                     {

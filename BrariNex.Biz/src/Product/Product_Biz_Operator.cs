@@ -95,13 +95,13 @@ namespace BrariNex.Biz.Product
                 if (result != null && result.Succeed && result.Result)
                 {
                     resultInfo.data = result.Result;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
                     // The service message wins; the fixed fallback text is used only when that
                     // message is missing or whitespace.
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
 
                     if (result != null)
                     {
@@ -240,7 +240,7 @@ namespace BrariNex.Biz.Product
                     // Only the bank list and the product application are copied onto the page
                     // entity; its other fields keep their defaults.
                     Product_Ent_Operator data = new Product_Ent_Operator();
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
 
                     data.BankAccountAppList = result.Result.BankAccountAppList;
                     data.ProductApp = result.Result.ProductApp;
@@ -249,7 +249,7 @@ namespace BrariNex.Biz.Product
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
 
                     if (result != null)
                     {

@@ -68,7 +68,7 @@ namespace BrariNex.Biz.Public
                         
                     // A null result, a failed call and an empty list all take this branch, and it
                     // leaves count unset.
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = serviceResult != null && !string.IsNullOrWhiteSpace(serviceResult.Message) ? serviceResult.Message : "没有查询到数据";
                     if (string.IsNullOrWhiteSpace(resultInfo.message)) resultInfo.message = "没有查询到数据";
                 }
@@ -127,7 +127,7 @@ namespace BrariNex.Biz.Public
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = serviceResult != null && !string.IsNullOrWhiteSpace(serviceResult.Message) ? serviceResult.Message : "没有查询到数据";
                     if (string.IsNullOrWhiteSpace(resultInfo.message)) resultInfo.message = "没有查询到数据";
                 }

@@ -71,7 +71,7 @@ namespace BrariNex.Biz.Public
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = serviceResult != null && !string.IsNullOrWhiteSpace(serviceResult.Message) ? serviceResult.Message : "没有查询到数据";
                     if (string.IsNullOrWhiteSpace(resultInfo.message)) resultInfo.message = "没有查询到数据";
                 }
@@ -140,7 +140,7 @@ namespace BrariNex.Biz.Public
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // Unlike the other methods, a null service message becomes an empty string
                     // first, and then falls back to the "获取基金产品失败" text below.
                     resultInfo.message = serviceResult != null  ? serviceResult.Message : string.Empty;

@@ -69,7 +69,7 @@ namespace BrariNex.Biz.Report
                 // so a file already on disk is reused for the same parameters.
                 if (File.Exists(filePath))
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = filePath;
                     return resultInfo;
                 }
@@ -79,12 +79,12 @@ namespace BrariNex.Biz.Report
                 if (serviceResult != null && serviceResult.Succeed && serviceResult.Result != null && serviceResult.Result.Length > 0)
                 {
                     File.WriteAllBytes(filePath, serviceResult.Result);
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = filePath;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // The service message is kept when it has text; otherwise the caller gets the
                     // generic "no data" text.
                     resultInfo.message = serviceResult != null && !string.IsNullOrWhiteSpace(serviceResult.Message) ? serviceResult.Message : "没有查询到数据";
@@ -128,12 +128,12 @@ namespace BrariNex.Biz.Report
                 // items.
                 if (serviceResult != null && serviceResult.Succeed && serviceResult.Result != null && serviceResult.Result.Count > 0)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = serviceResult.Result;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = serviceResult != null && !string.IsNullOrWhiteSpace(serviceResult.Message) ? serviceResult.Message : "没有查询到数据";
                     if (string.IsNullOrWhiteSpace(resultInfo.message)) resultInfo.message = "没有查询到数据";
                 }
@@ -191,7 +191,7 @@ namespace BrariNex.Biz.Report
                 // shares the same cached report.
                 if (File.Exists(filePath))
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = filePath;
                     return resultInfo;
                 }
@@ -199,12 +199,12 @@ namespace BrariNex.Biz.Report
                 if (serviceResult != null && serviceResult.Succeed && serviceResult.Result != null && serviceResult.Result.Length > 0)
                 {
                     File.WriteAllBytes(filePath, serviceResult.Result);
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = filePath;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = serviceResult != null && !string.IsNullOrWhiteSpace(serviceResult.Message) ? serviceResult.Message : "没有查询到数据";
                     if (string.IsNullOrWhiteSpace(resultInfo.message)) resultInfo.message = "没有查询到数据";
                 }

@@ -53,7 +53,7 @@ namespace BrariNex.Biz.Sys
 
                     // An empty remote list still counts as success and gives an empty list.
                     result.data = objList;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     
                 }
                 else
@@ -61,7 +61,7 @@ namespace BrariNex.Biz.Sys
 
                     // A null reply, a failed call or a null result all give result 0 with the
                     // remote message, or the default text when it is blank.
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
                     if (rtn != null)
                     {
@@ -113,12 +113,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;
@@ -165,12 +165,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;

@@ -76,12 +76,12 @@ namespace BrariNex.Biz.Sys
                     }
                     // Filtering every row out still reports success with an empty list.
                     result.data = objList;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
 
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
                     if (rtn != null)
                     {
@@ -133,12 +133,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;
@@ -190,12 +190,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;
@@ -244,12 +244,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;
@@ -298,12 +298,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed && rtn.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;

@@ -31,12 +31,12 @@ namespace BrariNex.Biz.Sys
                 if (BaseBiz._iReImportService.ReImportFile())
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (string.IsNullOrWhiteSpace(result.message))
                     {
                         result.message = "重新处理失败";

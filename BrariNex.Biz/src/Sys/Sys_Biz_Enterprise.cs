@@ -34,12 +34,12 @@ namespace BrariNex.Biz.Sys
                 {
 
                     result.data = rtn.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (rtn != null)
                     {
                         result.message = rtn.Message;
@@ -89,13 +89,13 @@ namespace BrariNex.Biz.Sys
                 if (updateResult != null && updateResult.Succeed && updateResult.Result != null)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
 
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
 
                     if (updateResult != null)

@@ -34,12 +34,12 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed && rtn.Result != null)
                 {
                     result.data = rtn.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
                     if (rtn != null)
                     {
@@ -93,13 +93,13 @@ namespace BrariNex.Biz.Sys
                 if (rtn != null && rtn.Succeed && rtn.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                    
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
 
                     if (rtn != null)

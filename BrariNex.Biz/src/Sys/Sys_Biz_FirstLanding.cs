@@ -37,7 +37,7 @@ namespace BrariNex.Biz.Sys
                 var loginSet = BaseBiz._iPublicInfo.GetFirstLandingList(loginUser.CompanyId);
 
                 result.data = loginSet.Result;
-                result.result = 1;
+                result.result = ResultType.Succeed;
 
                 return result;
             }

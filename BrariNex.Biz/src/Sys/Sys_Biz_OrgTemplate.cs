@@ -55,11 +55,11 @@ namespace BrariNex.Biz.Sys
                     }
 
                     result.data = template;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (res != null)
                     {
                         result.message = res.Message;
@@ -118,12 +118,12 @@ namespace BrariNex.Biz.Sys
                 if (res != null && res.Succeed && res.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (res != null)
                     {
                         result.message = res.Message;
@@ -168,11 +168,11 @@ namespace BrariNex.Biz.Sys
                 if (res != null && res.Succeed && res.Result!=null)
                 {
                     result.data = res.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (res != null)
                     {
                         result.message = res.Message;

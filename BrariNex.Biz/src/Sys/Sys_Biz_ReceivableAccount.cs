@@ -151,12 +151,12 @@ namespace BrariNex.Biz.Sys
                 if (re != null && re.Succeed && re.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (re != null)
                     {
                         result.message = re.Message;
@@ -202,12 +202,12 @@ namespace BrariNex.Biz.Sys
                 if (res != null && res.Succeed && res.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (res != null)
                     {
                         result.message = res.Message;

@@ -31,11 +31,11 @@ namespace BrariNex.Biz.Sys
                 if (res != null && res.Succeed && res.Result != null)
                 {
                     result.data = res.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (res != null)
                     {
                         result.message = res.Message;
@@ -83,12 +83,12 @@ namespace BrariNex.Biz.Sys
                 if (res != null && res.Succeed && res.Result != null)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (res != null)
                     {
                         result.message = res.Message;

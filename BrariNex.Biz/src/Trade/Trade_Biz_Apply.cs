@@ -460,7 +460,7 @@ namespace BrariNex.Biz.Trade
                 {
                     // On failure the service's CodeMessage is preferred. Message is used only when
                     // CodeMessage is blank.
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                     resultInfo.message = assetTradeDetailResult.CodeMessage;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))
@@ -954,7 +954,7 @@ namespace BrariNex.Biz.Trade
                     resultInfo.message = DividendResult.Message;
                     // Succeed can be true here when the result body is missing. The result flag
                     // then reports success with no data set.
-                    resultInfo.result = DividendResult.Succeed ? 1 : 0;
+                    resultInfo.result = DividendResult.Succeed ? ResultType.Succeed : ResultType.Fail;
                 }
             }
             catch (Exception ex)
@@ -1023,7 +1023,7 @@ namespace BrariNex.Biz.Trade
                 else
                 {
                     resultInfo.message = DividendResult.Message;
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                 }
                 // Data is set to the list in both branches, so a failed query returns an empty
                 // list alongside result 0.
@@ -1725,7 +1725,7 @@ namespace BrariNex.Biz.Trade
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     resultInfo.message = "参数为空";
                 }
@@ -1780,7 +1780,7 @@ namespace BrariNex.Biz.Trade
                         }
                         else
                         {
-                            resultInfo.result = 0;
+                            resultInfo.result = ResultType.Fail;
                             resultInfo.data = false;
                             // The message from the handling result is preferred. The outer message
                             // is used only when that result is missing.
@@ -1820,7 +1820,7 @@ namespace BrariNex.Biz.Trade
                         }
                         else
                         {
-                            resultInfo.result = 0;
+                            resultInfo.result = ResultType.Fail;
                             resultInfo.data = false;
                             resultInfo.message = checkResult.CodeMessage;
                             if (string.IsNullOrWhiteSpace(resultInfo.message))
@@ -1832,7 +1832,7 @@ namespace BrariNex.Biz.Trade
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     resultInfo.message = "参数为空";
                 }
@@ -1884,7 +1884,7 @@ namespace BrariNex.Biz.Trade
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     resultInfo.message = result.CodeMessage;
                     if (string.IsNullOrWhiteSpace(resultInfo.message))

@@ -42,7 +42,7 @@ namespace BrariNex.Biz.Trade
                 {
                     // Failure is signalled by result = 0; the service message is passed through
                     // unchanged.
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = data.Result;
                     result.message = data.Message;
                 }
@@ -89,7 +89,7 @@ namespace BrariNex.Biz.Trade
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = data.Result;
                     result.message = data.Message;
                 }

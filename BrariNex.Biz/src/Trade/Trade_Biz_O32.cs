@@ -49,11 +49,11 @@ namespace BrariNex.Biz.Trade
                 if (data != null && data.Succeed && data.Result != null)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
 
                     // The message is taken only when a response exists; a null response or a blank
                     // CodeMessage falls back to the generic text below.
@@ -107,11 +107,11 @@ namespace BrariNex.Biz.Trade
                 if (data != null && data.Succeed && data.Result != null)
                 {
                     result.data = data.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if(data != null)
                     {
                         result.message = data.CodeMessage;
@@ -162,11 +162,11 @@ namespace BrariNex.Biz.Trade
                 if (data != null && data.Succeed && data.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if(data != null)
                     {
                         // This pair reads Message, while Set and GetDefaultDistributorSetRoll read
@@ -217,11 +217,11 @@ namespace BrariNex.Biz.Trade
                 {
                     // Result is already a string; ToString only returns it.
                     result.data = data.Result.ToString();
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if(data != null)
                     {
                         result.message = data.Message;
@@ -619,13 +619,13 @@ namespace BrariNex.Biz.Trade
                     WCF.ResultInfo<O32Entity> _O32Entry = BaseBiz._iBusinApply.O32FileAudit(userInfo, O32Entity);
                     if (_O32Entry != null && _O32Entry.Succeed && _O32Entry.Result != null)
                     {
-                        result.result = 1;
+                        result.result = ResultType.Succeed;
                         result.data = null;
                     }
                     else
                     {
                         result.data = null;
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         // A null response throws here and is reported by the catch.
                         result.message = _O32Entry.CodeMessage;
 
@@ -643,7 +643,7 @@ namespace BrariNex.Biz.Trade
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = "提交失败，参数有问题";
                 }
             }

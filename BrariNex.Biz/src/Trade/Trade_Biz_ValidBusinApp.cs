@@ -38,7 +38,7 @@ namespace BrariNex.Biz.Trade
 
                 // Any other outcome, including a null reply, gives result 0; data still reflects
                 // CanContinue when a result came back, so a failed call can report true.
-                rtInfo.result = 0;
+                rtInfo.result = ResultType.Fail;
                 rtInfo.data = result != null && result.Result != null && result.Result.CanContinue;
                 rtInfo.message = result != null ? result.Message : null;
 
