@@ -59,7 +59,7 @@ namespace BrariNex.BusinessLogic.Report.Biz
                 // already present for these values is never refreshed.
                 if (File.Exists(fullFileName))
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = fullFileName;
                 }
                 else
@@ -70,14 +70,14 @@ namespace BrariNex.BusinessLogic.Report.Biz
                     if (reportDataInfo != null && reportDataInfo.Succeed && reportDataInfo.Result != null && reportDataInfo.Result.Length > 0)
                     {
                         File.WriteAllBytes(fullFileName, reportDataInfo.Result);
-                        result.result = 1;
+                        result.result = ResultType.Succeed;
                         result.data = fullFileName;
                     }
                     else
                     {
                         // Failure message order: the backend message if it has text, otherwise the
                         // fixed no-data text, including when the backend returned null.
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         if (reportDataInfo != null)
                         {
                             if (string.IsNullOrWhiteSpace(reportDataInfo.Message))
@@ -133,12 +133,12 @@ namespace BrariNex.BusinessLogic.Report.Biz
                // report names.
                if (reportListInfo != null && reportListInfo.Succeed && reportListInfo.Result != null && reportListInfo.Result.Count > 0)
                {
-                   result.result = 1;
+                   result.result = ResultType.Succeed;
                    result.data = reportListInfo.Result;
                }
                else
                {
-                   result.result = 0;
+                   result.result = ResultType.Fail;
                    if (reportListInfo != null)
                    {
                        if (string.IsNullOrWhiteSpace(reportListInfo.Message))
@@ -199,7 +199,7 @@ namespace BrariNex.BusinessLogic.Report.Biz
                }
                if (File.Exists(fullFileName))
                {
-                   result.result = 1;
+                   result.result = ResultType.Succeed;
                    result.data = fullFileName;
                }
                else
@@ -210,12 +210,12 @@ namespace BrariNex.BusinessLogic.Report.Biz
                    if (reportDataInfo != null && reportDataInfo.Succeed && reportDataInfo.Result != null && reportDataInfo.Result.Length > 0)
                    {
                        File.WriteAllBytes(fullFileName, reportDataInfo.Result);
-                       result.result = 1;
+                       result.result = ResultType.Succeed;
                        result.data = fullFileName;
                    }
                    else
                    {
-                       result.result = 0;
+                       result.result = ResultType.Fail;
                        if (reportDataInfo != null)
                        {
                            if (string.IsNullOrWhiteSpace(reportDataInfo.Message))

@@ -77,7 +77,7 @@ namespace BrariNex.BusinessLogic.FundManager.Biz
                 {
                     // The message falls back to "没有查询到数据" whenever the backend message is blank or
                     // the response is null. The second check covers the null-response case.
-                    pageResponse.result = 0;
+                    pageResponse.result = ResultType.Fail;
                     if (funInfoList_Pri != null)
                     {
                         if (string.IsNullOrWhiteSpace(funInfoList_Pri.Message))
@@ -159,7 +159,7 @@ namespace BrariNex.BusinessLogic.FundManager.Biz
                 }
                 else
                 {
-                    pageResponse.result = 0;
+                    pageResponse.result = ResultType.Fail;
                     if (funInfoList_Pri != null)
                     {
                         if (string.IsNullOrWhiteSpace(funInfoList_Pri.Message))

@@ -75,7 +75,7 @@ namespace BrariNex.BusinessLogic.FundManager.Biz
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     // A null response leaves message unset here; the next line supplies the
                     // fallback text for that case and for a blank service message.
                     if (outputFundCode != null) pageResult.message = string.IsNullOrWhiteSpace(outputFundCode.Message) ? "没有查询到数据" : outputFundCode.Message;
@@ -152,7 +152,7 @@ namespace BrariNex.BusinessLogic.FundManager.Biz
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     // The service message is taken even when it is blank; the next line replaces a
                     // null or whitespace message with the default text.
                     if (outputFundCode != null) pageResult.message = outputFundCode.Message;

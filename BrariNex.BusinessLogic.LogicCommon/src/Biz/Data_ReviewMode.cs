@@ -74,11 +74,11 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
                     result.data = resultInfo.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                         result.message = resultInfo.Message;
 
@@ -138,12 +138,12 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                         result.message = resultInfo.Message;
 

@@ -57,7 +57,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                 outputInfo.message = resultInfo.Message;
                 // The result flag follows Succeed alone, so an empty successful list still reports
                 // 1 with null data.
-                outputInfo.result = resultInfo.Succeed ? 1 : 0;
+                outputInfo.result = resultInfo.Succeed ? ResultType.Succeed : ResultType.Fail;
                 return outputInfo;
             }
             catch (Exception ex)

@@ -35,11 +35,11 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                         LoginUser = resultInfo.Result,
                         QualaViaDistributorCode2 = BaseBiz._qualaViaDistributorCode2
                     };
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                         result.message = resultInfo.Message;
 
@@ -80,12 +80,12 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
                     result.data = false;
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (resultInfo != null)
                         result.message = resultInfo.Message;
 

@@ -46,7 +46,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                 {
                     // Failure is signalled by result 0. The service message is kept when present,
                     // otherwise a fixed fallback text is used.
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (response != null)
                     {
                         resultInfo.message = response.Message;
