@@ -66,12 +66,12 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (result != null && result.Succeed && result.Result)
                 {
                     pageresult.data = true;
-                    pageresult.result = 1;
+                    pageresult.result = ResultType.Succeed;
                 }
                 else
                 {
                     pageresult.data = false;
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     if (result != null)
                         pageresult.message = result.Message;
                     if (string.IsNullOrWhiteSpace(pageresult.message))
@@ -119,7 +119,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if(privilageEntityresult == null || privilageEntityresult.Succeed == false || privilageEntityresult.Result == null)
                 {
                     pageresult.message = "重置密码失败，权限不足";
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     return pageresult;
                 }
                 if (loginuserresult != null && loginuserresult.Succeed && loginuserresult.Result != null)
@@ -144,13 +144,13 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (result != null && result.Succeed && result.Result != null)
                 {
                     pageresult.data = true;
-                    pageresult.result = 1;
+                    pageresult.result = ResultType.Succeed;
                     pageresult.message = "重置密码成功";
                 }
                 else
                 {
                     pageresult.data = false;
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     if (result != null)
                         pageresult.message = result.Message;
                     if (string.IsNullOrWhiteSpace(pageresult.message))
@@ -202,7 +202,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (privilageEntityresult == null || privilageEntityresult.Succeed == false || privilageEntityresult.Result == null)
                 {
                     pageresult.message = "操作失败，权限不足";
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     return pageresult;
                 }
                 List<UserGroup> userGroupList = new List<UserGroup>();
@@ -210,13 +210,13 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (result != null && result.Succeed && result.Result)
                 {
                     pageresult.data = true;
-                    pageresult.result = 1;
+                    pageresult.result = ResultType.Succeed;
                     pageresult.message = "操作成功";
                 }
                 else
                 {
                     pageresult.data = false;
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     if (result != null)
                         pageresult.message = result.Message;
                     if (string.IsNullOrWhiteSpace(pageresult.message))
@@ -260,7 +260,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (privilageEntityresult == null || privilageEntityresult.Succeed == false || privilageEntityresult.Result == null)
                 {
                     pageresult.message = "操作失败，权限不足";
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     return pageresult;
                 }
                 //解除锁定操作
@@ -268,13 +268,13 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (result != null && result.Succeed && result.Result)
                 {
                     pageresult.data = true;
-                    pageresult.result = 1;
+                    pageresult.result = ResultType.Succeed;
                     pageresult.message = "操作成功";
                 }
                 else
                 {
                     pageresult.data = false;
-                    pageresult.result = 0;
+                    pageresult.result = ResultType.Fail;
                     if (result != null)
                         pageresult.message = result.Message;
                     if (string.IsNullOrWhiteSpace(pageresult.message))

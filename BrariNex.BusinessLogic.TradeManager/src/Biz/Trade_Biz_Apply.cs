@@ -156,7 +156,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 // that code and message with result 0 and null data, and no order search is made.
                 if (info != null && info.errorcode == "900001")
                 {
-                    resultInfo = new PageResultInfo<System.Collections.Generic.List<Trade_Ent_OrderManager>>() { errorcode = info.errorcode, message = info.message, result = 0, data = null };
+                    resultInfo = new PageResultInfo<System.Collections.Generic.List<Trade_Ent_OrderManager>>() { errorcode = info.errorcode, message = info.message, result = ResultType.Fail, data = null };
                     return resultInfo;
                 }
 
@@ -426,7 +426,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                     // A null response throws on CodeMessage here. The exception is turned into the
                     // catch's error result.
@@ -464,12 +464,12 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 ResultInfo<byte[]> result = BaseBiz._iPublicInfo.Read(userInfo, date, path);
                 if (result != null && result.Succeed && result.Result != null)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = result.Result;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                     // A null response throws here too and ends in the catch.
                     resultInfo.message = result.CodeMessage;
@@ -878,7 +878,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                     // A successful call with a null result keeps result 1 but leaves data null. A
                     // failed call sets result 0. A null service response throws here and ends in
                     // the catch.
-                    resultInfo.result = resultInfo_DividendAppSearchResult.Succeed ? 1 : 0;
+                    resultInfo.result = resultInfo_DividendAppSearchResult.Succeed ? ResultType.Succeed : ResultType.Fail;
                     resultInfo.message = resultInfo_DividendAppSearchResult.Message;
                 }
             }
@@ -953,7 +953,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                     // A null service response throws here and is turned into the catch's error
                     // result. Otherwise data below is still set, as an empty list.
                     resultInfo.message = resultInfo_DividendMethodSearchResult.Message;
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                 }
                 resultInfo.data = data;
             }
@@ -1266,7 +1266,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 {
                     // A null or empty list is answered at once with result 0 and a fixed message.
                     // The service is not called.
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     resultInfo.message = "参数为空";
                 }
@@ -1314,7 +1314,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                         }
                         else
                         {
-                            resultInfo.result = 0;
+                            resultInfo.result = ResultType.Fail;
                             resultInfo.data = false;
                             // The handler's own message wins over the response message. A null
                             // response throws here and ends in the catch.
@@ -1347,7 +1347,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                         }
                         else
                         {
-                            resultInfo.result = 0;
+                            resultInfo.result = ResultType.Fail;
                             resultInfo.data = false;
                             // CodeMessage is preferred, with Message used when it is blank. The
                             // same pattern appears in the detail, read and export methods.
@@ -1361,7 +1361,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = false;
                     resultInfo.message = "参数为空";
                 }
@@ -1422,7 +1422,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                         }
                         else
                         {
-                            resultInfo.result = 1;
+                            resultInfo.result = ResultType.Succeed;
                         }
                     }
                 }
@@ -1457,11 +1457,11 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (result != null && result.Succeed && result.Result != null)
                 {
                     resultInfo.data = result.Result;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                     // A null response throws on CodeMessage here. The exception is turned into the
                     // catch's error result.
@@ -1816,7 +1816,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             // template.
             PageResultInfo<bool> result = new PageResultInfo<bool>();
             result.data = false;
-            result.result = 0;
+            result.result = ResultType.Fail;
             LogTrigger logSend = null;
             string name = "Has_GZ_Template";
             try
@@ -1825,7 +1825,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 ResultInfo<bool> response = BaseBiz._iPublicInfo.Has_GZ_Template(user, templateId);
                 if (response != null && response.Succeed && response.Result == true)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = true;
                 }
                 return result;
@@ -1856,7 +1856,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
         {
             PageResultInfo<List<TradeExportResponse>> result = new PageResultInfo<List<TradeExportResponse>>();
             result.data = new List<TradeExportResponse>();
-            result.result = 0;
+            result.result = ResultType.Fail;
             LogTrigger logSend = null;
             string name = "Export_GZ_File";
             try
@@ -1867,7 +1867,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 // above, while result is still 1.
                 if (response != null && response.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = response.Result;
                 }
                 return result;

@@ -41,7 +41,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 {
                     // When result itself is null this branch dereferences it, throws, and the
                     // catch block returns the mapped error instead.
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.data = result.Result;
                     pageResult.message = result.Message;
                 }
@@ -84,7 +84,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.data = result.Result;
                     pageResult.message = result.Message;
                 }
@@ -122,7 +122,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.data = result.Result;
                     pageResult.message = result.Message;
                 }
@@ -165,7 +165,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = ResultType.Fail;
                     pageResult.data = result.Result;
                     pageResult.message = result.Message;
                 }

@@ -56,11 +56,11 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (tr != null&&tr.Succeed&&tr.Result !=null)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     // Failure text prefers the service's CodeMessage, then falls back to a fixed
                     // message.
                     if(tr!=null) result.message = tr.CodeMessage;
@@ -102,11 +102,11 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (tr != null && tr.Succeed && tr.Result != null)
                 {
                     result.data = tr.Result;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (tr != null) result.message = tr.CodeMessage;
                     if (string.IsNullOrWhiteSpace(result.message))
                     {
@@ -144,11 +144,11 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (tr != null && tr.Succeed && tr.Result)
                 {
                     result.data = true;
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     // This method reports Message, while Set reports CodeMessage.
                     if (tr != null) result.message = tr.Message;
                     if (string.IsNullOrWhiteSpace(result.message))
@@ -186,11 +186,11 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 if (tr != null && tr.Succeed && tr.Result!=null)
                 {
                     result.data = tr.Result.ToString();
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     if (tr != null) result.message = tr.Message;
                     if (string.IsNullOrWhiteSpace(result.message))
                     {
@@ -567,14 +567,14 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                     ResultInfo<O32Entity> re = BaseBiz._iBusinApply.O32FileAudit(userInfo, O32Entity);
                     if (re != null && re.Succeed && re.Result != null)
                     {
-                        result.result = 1;
+                        result.result = ResultType.Succeed;
                         result.data = null;
 
                     }
                     else
                     {
                         result.data = null;
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         // The failure message comes from Message, not CodeMessage.
                         if (re != null) result.message = re.Message;
                         // Even on failure, when the service reports that a business account must
@@ -592,7 +592,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = "提交失败，参数有问题";
                 }
             }

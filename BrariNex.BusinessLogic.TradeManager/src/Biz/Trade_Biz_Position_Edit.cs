@@ -77,7 +77,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = businResult.Message;
                 }
             }
@@ -164,7 +164,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = businResult.Message;
                 }
             }
@@ -208,12 +208,12 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 // successful call can still return data false.
                 if (businResult != null && businResult.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = businResult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = false;
                     result.message = businResult.Message;
                 }
@@ -255,12 +255,12 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
 
                 if (businResult != null && businResult.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = businResult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = string.Empty;
                     result.message = businResult.Message;
                 }
@@ -302,12 +302,12 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
 
                 if (businResult != null && businResult.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = businResult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = string.Empty;
                     result.message = businResult.Message;
                 }

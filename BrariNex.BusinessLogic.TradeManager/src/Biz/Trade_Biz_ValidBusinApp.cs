@@ -43,7 +43,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = businResult.Result.CanContinue;
                     result.message = businResult.Message;
                 }
@@ -203,7 +203,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = false;
                     result.message = businResult.Message;
                 }
