@@ -53,11 +53,11 @@ namespace BLL.MenuManager.Biz
                     // An empty list from the service still counts as success, with result 1 and no
                     // entries.
                     resultInfo.data = result;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // When the service returned null, menus.Succeed above throws first, so this
                     // guard only matters for non-null failures.
                     if (menus !=null)

@@ -225,12 +225,12 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // false is reported as a failure with the service message.
                 if (rInfo != null && rInfo.Succeed && rInfo.Result)
                 {
-                    preResult.result = 1;
+                    preResult.result = ResultType.Succeed;
                     preResult.data = true;
                 }
                 else
                 {
-                    preResult.result = 0;
+                    preResult.result = ResultType.Fail;
                     // rInfo can be null on this branch, and reading Message then throws; that
                     // exception is caught below and mapped through GetResultInfoByException.
                     preResult.message = rInfo.Message;
@@ -281,12 +281,12 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // result 0 and carries the service message.
                 if (rInfo != null && rInfo.Succeed && rInfo.Result)
                 {
-                    preResult.result = 1;
+                    preResult.result = ResultType.Succeed;
                     preResult.data = true;
                 }
                 else
                 {
-                    preResult.result = 0;
+                    preResult.result = ResultType.Fail;
                     preResult.message = rInfo.Message;
                     preResult.data = false;
                 }
@@ -333,12 +333,12 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // three report success to the page the same way.
                 if (rInfo != null && rInfo.Succeed && rInfo.Result)
                 {
-                    preResult.result = 1;
+                    preResult.result = ResultType.Succeed;
                     preResult.data = true;
                 }
                 else
                 {
-                    preResult.result = 0;
+                    preResult.result = ResultType.Fail;
                     preResult.message = rInfo.Message;
                     preResult.data = false;
                 }

@@ -86,12 +86,12 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // data.
                 if (accountEntList != null && accountEntList.Count > 0)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = accountEntList;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                 }
                 return resultInfo;
@@ -164,12 +164,12 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
 
                 if (accountEntList != null && accountEntList.Count > 0)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = accountEntList;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.data = null;
                 }
                 return resultInfo;
@@ -228,7 +228,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                         }
                         // This line is reached only after a non-empty reply, so each reply item
                         // added one row and result is always 1 here.
-                        resultInfo.result = resultInfo.data == null || resultInfo.data.Count <= 0 ? 0 : 1;
+                        resultInfo.result = resultInfo.data == null || resultInfo.data.Count <= 0 ? ResultType.Fail : ResultType.Succeed;
                     }
                 }
 

@@ -47,7 +47,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // non-null data list.
                 if (old_rsult_account != null && old_rsult_account.Succeed && old_rsult_account.Result != null)
                 {
-                    result_account.result = 1;
+                    result_account.result = ResultType.Succeed;
                     account_ent_list = new List<Account_Ent_Change_Query_SearchData>();
 
                     foreach (var item in old_rsult_account.Result)
@@ -76,10 +76,10 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 {
                     // A failed or null reply without a message is still reported as success with
                     // null data; only a non-blank message turns result to 0.
-                    result_account.result = 1;
+                    result_account.result = ResultType.Succeed;
                     if (old_rsult_account != null && (!string.IsNullOrWhiteSpace(old_rsult_account.Message)))
                     {
-                        result_account.result = 0;
+                        result_account.result = ResultType.Fail;
                         result_account.message = old_rsult_account.Message;
                     }
                 }

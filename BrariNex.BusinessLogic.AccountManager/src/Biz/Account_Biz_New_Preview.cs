@@ -47,7 +47,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // the account service is not called.
                 if (productInfo == null || productInfo.BankAccountAppList == null || productInfo.BankAccountAppList.Count == 0)
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = "获取投管产品信息异常";
 
                     return resultInfo;
@@ -62,7 +62,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
 
                 if (detailInfoResult == null || !detailInfoResult.Succeed || detailInfoResult.Result == null)
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = "获取账户信息信息异常";
 
                     return resultInfo;
@@ -71,7 +71,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 // Only the business account part of the detail reply is kept for the preview.
                 newPreview.BusinAccount = detailInfoResult.Result.BusinAccount;
 
-                resultInfo.result = 1;
+                resultInfo.result = ResultType.Succeed;
                 resultInfo.data = newPreview;
 
                 return resultInfo;
@@ -112,7 +112,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
 
                 if (productInfoResult == null || !productInfoResult.Succeed || productInfoResult.Result == null)
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = "获取账户信息异常";
 
                     return resultInfo;
@@ -122,7 +122,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 newPreview.AccountBankInfoList = productInfoResult.Result.AccountBankInfoList;
                 newPreview.BusinAccountApp = productInfoResult.Result.BusinAccountApp;
 
-                resultInfo.result = 1;
+                resultInfo.result = ResultType.Succeed;
                 resultInfo.data = newPreview;
 
                 return resultInfo;
@@ -166,7 +166,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
 
                 if (productInfoResult == null || !productInfoResult.Succeed || productInfoResult.Result == null)
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = "获取账户信息异常";
 
                     return resultInfo;
@@ -176,7 +176,7 @@ namespace BrariNex.BusinessLogic.AccountManager.Biz
                 newPreview.AccountBankInfoList = productInfoResult.Result.AccountBankInfoList;
                 newPreview.BusinAccountApp = productInfoResult.Result.BusinAccountApp;
 
-                resultInfo.result = 1;
+                resultInfo.result = ResultType.Succeed;
                 resultInfo.data = newPreview;
 
                 return resultInfo;
