@@ -29,11 +29,11 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                 if (result != null && result.Succeed && result.Result != null)
                 {
                     resultInfo.data = result.Result;
-                    resultInfo.result = 1;// （1：成功；0：失败）
+                    resultInfo.result = ResultType.Succeed;// （1：成功；0：失败）
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (result != null)
                     {
                         resultInfo.message = result.Message;
@@ -80,12 +80,12 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                 if (result != null && result.Succeed && result.Result)
                 {
                     resultInfo.data = true;
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                 }
                 else
                 {
                     resultInfo.data = false;
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (result != null)
                     {
                         resultInfo.message = result.Message;

@@ -34,12 +34,12 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                 // rather than an empty success.
                 if (result != null && result.Succeed == true && result.Result != null && result.Result.Count > 0)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = result.Result;
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     if (result != null)
                     {
                         if (string.IsNullOrWhiteSpace(result.Message))
@@ -102,12 +102,12 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                 // nothing is read or written.
                 if (!IsInsideFolder(filePath, filePathText))
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     resultInfo.message = "没有查询到数据";
                 }
                 else if (System.IO.File.Exists(filePathText))
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = filePathText;
                 }
                 else
@@ -118,12 +118,12 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                     if (result != null && result.Succeed == true && result.Result != null && result.Result.Length > 0)
                     {
                         System.IO.File.WriteAllBytes(filePathText, result.Result);
-                        resultInfo.result = 1;
+                        resultInfo.result = ResultType.Succeed;
                         resultInfo.data = filePathText;
                     }
                     else
                     {
-                        resultInfo.result = 0;
+                        resultInfo.result = ResultType.Fail;
                         if (result != null)
                         {
                             if (string.IsNullOrWhiteSpace(result.Message))
@@ -176,7 +176,7 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
         public static PageResultInfo<List<Notices>> GetNoticesList()
         {
             PageResultInfo<List<Notices>> resultInfo = new PageResultInfo<List<Notices>>();
-            resultInfo.result = 0;
+            resultInfo.result = ResultType.Fail;
             resultInfo.data = null;
 
             string methodName = "GetNoticesList";
@@ -186,7 +186,7 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                 ResultInfo<List<Notices>> result = BaseBiz._iClearAudit.GetNotice();
                 if (result != null && result.Succeed && result.Result != null)
                 {
-                    resultInfo.result = 1;
+                    resultInfo.result = ResultType.Succeed;
                     resultInfo.data = result.Result;
                     resultInfo.message = result.Message;
                     // Success returns early, so the code after the try block runs only for a null
@@ -200,7 +200,7 @@ namespace BrariNex.BusinessLogic.SysManager.Biz
                 return ErrorMapping.GetResultInfoByException<List<Notices>>(e);
             }
             resultInfo.message = "网络不给力";
-            resultInfo.result = 0;
+            resultInfo.result = ResultType.Fail;
             return resultInfo;
         }
 

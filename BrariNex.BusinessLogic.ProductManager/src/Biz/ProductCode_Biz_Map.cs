@@ -41,7 +41,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 ResultInfo<List<ProductCodeMap>> resultInfo = BaseBiz._iProduct.GetProductCodeMap(loginUser, productCode, companyType);
                 if (resultInfo != null && resultInfo.Succeed && resultInfo.Result != null)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     List<ProductCode_Map_Search> dataList = new List<ProductCode_Map_Search>();
                     foreach (ProductCodeMap productCodeMapItem in resultInfo.Result)
                     {
@@ -65,10 +65,10 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 {
                     // When the call fails or returns no list, result stays 1 and data is left
                     // unset. Callers should check data before using it.
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     if (resultInfo != null && !string.IsNullOrWhiteSpace(result.message))
                     {
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         result.message = result.message;
                     }
                 }

@@ -38,7 +38,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 ResultInfo<List<ProductApp>> info2 = BaseBiz._iProduct.GetNeedToAuditProductList(loginUser, start_time, end_time.AddDays(1.0), checkType);
                 if ((info2 != null) && info2.Succeed && (info2.Result != null))
                 {
-                    info.result = 1;
+                    info.result = ResultType.Succeed;
                     list = new List<Product_Ent_Change_Check_SearchData>();
                     foreach (ProductApp app in info2.Result)
                     {
@@ -69,10 +69,10 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 {
                     // An empty or null reply still counts as success with no data; only a
                     // non-blank service message turns it into a failure.
-                    info.result = 1;
+                    info.result = ResultType.Succeed;
                     if ((info2 != null) && !string.IsNullOrWhiteSpace(info2.Message))
                     {
-                        info.result = 0;
+                        info.result = ResultType.Fail;
                         info.message = info2.Message;
                     }
                 }
@@ -128,7 +128,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // resInfo.Message is read without a null check, so a null reply throws here
                     // and goes through the catch block.
                     resultInfo.message = resInfo.Message;
@@ -178,7 +178,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 }
                 else
                 {
-                    resultInfo.result = 0;
+                    resultInfo.result = ResultType.Fail;
                     // A null reply throws here and is reported through the exception path.
                     resultInfo.message = resInfo.Message;
                 }

@@ -39,7 +39,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // data null.
                 if (wresult != null && wresult.Succeed == true && wresult.Result != null)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     nwpe = new List<Product_Ent_Change_Query_SearchData>();
                     foreach (var p in wresult.Result)
                     {
@@ -67,10 +67,10 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 {
                     // A failed or empty reply with no message still reports result 1. Only a
                     // non-blank service message turns it into 0.
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     if (wresult != null && !string.IsNullOrWhiteSpace(wresult.Message))
                     {
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         result.message = wresult.Message;
                     }
                 }

@@ -38,7 +38,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // null.
                 if (wresult != null && wresult.Succeed == true && wresult.Result != null)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     nwpe = new List<Product_Ent_Index_SearchData>();
                     foreach (var p in wresult.Result)
                     {
@@ -74,10 +74,10 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 {
                     // A failed or empty reply with no message still reports result 1. Only a
                     // non-blank message makes it 0.
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     if (wresult != null && !string.IsNullOrWhiteSpace(wresult.Message))
                     {
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         result.message = wresult.Message;
                     }
                 }
@@ -124,7 +124,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // null.
                 if (wresult != null && wresult.Succeed == true && wresult.Result != null)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     nwpe = new List<Product_Ent_Index_SearchData>();
                     foreach (var p in wresult.Result)
                     {
@@ -160,10 +160,10 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 {
                     // A failed or empty reply with no message still reports result 1. Only a
                     // non-blank message makes it 0.
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     if (wresult != null && !string.IsNullOrWhiteSpace(wresult.Message))
                     {
-                        result.result = 0;
+                        result.result = ResultType.Fail;
                         result.message = wresult.Message;
                     }
                 }
@@ -208,12 +208,12 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // empty message still reports 0.
                 if (wresult.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = wresult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = wresult.Message;
 
                 }
@@ -261,12 +261,12 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // Result, which is passed on as data.
                 if (wresult.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = wresult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = wresult.Message;
 
                 }
@@ -309,12 +309,12 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // data is false.
                 if (wresult.Succeed)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = wresult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = wresult.Message;
 
                 }
@@ -356,12 +356,12 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // as failure. It reports 0 along with whatever message the service gave.
                 if (wresult.Succeed == true && wresult.Result)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = wresult.Result;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.message = wresult.Message;
 
                 }
@@ -409,12 +409,12 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
                 // false is treated as a failed cancellation.
                 if (wresult != null && wresult.Succeed == true && wresult.Result == true)
                 {
-                    result.result = 1;
+                    result.result = ResultType.Succeed;
                     result.data = true;
                 }
                 else
                 {
-                    result.result = 0;
+                    result.result = ResultType.Fail;
                     result.data = false;
                     if (wresult != null && !string.IsNullOrWhiteSpace(wresult.Message))
                     {

@@ -49,11 +49,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         list.Add(role);
                     }
                     ret.data = list;
-                    ret.result = 1;
+                    ret.result = ResultType.Succeed;
                 }
                 else
                 {
-                    ret.result = 0;
+                    ret.result = ResultType.Fail;
                     if (result != null)
                         ret.message = result.Message;
                     // The fallback text is used only when the service returned nothing or a blank
@@ -121,11 +121,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         }
                     }
                     ret.data = list;
-                    ret.result = 1;
+                    ret.result = ResultType.Succeed;
                 }
                 else
                 {
-                    ret.result = 0;
+                    ret.result = ResultType.Fail;
                     if (result != null)
                         ret.message = result.Message;
                     if (string.IsNullOrWhiteSpace(ret.message))
@@ -185,11 +185,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         }
                     }
                     ret.data = list;
-                    ret.result = 1;
+                    ret.result = ResultType.Succeed;
                 }
                 else
                 {
-                    ret.result = 0;
+                    ret.result = ResultType.Fail;
                     if (outResult != null)
                         ret.message = outResult.Message;
                     if (string.IsNullOrWhiteSpace(ret.message))

@@ -60,11 +60,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         userInfos.Add(user);
                     }
                     pageResult.data = userInfos;
-                    pageResult.result = 1;
+                    pageResult.result = BrariNex.Utility.ResultType.Succeed;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = BrariNex.Utility.ResultType.Fail;
                     if (resultInfo != null)
                         pageResult.message = resultInfo.Message;
                     // The fallback text is used only when the service message is empty.
@@ -126,11 +126,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         }
                     }
                     pageResult.data = menus;
-                    pageResult.result = 1;
+                    pageResult.result = BrariNex.Utility.ResultType.Succeed;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = BrariNex.Utility.ResultType.Fail;
                     if (resultInfo != null)
                         pageResult.message = resultInfo.Message;
                     if (string.IsNullOrWhiteSpace(pageResult.message))
@@ -185,11 +185,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         }
                     }
                     pageResult.data = menus;
-                    pageResult.result = 1;
+                    pageResult.result = BrariNex.Utility.ResultType.Succeed;
                 }
                 else
                 {
-                    pageResult.result = 0;
+                    pageResult.result = BrariNex.Utility.ResultType.Fail;
                     if (resultInfo != null)
                         pageResult.message = resultInfo.Message;
                     if (string.IsNullOrWhiteSpace(pageResult.message))

@@ -163,11 +163,11 @@ namespace BrariNex.BusinessLogic.UserPrivilage.Biz
                         returnData.UserGroupList[n.UserGroupName] = n.IsActivated;
                     }
                     ret.data = returnData;                 
-                    ret.result = 1;
+                    ret.result = ResultType.Succeed;
                 }
                 else
                 {
-                    ret.result = 0;
+                    ret.result = ResultType.Fail;
                     if (singleUserInfo != null)
                         ret.message = singleUserInfo.Message;
                     if (string.IsNullOrWhiteSpace(ret.message))
