@@ -135,7 +135,7 @@ namespace BrariNex.Biz.Power
                 else
                 {
                     loginUser.LoginPassword = Helper_String_Number.Md5(loginUser.CertificateNo.Trim().Substring(loginUser.CertificateNo.Trim().Length - 8));
-                    loginUser.IsNeedResetPwd = 1;
+                    loginUser.IsNeedResetPwd = (int)EnumData.EnumIsNeedResetPwd.是;
                     resultInfo = BaseBiz._iLogin.UpdateLoginUser(loginUser);
                 }
 

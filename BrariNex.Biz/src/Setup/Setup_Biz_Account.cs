@@ -30,7 +30,7 @@ namespace BrariNex.Biz.Setup
                         loginUser.CertificateType = certType;
                         loginUser.CertificateNo = certNo;
                     }
-                    loginUser.IsNeedResetPwd = 0;
+                    loginUser.IsNeedResetPwd = (int)EnumData.EnumIsNeedResetPwd.否;
 
                     var resultInfo = BaseBiz._iLogin.UpdateLoginUser(loginUser);
                     if (resultInfo != null && resultInfo.Succeed == true)
@@ -57,7 +57,7 @@ namespace BrariNex.Biz.Setup
                         loginUser.CertificateNo = certNo;
                     }
                     loginUser.LoginPassword = Helper_String_Number.Md5(newPwd);
-                    loginUser.IsNeedResetPwd = 0;
+                    loginUser.IsNeedResetPwd = (int)EnumData.EnumIsNeedResetPwd.否;
 
                     var resultInfo = BaseBiz._iLogin.UpdateLoginUser(loginUser);
                     if (resultInfo != null && resultInfo.Succeed == true)
