@@ -14,6 +14,7 @@ using System.Linq;
 using BrariNex.Utility;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
+using ObvaRia.Business.Entity.Enums;
 using BraleVo.LogManager;
 
 namespace BrariNex.BusinessLogic.LogicCommon.Biz
@@ -133,7 +134,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                     // Mode 2 keeps only the house distributor, applied after sorting and renaming,
                     // so the result holds at most the house entries with prefixed names when
                     // special display is on.
-                    if (messageModeType == 2)
+                    if (messageModeType == MessageModeTypeEnum.Direct)
                     {
                         list = list.Where(p => p.ParticipantCode == ttcode).ToList();
                     }
