@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Model;
 using ObvaRia.Business.Entity.WCF;
+using ObvaRia.Business.Entity.Enums;
 using ObvaRia.Business.Entity.Ysstech;
 using BraleVo.LogManager;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
@@ -416,7 +417,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 _LogTrigger = new LogTrigger(operateName, PublicHelper.TranOutLoginInfo(loginUser), debitOrderSerialNos, pass);
                 // orderState 0 means the orders wait for first-level review, so they go to the
                 // review call; any other value goes to the second-level audit.
-                if (orderState == 0)
+                if (orderState == DebitOrderStateEnum.FirstAudit)
                 {
                     result = BaseBiz._iBusinApply.BatchReviewDebitOrder(loginUser, debitOrderSerialNos, pass);
                 }
@@ -454,7 +455,7 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 _LogTrigger = new LogTrigger(operateName, PublicHelper.TranOutLoginInfo(loginUser), debitOrderSerialNo, pass);
                 // Same split as the batch call: state 0 goes to first-level review, any other
                 // state to the second-level audit.
-                if (orderState == 0)
+                if (orderState == DebitOrderStateEnum.FirstAudit)
                 {
                     result = BaseBiz._iBusinApply.ReviewDebitOrder(loginUser, debitOrderSerialNo, pass);
                 }
@@ -571,19 +572,19 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
         /// </summary>
         private static string GetOrderState(int orderState)
         {
-            if (orderState == 1)
+            if (orderState == DebitOrderStateEnum.Normal)
             {
                 return "正常";
             }
-            else if (orderState == 2)
+            else if (orderState == DebitOrderStateEnum.Reject)
             {
                 return "复核拒绝";
             }
-            else if (orderState == 0)
+            else if (orderState == DebitOrderStateEnum.FirstAudit)
             {
                 return "待一级复核";
             }
-            else if (orderState == 3)
+            else if (orderState == DebitOrderStateEnum.SecondAudit)
             {
                 return "待二级复核";
             }
