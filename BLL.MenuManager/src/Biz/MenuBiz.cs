@@ -42,7 +42,7 @@ namespace BLL.MenuManager.Biz
                         item.Caption = m.Caption;
                         // Only exactly 1 maps to "是"; any other value, including 0 or negative,
                         // becomes "否".
-                        item.EnableStatus = m.IsEnabled == 1 ? "是" : "否";
+                        item.EnableStatus = m.IsEnabled == (int)IsEnabledType.Valid ? "是" : "否";
                         item.MenuId = m.MenuId.ToString();
                         item.ParentMenuId = m.ParentMenuId.ToString();
                         item.FormKey = m.FormKey;

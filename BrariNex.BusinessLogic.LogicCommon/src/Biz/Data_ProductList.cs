@@ -29,7 +29,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                 {
                     if (resultInfo.Succeed && resultInfo.Result != null)
                     {
-                        productInfoList = resultInfo.Result.Where(o => o.IsEnabled == 1).ToList(); ;
+                        productInfoList = resultInfo.Result.Where(o => o.IsEnabled == (int)IsEnabledType.Valid).ToList();
                     }
                 }
             }
