@@ -213,7 +213,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                         foreach (UserSimInfo item in resultInfoUsers.Result)
                         {
                             // Accounts with state 5 are left out of the list entirely.
-                            if (item.AccountState != 5)
+                            if (item.AccountState != AccountStateEnum.LogOff)
                             {
                                 UserSimpleInfo userInfoEntity = new UserSimpleInfo();
                                 userInfoEntity.UserName = item.UserName;
