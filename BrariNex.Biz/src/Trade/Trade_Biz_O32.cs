@@ -287,22 +287,22 @@ namespace BrariNex.Biz.Trade
                         // "order.2024" and ".xls". A name with no dot gives -1 and Substring
                         // throws, which sends the whole list to the catch.
                         var suffixIndex = item.ShowFileName.LastIndexOf('.');
-                        O32Item temp = new O32Item();
-                        temp.WorkDay = item.WorkDay.ToString("yyyy-MM-dd");
-                        temp.ShowFileName = item.ShowFileName.Substring(0, suffixIndex);
-                        temp.ShowFileNameExtension = item.ShowFileName.Substring(suffixIndex);
+                        O32Item o32Item = new O32Item();
+                        o32Item.WorkDay = item.WorkDay.ToString("yyyy-MM-dd");
+                        o32Item.ShowFileName = item.ShowFileName.Substring(0, suffixIndex);
+                        o32Item.ShowFileNameExtension = item.ShowFileName.Substring(suffixIndex);
                         // OperatorName is shown with the time appended, e.g. "Zhang 2024-01-02
                         // 09:30:00"; the time alone is also kept in LastOperatorTime.
                         var operatorMsg = item.OperatorName + " " + item.LastOperatorTime.ToString("yyyy-MM-dd HH:mm:ss");
-                        temp.OperatorName = operatorMsg;
-                        temp.LastOperatorTime = item.LastOperatorTime.ToString("yyyy-MM-dd HH:mm:ss");
-                        temp.Datacount = item.Datacount.ToString();
+                        o32Item.OperatorName = operatorMsg;
+                        o32Item.LastOperatorTime = item.LastOperatorTime.ToString("yyyy-MM-dd HH:mm:ss");
+                        o32Item.Datacount = item.Datacount.ToString();
                         // "N" formats with group separators and two decimals under the current
                         // culture, e.g. 1234567.5 becomes "1,234,567.50".
-                        temp.ApplicationAmount = item.ApplicationAmount.ToString("N");
-                        temp.ApplicationVol = item.ApplicationVol.ToString("N");
-                        temp.Link = item.RealFileName;
-                        items.Add(temp);
+                        o32Item.ApplicationAmount = item.ApplicationAmount.ToString("N");
+                        o32Item.ApplicationVol = item.ApplicationVol.ToString("N");
+                        o32Item.Link = item.RealFileName;
+                        items.Add(o32Item);
                     }
                     entity.rows = items;
                 }
@@ -397,7 +397,7 @@ namespace BrariNex.Biz.Trade
                         ApplicationAmountSum += item.ApplicationAmount;
                         ApplicationVolSum += item.ApplicationVol;
 
-                        O32Detail temp = new O32Detail
+                        O32Detail detail = new O32Detail
                         {
                             Id = item.Id,
                             ApplicationAmount = item.ApplicationAmount,
@@ -417,15 +417,15 @@ namespace BrariNex.Biz.Trade
                         };
                         // Missing names are filled by matching the row's DistributorCode against
                         // the sales company list; if there is no match the name stays empty.
-                        if (string.IsNullOrEmpty(temp.DistributorName))
+                        if (string.IsNullOrEmpty(detail.DistributorName))
                         {
-                            var distributor = saleCompanyListCommon.FirstOrDefault(p => p.ParticipantCode == temp.DistributorCode);
+                            var distributor = saleCompanyListCommon.FirstOrDefault(p => p.ParticipantCode == detail.DistributorCode);
                             if (distributor != null)
                             {
-                                temp.DistributorName = distributor.ParticipantName;
+                                detail.DistributorName = distributor.ParticipantName;
                             }
                         }
-                        resultReturn.Add(temp);
+                        resultReturn.Add(detail);
                     }
 
                     data.O32DetailList = resultReturn;
@@ -513,7 +513,7 @@ namespace BrariNex.Biz.Trade
                         ApplicationAmountSum += item.ApplicationAmount;
                         ApplicationVolSum += item.ApplicationVol;
 
-                        O32Detail temp = new O32Detail
+                        O32Detail detail = new O32Detail
                         {
                             Id = item.Id,
                             ApplicationAmount = item.ApplicationAmount,
@@ -534,25 +534,25 @@ namespace BrariNex.Biz.Trade
                         // A row with no distributor code is assigned the first company in the
                         // list. This must run before the name lookup below, so that the name comes
                         // from the same entry.
-                        if (string.IsNullOrEmpty(temp.DistributorCode))
+                        if (string.IsNullOrEmpty(detail.DistributorCode))
                         {
                             var distributor = saleCompanyListCommon.FirstOrDefault();
                             if (distributor != null)
                             {
-                                temp.DistributorCode = distributor.ParticipantCode;
-                                temp.DistributorName = distributor.ParticipantName;
+                                detail.DistributorCode = distributor.ParticipantCode;
+                                detail.DistributorName = distributor.ParticipantName;
                             }
                         }
 
-                        if (string.IsNullOrEmpty(temp.DistributorName))
+                        if (string.IsNullOrEmpty(detail.DistributorName))
                         {
-                            var distributor = saleCompanyListCommon.FirstOrDefault(p => p.ParticipantCode == temp.DistributorCode);
+                            var distributor = saleCompanyListCommon.FirstOrDefault(p => p.ParticipantCode == detail.DistributorCode);
                             if (distributor != null)
                             {
-                                temp.DistributorName = distributor.ParticipantName;
+                                detail.DistributorName = distributor.ParticipantName;
                             }
                         }
-                        resultReturn.Add(temp);
+                        resultReturn.Add(detail);
                     }
 
                     data.O32DetailList = resultReturn;
