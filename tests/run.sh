@@ -11,7 +11,8 @@ out=$(mktemp -d)
 # Each test assembly runs in its own Mono process with no AppDomain, the runner copied beside it with the
 # assembly's config as its own: Mono could hang unloading a test AppDomain (a thread abort in its timer thread)
 # and could fail a type load (TypeLoadException "Recursive type definition") while two test threads loaded WCF types.
-xvfb-run -a -s "-screen 0 1280x1024x24" bash -c '
+# Xvfb runs with -noreset: it would otherwise reset when one assembly's process leaves, and the next could not open it.
+xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" bash -c '
   runner=$1; out=$2; shift 2
   for dll; do
     bin=$(dirname "$dll")
