@@ -416,8 +416,9 @@ namespace BrariNex.Biz.Money
                     log.WriteInfoLog(resultInfo);
             }
 
-            // Reached only when the service returned null; resultInfo is that null here, so these
-            // assignments throw.
+            // Reached only when the service returned null; a new failure result is built here in
+            // its place.
+            resultInfo = new ResultInfo<bool>();
             resultInfo.Result = false;
             resultInfo.Succeed = false;
             resultInfo.Message = "网络不给力";
