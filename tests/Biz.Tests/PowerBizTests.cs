@@ -14,10 +14,15 @@ namespace Biz.Tests
     public class LoginHandler
     {
         public string CertificateNo;
+        public bool Missing;
         public LoginUser Updated;
 
         public ResultInfo<LoginUser> GetLoginUser(string userNo)
         {
+            if (Missing)
+            {
+                return new ResultInfo<LoginUser> { Succeed = false };
+            }
             return new ResultInfo<LoginUser>(new LoginUser { UserNO = userNo, LoginName = "user", CertificateNo = CertificateNo, LoginPassword = "old" });
         }
 
@@ -80,6 +85,22 @@ namespace Biz.Tests
                 Assert.Equal(0, result.result);
                 Assert.Equal("重置密码失败，请先完善用户证件号码（不能少于8位）", result.message);
                 Assert.Null(login.Updated);
+            }
+        }
+
+        [Fact]
+        public void ResetPasswordOfAUserNotFoundLeavesTheOperatorsPasswordAlone()
+        {
+            var login = new LoginHandler { Missing = true };
+            var operatorUser = new LoginUser { UserNO = "ADMIN", CertificateNo = "110101198001011234", LoginPassword = "own" };
+            using (FakeService.Host<ILogin>(login))
+            using (FakeService.Host<IPrivilage>(new PrivilageHandler()))
+            {
+                var result = Power_Biz_User_Qperator.ResetPwd(operatorUser, "U9");
+                Assert.Equal(0, result.result);
+                Assert.Equal("重置密码失败，请刷新页面重试", result.message);
+                Assert.Null(login.Updated);
+                Assert.Equal("own", operatorUser.LoginPassword);
             }
         }
 

@@ -124,6 +124,10 @@ namespace BrariNex.Biz.Power
                 {
                     loginUser = resultLoginUser.Result;
                 }
+                else
+                {
+                    loginUser = null;
+                }
                 if (loginUser == null)
                 {
                     result.message = "重置密码失败，请刷新页面重试";
