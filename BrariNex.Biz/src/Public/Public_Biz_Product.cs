@@ -41,7 +41,7 @@ namespace BrariNex.Biz.Public
                         funcInfoEntity.FundName = product.FundName;
                         // A type name that is empty or only whitespace is shown as "--". Any other
                         // value is shown untrimmed.
-                        funcInfoEntity.FundTypeName = string.IsNullOrEmpty(product.FundTypeName.Trim()) ? "--" : product.FundTypeName;
+                        funcInfoEntity.FundTypeName = string.IsNullOrWhiteSpace(product.FundTypeName) ? "--" : product.FundTypeName;
                         funcInfoEntity.FundCompanyName = product.FundCompanyName;
                         // The net value is rounded to 4 places and then printed with exactly 4
                         // decimals, so 1.2 becomes "1.2000".
@@ -109,7 +109,7 @@ namespace BrariNex.Biz.Public
                         var funcInfoEntity = new Public_Ent_Product();
                         funcInfoEntity.FundCode = product.FundCode;
                         funcInfoEntity.FundName = product.FundName;
-                        funcInfoEntity.FundTypeName = string.IsNullOrEmpty(product.FundTypeName.Trim()) ? "--" : product.FundTypeName;
+                        funcInfoEntity.FundTypeName = string.IsNullOrWhiteSpace(product.FundTypeName) ? "--" : product.FundTypeName;
                         funcInfoEntity.FundCompanyName = product.FundCompanyName;
                         funcInfoEntity.Nav = Helper_String_Number.FormatNumber(product.Nav, 4).ToString("f4");
                         funcInfoEntity.UpdateDate = Helper_String_Number.GetUpateTime(product.UpdateDate);
