@@ -239,7 +239,7 @@ namespace BrariNex.Biz.Trade
 
                         // Only business code "024" carries a large-redemption flag; other business
                         // types leave the field unset.
-                        if (p.BusinessCode == "024")
+                        if (p.BusinessCode == "024" && largeRedemptionFlag.ContainsKey(p.LargeRedemptionFlag))
                         {
                             order.LageredemptionFlag = largeRedemptionFlag[p.LargeRedemptionFlag];
                         }
@@ -272,7 +272,8 @@ namespace BrariNex.Biz.Trade
                         if (p.AuditState.ToString() == "-1" || p.AuditState.ToString() == "6")
                         {
                             //等待执行|复核退回 支持更换销售商
-                            foreach (DistributorInfo od in productChannelList.First(channel => p.FundCode == channel.FundCode).DistributorInfoList)
+                            ProductChannel productChannel = productChannelList == null ? null : productChannelList.FirstOrDefault(channel => p.FundCode == channel.FundCode);
+                            foreach (DistributorInfo od in productChannel != null ? productChannel.DistributorInfoList : Enumerable.Empty<DistributorInfo>())
                             {
                                 order.saleCompanys.Add(
                                            new SaleCompany
@@ -369,8 +370,8 @@ namespace BrariNex.Biz.Trade
                 }
                 else
                 {
-                    // The single fallback entry has no fund code. Every holding therefore takes
-                    // its type from here, and FirstOrDefault() below always finds an entry.
+                    // The single fallback entry has no fund code. Every holding therefore gets
+                    // the placeholder type.
                     publicFundInfoList = new List<PublicFundInfo>() { new PublicFundInfo() { FundTypeName = defaultValue } };
                 }
 
@@ -381,7 +382,7 @@ namespace BrariNex.Biz.Trade
                         data.Add(new Trade_Ent_FundDetail
                         {
 
-                            FundType = publicFundInfoList.Any(a => a.FundCode == fe.FundCode) ? publicFundInfoList.FirstOrDefault(fod => fod.FundCode == fe.FundCode).FundTypeName : publicFundInfoList.FirstOrDefault().FundTypeName,
+                            FundType = publicFundInfoList.Any(a => a.FundCode == fe.FundCode) ? publicFundInfoList.FirstOrDefault(fod => fod.FundCode == fe.FundCode).FundTypeName : defaultValue,
                             DistributorName = fe.DistributorName,
                             DistributorCode = fe.DistributorCode,
                             DistributorNameFirstLetter = Helper_Spell.GetSpellCode(fe.DistributorName),
@@ -827,7 +828,7 @@ namespace BrariNex.Biz.Trade
                         order.distributorEnabled = (p.AuditState.ToString() == "-1" || p.AuditState.ToString() == "6");
 
                         order.orderNo = p.OrderCode;
-                        if (p.BusinessCode == "024")
+                        if (p.BusinessCode == "024" && largeRedemptionFlag.ContainsKey(p.LageredemptionFlag))
                         {
                             order.LageredemptionFlag = largeRedemptionFlag[p.LageredemptionFlag];
                         }
