@@ -32,8 +32,9 @@ namespace BrariNex.Biz.WebChat
             if (r.Succeed && r.Result == true)
             {
                 SaveToLocalHistory(consignInfo.ConsignId, message);
+                return true;
             }
-            return true;
+            return false;
         }
 
         /// <summary>
