@@ -41,9 +41,12 @@ namespace BrariNex.Biz.WebChat
             String message = Helper_String_Number.JsonSerializeNet(webChatInfo);
             webChatInfo.FilePath = fileNameBak;
             ResultInfo<Boolean> r = SendMessageReq(String.Format("#belvomex.topic#{0}", message));
-            if (r.Succeed && r.Result == true && saveToLocal)
+            if (r.Succeed && r.Result == true)
             {
-                SaveToLocalHistory(webChatInfo);
+                if (saveToLocal)
+                {
+                    SaveToLocalHistory(webChatInfo);
+                }
                 retBool = r.Result;
             }
             return retBool;
@@ -601,6 +604,11 @@ namespace BrariNex.Biz.WebChat
         {
             WebChat_Ent_TopicInfo topicInfo = webChatInfo.TopicInfo;
             if (String.IsNullOrEmpty(topicInfo.TopicId))
+            {
+                return false;
+            }
+
+            if (topicInfo.TopicId.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || topicInfo.TopicId.Contains(".."))
             {
                 return false;
             }
