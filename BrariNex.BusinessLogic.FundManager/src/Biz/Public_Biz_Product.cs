@@ -50,10 +50,9 @@ namespace BrariNex.BusinessLogic.FundManager.Biz
                         Public_Ent_Product _product = new Public_Ent_Product();
                         _product.FundCode = item.FundCode;
                         _product.FundName = item.FundName;
-                        // Trim is called before the null check, so a null FundTypeName throws and
-                        // the whole page becomes an error result. Blank or whitespace names show
+                        // A null FundTypeName shows as "--". Blank or whitespace names show
                         // as "--".
-                        _product.FundTypeName = string.IsNullOrEmpty(item.FundTypeName.Trim()) ? "--" : item.FundTypeName;
+                        _product.FundTypeName = string.IsNullOrWhiteSpace(item.FundTypeName) ? "--" : item.FundTypeName;
                         _product.FundCompanyName = item.FundCompanyName;
                         // Nav is formatted with exactly four decimals, e.g. 1.2 becomes "1.2000".
                         _product.Nav = Helper_String_Number.FormatNumber(item.Nav, 4).ToString("f4");
@@ -143,8 +142,8 @@ namespace BrariNex.BusinessLogic.FundManager.Biz
                         Public_Ent_Product _product = new Public_Ent_Product();
                         _product.FundCode = item.FundCode;
                         _product.FundName = item.FundName;
-                        // As above, a null FundTypeName throws here and fails the whole page.
-                        _product.FundTypeName = string.IsNullOrEmpty(item.FundTypeName.Trim()) ? "--" : item.FundTypeName;
+                        // As above, a null, blank or whitespace FundTypeName shows as "--".
+                        _product.FundTypeName = string.IsNullOrWhiteSpace(item.FundTypeName) ? "--" : item.FundTypeName;
                         _product.FundCompanyName = item.FundCompanyName;
                         _product.Nav = Helper_String_Number.FormatNumber(item.Nav, 4).ToString("f4");
                         _product.UpdateDate = Helper_String_Number.GetUpateTime(item.UpdateDate);
