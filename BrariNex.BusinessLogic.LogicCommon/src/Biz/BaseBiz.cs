@@ -61,6 +61,8 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
 
         private const string TOKENKEY = "em_token";
         private const string NS = "http://tempuri.org";
+        [System.ThreadStatic]
+        private static OperationContextScope _tokenScope;
         /// <summary>
         /// Adds the token header only for clients that are WCF context channels; any other client
         /// goes out without it.
@@ -69,9 +71,14 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
         {
             if (client != null && client is System.ServiceModel.IContextChannel)
             {
-                // The scope is never disposed, so it stays as the current operation context on
-                // this thread after the method returns.
-                OperationContextScope scope = new OperationContextScope(client as System.ServiceModel.IContextChannel);
+                // The scope stays as the current operation context on this thread after the method
+                // returns, until the next client is requested on this thread.
+                if (_tokenScope != null)
+                {
+                    _tokenScope.Dispose();
+                    _tokenScope = null;
+                }
+                _tokenScope = new OperationContextScope(client as System.ServiceModel.IContextChannel);
                 MessageHeader header = MessageHeader.CreateHeader(TOKENKEY, NS, Token);
                 OperationContext.Current.OutgoingMessageHeaders.Add(header);
             }
