@@ -24,7 +24,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
             // leaves an empty cache, and the next call retries.
             if (null == keyValues || keyValues.Count == 0)
             {
-                keyValues = new Dictionary<string, string>();
+                var loaded = new Dictionary<string, string>();
                 string methodFullName = "Data_BenefitType.GetData";
                 try
                 {
@@ -35,9 +35,9 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                         {
                             // Duplicate enum values are skipped, so the first name returned for a
                             // value is kept and Add never throws.
-                            if(!keyValues.ContainsKey(p.EnumDataValue))
+                            if(!loaded.ContainsKey(p.EnumDataValue))
                             {
-                                keyValues.Add(p.EnumDataValue, p.EnumDataName);
+                                loaded.Add(p.EnumDataValue, p.EnumDataName);
                             }
                         }
                     }
@@ -47,6 +47,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                     LogTrigger.WriteErrorLog(methodFullName, ex);
                     ErrorMapping.GetErroResultInfo<Dictionary<string, string>>(ex);
                 }
+                keyValues = loaded;
             }
             return keyValues;
         }
@@ -57,7 +58,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
             // retried on the next call.
             if (null == keyValuesInstitution || keyValuesInstitution.Count == 0)
             {
-                keyValuesInstitution = new Dictionary<string, string>();
+                var loaded = new Dictionary<string, string>();
                 string methodFullName = "Data_BenefitType.GetData_Institution";
                 try
                 {
@@ -66,9 +67,9 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                     {
                         foreach (var p in result.Result)
                         {
-                            if (!keyValuesInstitution.ContainsKey(p.EnumDataValue))
+                            if (!loaded.ContainsKey(p.EnumDataValue))
                             {
-                                keyValuesInstitution.Add(p.EnumDataValue, p.EnumDataName);
+                                loaded.Add(p.EnumDataValue, p.EnumDataName);
                             }
                         }
                     }
@@ -78,6 +79,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                     LogTrigger.WriteErrorLog(methodFullName, ex);
                     ErrorMapping.GetErroResultInfo<Dictionary<string, string>>(ex);
                 }
+                keyValuesInstitution = loaded;
             }
             return keyValuesInstitution;
         }
@@ -87,7 +89,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
             // Same pattern as GetData, for the product variant.
             if (null == keyValuesProduct || keyValuesProduct.Count == 0)
             {
-                keyValuesProduct = new Dictionary<string, string>();
+                var loaded = new Dictionary<string, string>();
                 string methodFullName = "Data_BenefitType.GetData_Product";
                 try
                 {
@@ -96,9 +98,9 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                     {
                         foreach (var p in result.Result)
                         {
-                            if (!keyValuesProduct.ContainsKey(p.EnumDataValue))
+                            if (!loaded.ContainsKey(p.EnumDataValue))
                             {
-                                keyValuesProduct.Add(p.EnumDataValue, p.EnumDataName);
+                                loaded.Add(p.EnumDataValue, p.EnumDataName);
                             }
                         }
                     }
@@ -108,6 +110,7 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
                     LogTrigger.WriteErrorLog(methodFullName, ex);
                     ErrorMapping.GetErroResultInfo<Dictionary<string, string>>(ex);
                 }
+                keyValuesProduct = loaded;
             }
             return keyValuesProduct;
         }
