@@ -36,8 +36,8 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
 
         public static string GetTextByValue(string key)
         {
-            // Only reads the dictionary and never fills it, so it returns an empty string until
-            // GetCorpoPropertyList has been called once.
+            // Makes sure the dictionary is filled before reading it.
+            GetCorpoPropertyList();
             if (_corpoProperty != null && _corpoProperty.ContainsKey(key))
             {
                 return _corpoProperty[key];
