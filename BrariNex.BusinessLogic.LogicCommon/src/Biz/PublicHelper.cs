@@ -231,15 +231,21 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
         {
             try
             {
-                if (dicEnterpriseRegistrationInfo.ContainsKey(companyId))
+                lock (dicEnterpriseRegistrationInfo)
                 {
-                    return dicEnterpriseRegistrationInfo[companyId];
+                    if (dicEnterpriseRegistrationInfo.ContainsKey(companyId))
+                    {
+                        return dicEnterpriseRegistrationInfo[companyId];
+                    }
                 }
                 var resultInfo = BaseBiz._iEnterpriseV2.GetEnterpriseInfo(companyId);
                 if (resultInfo.Succeed == true && resultInfo.Result!=null)
                 {
-                    dicEnterpriseRegistrationInfo[companyId] = resultInfo.Result;
-                    return dicEnterpriseRegistrationInfo[companyId];
+                    lock (dicEnterpriseRegistrationInfo)
+                    {
+                        dicEnterpriseRegistrationInfo[companyId] = resultInfo.Result;
+                        return dicEnterpriseRegistrationInfo[companyId];
+                    }
                 }
                 // Failed lookups are not cached, so the next call asks the service again.
                 return null;
@@ -482,22 +488,22 @@ namespace BrariNex.BusinessLogic.LogicCommon.Biz
         }
         /// <summary>
         /// Keeps the first 6 and last 4 characters with 8 X between them, so an 18-character ID
-        /// stays 18 long. When the input is 10 to 13 characters, the kept head and tail overlap.
+        /// stays 18 long. Input shorter than 14 characters is fully masked.
         /// </summary>
         public static string CertificateNo(string certificateNo)
         {
             if (string.IsNullOrWhiteSpace(certificateNo))
                 return certificateNo;
             string result = string.Empty;
-            if (certificateNo.Length >= 10)
+            if (certificateNo.Length >= 14)
             {
                 result = certificateNo.Substring(0, 6) + "XXXXXXXX" + certificateNo.Substring(certificateNo.Length - 4, 4);
             }
             else
             {
-                // Shorter values are padded to 14 with X, then the minutes and seconds are added,
+                // Shorter values are replaced by 14 X, then the minutes and seconds are added,
                 // which always gives 18 characters.
-                result = certificateNo.PadRight(14, 'X') + DateTime.Now.ToString("mmss");
+                result = new string('X', 14) + DateTime.Now.ToString("mmss");
             }
             return result;
         }
