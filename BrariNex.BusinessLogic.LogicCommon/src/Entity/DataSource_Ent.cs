@@ -170,13 +170,13 @@ namespace BrariNex.BusinessLogic.LogicCommon.Entity
             get
             {
                 // Each get rereads the PageSize setting, so a value set through the setter is
-                // replaced whenever the setting parses.
+                // overridden in the result whenever the setting parses.
                 try
                 {
-                    everyPage = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings.Get("PageSize"));
-                    // A missing PageSize setting converts to 0 and gives 20; a non-numeric one
+                    int configured = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings.Get("PageSize"));
+                    // A missing PageSize setting converts to 0 and gives the field; a non-numeric one
                     // throws and falls back to the field.
-                    return everyPage == 0 ? 20 : everyPage;
+                    return configured == 0 ? everyPage : configured;
                 }
                 catch
                 {
