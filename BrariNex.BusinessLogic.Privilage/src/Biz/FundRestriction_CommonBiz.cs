@@ -89,7 +89,7 @@ namespace BrariNex.BusinessLogic.Privilage.Biz
             // 240, i.e. 20 chars per line.
             int count = 1;
             //计算截取长度
-            while (strDis > controlWidth)
+            while (controlWidth > 0 && strDis > controlWidth)
             {
                 // Keeps splitting into more equal lines until one line fits within 70% of the
                 // panel; text that already fits stays one line.
