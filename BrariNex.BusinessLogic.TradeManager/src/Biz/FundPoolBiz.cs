@@ -286,8 +286,8 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
             // The cache key joins the pool id and every filter value with no separator, so each
             // distinct filter combination gets its own cached result. For example, pool "P1" with
             // scale "2", QG amount "0", refund day "1" and limit "3" gives "P12013".
-            curFundKey = fundPoolId + condition.FundScale + condition.QGAmount + condition.RefundDay + condition.SGUpLimit;
-            if (condition.ProfitRate != null)
+            curFundKey = fundPoolId + (condition == null ? "" : condition.FundScale + condition.QGAmount + condition.RefundDay + condition.SGUpLimit);
+            if (condition != null && condition.ProfitRate != null)
             {
                 curFundKey +=
                     condition.ProfitRate.FundPerformance + condition.ProfitRate.ProfitRateLow + condition.ProfitRate.ProfitRateHigh;
@@ -318,11 +318,24 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                             ETradeCommonMethod.CacheHelper.Set(DEFAULT_FUND_KEY, result.Result, DateTime.Now.AddMinutes(5));
                             defaultFundList = result.Result;
                         }
+                        else
+                        {
+                            if (result == null) result = new ResultInfo<List<BusinAppAllotResult>>();
+                            result.Succeed = false;
+                            return result;
+                        }
                     }
 
                     // This goes through GetFundPoolDetail, so the pool's fund list may itself come
                     // from its own five-minute cache entry.
                     ResultInfo<FundPoolDetailResponse> currentFundPoolDetail = GetFundPoolDetail(operatorInfo, fundPoolId);
+                    if (currentFundPoolDetail == null || !currentFundPoolDetail.Succeed)
+                    {
+                        result.Succeed = false;
+                        result.Result = null;
+                        if (currentFundPoolDetail != null) result.Message = currentFundPoolDetail.Message;
+                        return result;
+                    }
                     if (currentFundPoolDetail != null && currentFundPoolDetail.Result != null && currentFundPoolDetail.Result.FundListDetail != null && currentFundPoolDetail.Succeed)
                     {
                         currentFundList = currentFundPoolDetail.Result.FundListDetail;
@@ -659,8 +672,8 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
 
             public int GetHashCode(BusinAppAllotResult obj)
             {
-                // FundCode and FundName must be non-null here, or GetHashCode throws.
-                return obj.FundCode.GetHashCode() ^ obj.FundName.GetHashCode();
+                // Only FundCode is hashed, matching Equals; a null FundCode hashes to 0.
+                return obj.FundCode == null ? 0 : obj.FundCode.GetHashCode();
             }
         }
 
