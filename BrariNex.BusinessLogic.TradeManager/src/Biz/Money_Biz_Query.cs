@@ -482,8 +482,8 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                     _LogTrigger.WriteInfoLog(result);
                 }
             }
-            // Reached only when the service returned null, so result is null here and these
-            // assignments throw.
+            // Reached only when the service returned null, so a new failure result is built here.
+            result = new ObvaRia.Business.Entity.WCF.ResultInfo<bool>();
             result.Result = false;
             result.Succeed = false;
             result.Message = "网络不给力";
