@@ -126,6 +126,10 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                 {
                     loginUser = loginuserresult.Result;
                 }
+                else
+                {
+                    loginUser = null;
+                }
                 if (loginUser == null)
                 {
                     pageresult.message = "重置密码失败，请刷新页面重试";
