@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BrariNex.Biz.Account;
 using BrariNex.BusinessLogic.TradeManager.Biz;
 using ObvaRia.Business.Contract;
 using ObvaRia.Business.Entity;
+using ObvaRia.Business.Entity.PageEntity;
+using ObvaRia.Business.Entity.PageEntity.TradeInfo;
 using ObvaRia.Business.Entity.WCF;
 using Xunit;
 
@@ -20,6 +23,22 @@ namespace Biz.Tests
             return new ResultInfo<List<BusinCfmBuinessExport>>(new List<BusinCfmBuinessExport>
             {
                 new BusinCfmBuinessExport { FundCode = "000001", ConfirmedAmount = 1234567.891m, Nav = 1.5m, TransactionDate = new DateTime(2024, 3, 5), MoneyArrivalDate = DateTime.MinValue }
+            });
+        }
+    }
+
+    public class CfmHandler
+    {
+        public ResultInfo<BusinAppSearchResult> GetBusinCfm(LoginUser loginUser, BusinAppSearchCondition option)
+        {
+            return new ResultInfo<BusinAppSearchResult>(new BusinAppSearchResult
+            {
+                Paging = new PagingEntity { DataCount = 2 },
+                BusinAppNickInfo = new List<BusinAppNickInfo>
+                {
+                    new BusinAppNickInfo { OrderCode = "O1", BusinessCode = "024", LageredemptionFlag = "", DistributorName = "示例银行", ReturnCode = "0000" },
+                    new BusinAppNickInfo { OrderCode = "O2", BusinessCode = "024", LageredemptionFlag = "1", DistributorName = "示例银行", ReturnCode = "0000" }
+                }
             });
         }
     }
@@ -44,6 +63,18 @@ namespace Biz.Tests
                 Assert.Equal("20240305", row.TransactionDate);
                 Assert.Equal("", row.MoneyArrivalDate);
                 Assert.Equal("", row.FinancialEntryDate);
+            }
+        }
+
+        [Fact]
+        public void ARedemptionConfirmationWithoutALargeRedemptionFlagIsStillListed()
+        {
+            using (FakeService.Host<IBusinApply>(new CfmHandler()))
+            {
+                var result = Trade_Biz_Apply.TradeCfm(User, "", "", "", "1", "20", "", "", "", "", "", "", "", "", "", "", false);
+                Assert.Equal(new[] { "O1", "O2" }, result.data.Select(r => r.OrderCode));
+                Assert.Null(result.data[0].LageredemptionFlag);
+                Assert.Equal("连续赎回", result.data[1].LageredemptionFlag);
             }
         }
 

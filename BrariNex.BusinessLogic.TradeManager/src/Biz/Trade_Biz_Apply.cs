@@ -214,10 +214,9 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
 
                         entity.orderNo = item.OrderCode;
 
-                        // This dictionary indexer throws KeyNotFoundException when the flag is not
-                        // in the map. The whole call then ends in the catch and returns no rows.
-                        // TradeApply checks ContainsKey before reading.
-                        if (item.BusinessCode == "024")
+                        // The ContainsKey check leaves the flag unset for an unknown value instead
+                        // of throwing, as in TradeApply.
+                        if (item.BusinessCode == "024" && largeRedemptionFlag.ContainsKey(item.LargeRedemptionFlag))
                         {
                             entity.LageredemptionFlag = largeRedemptionFlag[item.LargeRedemptionFlag];
                         }
@@ -761,10 +760,10 @@ namespace BrariNex.BusinessLogic.TradeManager.Biz
                         entity.Disabled = item.DealStatus == "30" || item.DealStatus == "91" || item.DealStatus == "92" || item.AuditState.ToString() == "8" || item.AuditState.ToString() == "12" || item.AuditState.ToString() == "2" || item.AuditState.ToString() == "100";
                         entity.DistributorEnabled = item.AuditState.ToString() == "-1" || item.AuditState.ToString() == "6";
                         entity.OrderCode = item.OrderCode;
-                        if (item.BusinessCode == "024")
+                        if (item.BusinessCode == "024" && largeRedemptionFlag.ContainsKey(item.LageredemptionFlag))
                         {
-                            // Same indexer as in OrderManager: an unmapped large-redemption flag
-                            // throws and ends the call in the catch.
+                            // Same check as in OrderManager: an unmapped large-redemption flag
+                            // leaves the flag unset.
                             entity.LageredemptionFlag = largeRedemptionFlag[item.LageredemptionFlag];
                         }
                         entity.AppBusinTypeFriendlyName = item.AppBusinTypeFriendlyName;
