@@ -22,7 +22,7 @@ namespace BrariNex.Entity.Account
             this.CreateTime = app.CreateTime;
 
             this.IsEnabled = app.IsEnabled;
-            this.MsgSendState = app.IsEnabled;
+            this.MsgSendState = app.MsgSendState;
             this.BusinessCode = app.BusinessCode;
             this.ReservedField3 = app.ReservedField3;
             this.ReservedField2 = app.ReservedField2;
