@@ -140,9 +140,9 @@ namespace BrariNex.FormPage.Account
         /// <returns></returns>
         private bool GeneratePageParams()
         {
-            // ClientRiskRate is always sent as "1", overwriting the value the load step took from
-            // the product template.
-            _account_Ent_New_Info.ClientRiskRate = "1";
+            // ClientRiskRate keeps the value the load step took from the product template and
+            // falls back to "1" only when it is blank.
+            if (string.IsNullOrWhiteSpace(_account_Ent_New_Info.ClientRiskRate)) _account_Ent_New_Info.ClientRiskRate = "1";
             bool _result = false;
             // 银行账户信息，业务传输实体使用
             if (_account_Ent_New_Info.BankAccountAppList != null && _account_Ent_New_Info.BankAccountAppList.Count > 0)
