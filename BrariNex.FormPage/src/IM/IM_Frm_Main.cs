@@ -563,6 +563,7 @@ namespace BrariNex.FormPage.IM
                         this._LastUpdateTime = (from o in messageList
                                                 orderby o.TopicInfo.UpdateTime descending
                                                 select o).First<WebChat_Ent_Info>().TopicInfo.UpdateTime;
+                        this.InvokeMethod(() => {
                         foreach (var group in from o in messageList
                                               group o by o.TopicInfo.TopicId)
                         {
@@ -623,6 +624,7 @@ namespace BrariNex.FormPage.IM
                         }
                         this.ScrollToLast();
                         this.gridControl1.RefreshDataSource();
+                        });
                     }
                 }
             }
