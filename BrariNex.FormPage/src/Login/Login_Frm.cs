@@ -435,7 +435,9 @@ namespace BrariNex.FormPage.Login
             string[] arr = BaseBiz._core_service_url.Split(new String[] { ":" }, StringSplitOptions.RemoveEmptyEntries);
             string str_port = arr[2].Substring(0, arr[2].IndexOf("/"));
 
-            ScanPort(txtSetServerIp.Text.Trim(), Convert.ToInt32(str_port));
+            string ip = txtSetServerIp.Text.Trim();
+            int port = Convert.ToInt32(str_port);
+            new Thread(() => ScanPort(ip, port)) { IsBackground = true }.Start();
         }
 
         /// <summary>
@@ -462,7 +464,7 @@ namespace BrariNex.FormPage.Login
             }
             catch (Exception)
             {
-                lbSetIpErrMsg.Text = "网络通信异常";
+                VisualHelper.ControlInvoke(this, new Action(() => { lbSetIpErrMsg.Text = "网络通信异常"; }));
             }
         }
 
