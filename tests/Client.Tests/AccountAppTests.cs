@@ -157,6 +157,20 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void NewProductFormSelectsTheCertificateTypeOfTheCompanyTemplate()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            main.Show();
+            main.Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripMenuItem>().SelectMany(p => p.DropDownItems.Cast<ToolStripMenuItem>())
+                .Single(p => p.Text == "新增资管产品").PerformClick();
+            BaseDocument document = main.DocumentManager.View.Documents.Cast<BaseDocument>().Single(p => p.Control is Product_Frm_Operator_Skin);
+            ComboBoxEdit certType = (ComboBoxEdit)document.Control.Controls.Find("cmb_OrgCertType", true).Single();
+            main.DocumentManager.View.Controller.Close(document);
+            main.Hide();
+            Assert.Equal("组织机构代码证", certType.SelectedItem.ToString());
+        }
+
+        [Fact]
         public void BatchUploadInstructionsShipBesideTheTemplateAndNameItsColumns()
         {
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File");

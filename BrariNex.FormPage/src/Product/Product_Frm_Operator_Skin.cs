@@ -193,13 +193,13 @@ namespace BrariNex.FormPage.Product
             DevHelper.InvokeHelper.PrivateInvokeSync(this, () =>
             {
                 lbl_InvestManagerCode.Text = pTemplate.InvestManagerCode;
-                cmb_OrgCertType.SelectedText = pTemplate.CertificateType;
+                DevHelper.DevHelper_ComboBoxEdit.SetValue(cmb_OrgCertType, pTemplate.CertificateType);
                 txt_OrgCertNo.Text = pTemplate.CertificateNo;
                 dtp_OrgCertDate.DateTime = pTemplate.CertValidDate;
                 ckb_OrgCertDateCheck.Checked = Help_CertValidDate.IsLongEffective(pTemplate.CertValidDate);
 
                 txt_OrgLegalName.Text = pTemplate.InstReprName;
-                cmb_OrgLegalCertType.SelectedText = pTemplate.InstReprIDType;
+                DevHelper.DevHelper_ComboBoxEdit.SetValue(cmb_OrgLegalCertType, pTemplate.InstReprIDType);
                 txt_OrgLegalCertNo.Text = pTemplate.InstReprIDCode;
                 dtp_OrgLegalCertDate.DateTime = pTemplate.InstReprCertValidDate;
                 ckb_OrgLegalCertDateCheck.Checked = Help_CertValidDate.IsLongEffective(pTemplate.InstReprCertValidDate);
@@ -213,7 +213,7 @@ namespace BrariNex.FormPage.Product
                 // In create mode the handling person comes from the logged-in user. In edit mode
                 // BindPageData replaces it with the saved transactor.
                 txt_OrgLaunchName.Text = MainFormService.TransferHelper.LoginUser.LoginName;
-                cmb_OrgLaunchCertType.SelectedText = MainFormService.TransferHelper.LoginUser.CertificateType;
+                DevHelper.DevHelper_ComboBoxEdit.SetValue(cmb_OrgLaunchCertType, MainFormService.TransferHelper.LoginUser.CertificateType);
                 txt_OrgLaunchCertNo.Text = MainFormService.TransferHelper.LoginUser.CertificateNo;
             });
         }
