@@ -40,6 +40,10 @@ namespace BrariNex.FormPage.Sys
                 if (result != null && result.result == 1 && result.data != null)
                 {
                     var data = result.data.Find(p => p.AppSheetNo == this.appSheetNo);
+                    if (data == null)
+                    {
+                        return;
+                    }
 
                     this.ParticipantType.SelectedValue = data.ParticipantCode;
                     this.BankType.SelectedValue = data.BankCode;
