@@ -263,6 +263,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void TradeChannelDiscountThatIsNoNumberIsRefusedWithAMessage()
+        {
+            LogIn();
+            using (Sys_Frm_TradeChannel_Add add = new Sys_Frm_TradeChannel_Add(string.Empty))
+            {
+                add.Show();
+                Find<TextBox>(add, "FundCode").Text = "000001";
+                Find<TextBox>(add, "Discount1").Text = "0.5";
+                Find<TextBox>(add, "Discount2").Text = "0.6";
+                Find<TextBox>(add, "Discount3").Text = "七折";
+                Assert.Equal(new[] { "折扣输入格式不正确" }, Play(() => Click(add, "btnOK")));
+                Assert.Equal(DialogResult.Cancel, add.DialogResult);
+            }
+        }
+
+        [Fact]
         public void ParticipantLookupListsTheSalesCompaniesMatchingTheText()
         {
             LogIn();

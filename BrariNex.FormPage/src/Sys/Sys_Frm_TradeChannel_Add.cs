@@ -91,6 +91,12 @@ namespace BrariNex.FormPage.Sys
             string value1 = Discount1.Text;
             string value2 = Discount2.Text;
             string value3 = Discount3.Text;
+            decimal d1, d2, d3;
+            if (!decimal.TryParse(value1, out d1) || !decimal.TryParse(value2, out d2) || !decimal.TryParse(value3, out d3))
+            {
+                MessageBox.Show("折扣输入格式不正确");
+                return;
+            }
             BrariNex.Utility.PageResultInfo<bool> result = null;
             if (isCreate)
             {
