@@ -56,7 +56,7 @@ namespace BrariNex.FormPage.Sys
         private void btnQuery_Click(object sender, EventArgs e)
         {
             string fundCode = FundCode.Text;
-            string distributorCode2 = DistributorType.SelectedValue.ToString();
+            string distributorCode2 = Convert.ToString(DistributorType.SelectedValue);
             this.LoadDataGridView(fundCode, distributorCode2);
         }
 
@@ -84,7 +84,7 @@ namespace BrariNex.FormPage.Sys
                     {
                         // Reloads with whatever the filter fields show now, which may differ from
                         // the last query.
-                        this.LoadDataGridView(FundCode.Text, DistributorType.SelectedValue.ToString());
+                        this.LoadDataGridView(FundCode.Text, Convert.ToString(DistributorType.SelectedValue));
                     }
                     else
                     {
@@ -119,7 +119,7 @@ namespace BrariNex.FormPage.Sys
             DialogResult dialog = add.ShowDialog();
             if(dialog == DialogResult.OK)
             {
-                this.LoadDataGridView(FundCode.Text, DistributorType.SelectedValue.ToString());
+                this.LoadDataGridView(FundCode.Text, Convert.ToString(DistributorType.SelectedValue));
             }
         }
 
@@ -164,7 +164,7 @@ namespace BrariNex.FormPage.Sys
                     DialogResult dialog = add.ShowDialog();
                     if (dialog == DialogResult.OK)
                     {
-                        this.LoadDataGridView(FundCode.Text, DistributorType.SelectedValue.ToString());
+                        this.LoadDataGridView(FundCode.Text, Convert.ToString(DistributorType.SelectedValue));
                     }
                 }
             }
@@ -183,7 +183,7 @@ namespace BrariNex.FormPage.Sys
                     {
                         if (result.result == 1 && result.data)
                         {
-                            this.LoadDataGridView(FundCode.Text, DistributorType.SelectedValue.ToString());
+                            this.LoadDataGridView(FundCode.Text, Convert.ToString(DistributorType.SelectedValue));
                         }
                         else
                         {
