@@ -111,8 +111,15 @@ namespace BrariNex.FormPage.Trade
                     }
                     else
                     {
-                        this.ShowInformation("重命名基金池失败", res.ErrorCode);
                         this.FundPool.FundPoolName = this.OldFundName;
+                        if (res != null)
+                        {
+                            this.ShowInformation("重命名基金池失败", res.ErrorCode);
+                        }
+                        else
+                        {
+                            this.ShowInformation("重命名基金池失败");
+                        }
                         // A failure closes with No, so callers can tell it apart from OK.
                         this.DialogResult = DialogResult.No;
                         this.Close();
