@@ -13,10 +13,10 @@ namespace BrariNex.FormPage.UControl
         private const int WM_CHAR = 0x0102;
         private const int WM_PASTE = 0x0302;
         /// <summary>
-        /// Pasted text must be a whole number with a non-zero first digit and an optional minus
-        /// sign: "-12" passes; "0", "007" and "1.5" are rejected.
+        /// Pasted text may hold only digits and at most one decimal point, as typing allows: "12",
+        /// "1.5" and ".5" pass; "-12" is rejected.
         /// </summary>
-        private const string MatchString = @"^-?[1-9]\d*$";      //粘贴内容必须为非零开头的整数
+        private const string MatchString = @"^\d*\.?\d*$";      //粘贴内容只能为数字，可带一个小数点
 
         /// <summary>
         /// Limits typed digits after the decimal point to 4 places by default.
@@ -120,8 +120,8 @@ namespace BrariNex.FormPage.UControl
                             if ((iPicIndex != -1))
                             {
                                 // A second point is only accepted when the caret or selection
-                                // starts at or before the existing point and ends at or after it.
-                                if ((this.SelectionStart>iPicIndex)||(this.SelectionStart+this.SelectionLength<iPicIndex))
+                                // starts at or before the existing point and extends past it.
+                                if ((this.SelectionStart>iPicIndex)||(this.SelectionStart+this.SelectionLength<=iPicIndex))
                                 {
                                     //小数后面已经录入了1个小数点，不能继续录入小数点。
                                     m.WParam = (IntPtr)0;
@@ -159,6 +159,13 @@ namespace BrariNex.FormPage.UControl
                         }
                         string strText = paste.GetData(DataFormats.Text) as string;
                         bool isMatch = Regex.IsMatch(strText, MatchString);
+                        int iPastePic = isMatch ? strText.IndexOf('.') : -1;
+                        if (iPastePic != -1)
+                        {
+                            int iTextPic = this.Text.IndexOf('.');
+                            isMatch = (strText.Length - iPastePic - 1 + this.Text.Length - this.SelectionStart - this.SelectionLength <= this.DecimalDigits)
+                                && (iTextPic == -1 || (this.SelectionStart <= iTextPic && this.SelectionStart + this.SelectionLength > iTextPic));
+                        }
                         if (!isMatch)
                         {
                             m.Result = IntPtr.Zero;
