@@ -304,11 +304,13 @@ namespace BrariNex.UI.AccountManager
                     // step2. This overwrites whatever step2 held before.
                     if (stepFlag == 0)
                     {
-                        if (string.IsNullOrEmpty(step1.SelectProduct?.ProductCode))
-                            return;
-                        selProductInfo = Data_ProductList.GetInvestProductByProductCode(TransferHelper.LoginUser, step1.SelectProduct.ProductCode);
+                        selProductInfo = string.IsNullOrEmpty(step1.SelectProduct?.ProductCode) ? null : Data_ProductList.GetInvestProductByProductCode(TransferHelper.LoginUser, step1.SelectProduct.ProductCode);
                         if (selProductInfo == null)
+                        {
+                            step2.BindDataGrid(tAAssociatedInfos, isNewAdd);
+                            this.panelMain.Controls.Add(step2);
                             return;
+                        }
                         step2.ProductNm = selProductInfo.InvestorName;
                         step2.AccountCardID = selProductInfo.AccountCardId;
                         step2.SelCertificateType = selProductInfo.CertificateType;
