@@ -689,7 +689,7 @@ namespace BrariNex.UI.Privilage
 
             colPrivilage.OptionsColumn.AllowSort = DefaultBoolean.True;
 
-            colPrivilage.OptionsColumn.AllowMerge = DefaultBoolean.True;
+            colPrivilage.OptionsColumn.AllowMerge = DefaultBoolean.False;
 
             colPrivilage.OptionsColumn.ReadOnly = true;
 
