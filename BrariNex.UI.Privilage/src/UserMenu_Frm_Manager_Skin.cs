@@ -180,6 +180,11 @@ namespace BrariNex.UI.Privilage
                 // This loop selects only the first root node, then stops.
                 foreach (TreeListNode node in treeUser.Nodes)
                 {
+                    //已是选择项时不会触发FocuseNode事件，直接展示该用户
+                    if (node.Selected)
+                    {
+                        treeUser_FocusedNodeChanged(treeUser, new FocusedNodeChangedEventArgs(null, node));
+                    }
                     node.Selected = true;
                     break;
                 }
@@ -414,7 +419,7 @@ namespace BrariNex.UI.Privilage
                         menu_PrivMap[item.MenuId].Add(temp.PrivilageID);
                     }
                     //顶级菜单，给父字典赋值
-                    if (item.ParentMenuId == 0 && item.MenuType == 0)
+                    if (item.ParentMenuId == 0 && item.MenuType == 0 && !map.ContainsKey(item))
                     {
                         map[item] = null;
                     }

@@ -248,6 +248,29 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void UserMenuGrantsShowWhenTheMenuListNamesChildrenBeforeTheirParents()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            CoreServiceFixture.AddViews(typeof(BrariNex.UI.Privilage.UserMenu_Frm_Manager_Skin).Assembly);
+            main.Show();
+            TransferHelper.TransferView("用户菜单权限", "UserMenu_Frm_Manager_Skin");
+            BaseDocument document = main.DocumentManager.View.Documents.Cast<BaseDocument>().Single(p => p.Control is BrariNex.UI.Privilage.UserMenu_Frm_Manager_Skin);
+            Func<string, object> field = name => document.Control.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(document.Control);
+            CoreServiceFixture.Pump(() => false, 3);
+
+            // The company's menus as a server may list them: each child ahead of its top-level menu
+            ((List<SysMenu>)field("_allMenuList")).Reverse();
+            TreeList users = (TreeList)field("treeUser");
+            users.SetFocusedNode(users.Nodes.Cast<TreeListNode>().Single(p => p.GetValue("UserNo").ToString() == "U0002"));
+            Dictionary<int, List<int>> shown = BrariNex.UI.Privilage.MenuPrivilageHelper.GetCheckPrivilageList((BrariNex.UI.UICommon.CustomUserControl.CustomGridView)field("customGridView1"));
+            main.DocumentManager.View.Controller.Close(document);
+            main.Hide();
+            List<Priv_UserMenuPrivilage> granted = PrivilageBiz.GetUserMenuPrivilage("U0002", Admin()).Result;
+            Assert.NotEmpty(granted);
+            Assert.Empty(granted.Where(p => !shown.ContainsKey(p.MenuID) || !shown[p.MenuID].Contains(p.PrivilageID)).Select(p => p.MenuID + ":" + p.PrivilageID));
+        }
+
+        [Fact]
         public void GroupProductsRefreshDropsTheUnsavedTicksOfTheChosenGroup()
         {
             MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
