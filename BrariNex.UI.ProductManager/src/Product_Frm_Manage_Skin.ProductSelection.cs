@@ -95,7 +95,7 @@ namespace BrariNex.UI.ProductManager
                                 lb_PdtNoValue.Text = _currentProduct.ProductAppInfo.ExtProductCode;//投资产品代码
                                 // Example: two units holding three and four portfolios display as
                                 // 2 units and 7 portfolios.
-                                lb_PortfolioCountValue.Text = string.Format("{0}个投资单元，{1}个投资组合", _currentProduct.InvestmentUnitList.Count, _currentProduct.InvestmentUnitList.Sum(p => p.PortfolioList.Count)); //投资组合数
+                                lb_PortfolioCountValue.Text = string.Format("{0}个投资单元，{1}个投资组合", _currentProduct.InvestmentUnitList.Count, _currentProduct.InvestmentUnitList.Sum(p => p.PortfolioList?.Count ?? 0)); //投资组合数
                                 // The displayed status combines clearing, audit, message-send,
                                 // product status and message mode with the review mode. The raw
                                 // audit state alone is not enough to pick the caption.
@@ -382,6 +382,10 @@ namespace BrariNex.UI.ProductManager
                         }
                     }
                 }
+                catch (Exception ex)
+                {
+                    this.ShowError(ex);
+                }
                 finally
                 {
                     DevHelper.SplashScreenHelper.CloseSplashing(this);
@@ -451,6 +455,14 @@ namespace BrariNex.UI.ProductManager
                 lb_PrdM_ConHolderOrgNo.Text = string.Empty;//控股股东组织机构代码证件号
                 lb_PrdM_ConHolderTaxNo.Text = string.Empty;//控股股东税收居民国(地区)纳税人识别号										
                 lb_PrdM_Industry.Text = string.Empty;//国民经济行业分类
+                lb_PrdM_EstablishDate.Text = string.Empty;//机构成立日期
+                lb_PrdM_InstReprTelNo.Text = string.Empty;//法定代表人联系电话
+                lb_PrdM_ConHolderTelNo.Text = string.Empty;//控股股东电话
+                lb_PrdM_ActualControllerType.Text = string.Empty;//实际控制人类型
+                lb_PrdM_ActualControllerCertNo.Text = string.Empty;//实际控制人证件号
+                lb_PrdM_ActualControllerCertValidDate.Text = string.Empty;//实际控制人证件有效截止日期
+                lb_PrdM_ActualControllerTelNo.Text = string.Empty;//实际控制人电话
+                lb_PrdM_EnrolledCurrency.Text = string.Empty;//注册资金币种
                 lb_PrdM_CorpoProperty.Text = string.Empty;//公司属性
                 lb_PrdM_CompanyLocation.Text = string.Empty;//公司所在地
                 lb_PrdM_EnrolledCapitcal.Text = string.Empty;//注册资金
