@@ -152,9 +152,8 @@ namespace BrariNex.UI.ProductManager
             if (selectedData != null)
             {
                 // This finds the first unit whose portfolio list holds the focused portfolio's ID.
-                // Unlike ConvertPortfolioUnits, it calls Exists on every unit's PortfolioList with
-                // no null check.
-                InvestmentUnitSimple unitInfo = _currentProduct.InvestmentUnitList.Find(p => p.PortfolioList.Exists(q => q.Id == selectedData.ID));
+                // Like ConvertPortfolioUnits, units with a null PortfolioList are skipped.
+                InvestmentUnitSimple unitInfo = _currentProduct.InvestmentUnitList.Find(p => p.PortfolioList != null && p.PortfolioList.Exists(q => q.Id == selectedData.ID));
                 if (unitInfo != null)
                 {
                     this.UpdateInvestmentUnitClick(unitInfo.InvestmentUnitInfo.Id, selectedData.ID);
