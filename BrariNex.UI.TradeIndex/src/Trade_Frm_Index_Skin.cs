@@ -54,6 +54,11 @@ namespace BrariNex.UI.TradeIndex
         /// operation; "4" shares "4004" with "0", so cancel needs the same right as execute.
         /// </summary>
         private Dictionary<string, string> _dicOrderTypeMapFunction = GetOrderTypeMapFunction();
+        /// <summary>
+        /// Whether the user holds the right for the last order type checked in
+        /// cmbOrderType_SelectedIndexChanged; Search only re-enables the buttons when it is true.
+        /// </summary>
+        private bool _hasOrderTypePrivilage = true;
 
         #endregion
 
@@ -222,9 +227,9 @@ namespace BrariNex.UI.TradeIndex
                     SplashScreenHelper.CloseSplashing(this);
                     InvokeHelper.PrivateInvokeSync(this, () =>
                     {
-                        btnQuery.Enabled = true;
-                        btn_Operator.Enabled = true;
-                        btn_Export_Excel.Enabled = true;
+                        btnQuery.Enabled = _hasOrderTypePrivilage;
+                        btn_Operator.Enabled = _hasOrderTypePrivilage;
+                        btn_Export_Excel.Enabled = _hasOrderTypePrivilage;
                     });
                 }
             });
@@ -358,7 +363,8 @@ namespace BrariNex.UI.TradeIndex
                     return;
                 }
                 var functionNum = this._dicOrderTypeMapFunction[codeName];
-                if (!this.BindPagePrivilage(functionNum))
+                _hasOrderTypePrivilage = this.BindPagePrivilage(functionNum);
+                if (!_hasOrderTypePrivilage)
                 {
                     // Without the right, querying and exporting are disabled as well, not just the
                     // operation.
@@ -482,7 +488,9 @@ namespace BrariNex.UI.TradeIndex
             }
             catch (Exception ex)
             {
-                // ignored
+                LogTrigger.WriteWinformErorrLog(ex, "交易操作异常");
+                this.ShowError("操作异常", "");
+                Search(false);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,6 +13,7 @@ using BrariNex.Utility;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using ObvaRia.Business.Entity.PageEntity;
 using Xunit;
 
 namespace Client.Tests
@@ -60,6 +62,38 @@ namespace Client.Tests
             Close(main, view);
             Assert.True(revokable > 0);
             Assert.Empty(ticked);
+        }
+
+        [Fact]
+        public void SearchFromTheO32ImportKeepsTheButtonsOfAnOrderTypeWithoutTheRightLocked()
+        {
+            const string certNo = "110101199001011234";
+            UserInfo clerk = new UserInfo { UserNo = "T6101", UserName = "测试T6101", MobileNo = "13900000000", CertificateType = "0", CertificateNo = certNo, UserRole = "2" };
+            Assert.True(BrariNex.BusinessLogic.UserPrivilage.Biz.Power_Biz_User_Qperator.AddUser(Login_Biz_Index.Login("admin", Helper_String_Number.Md5("Admin@123")).data.LoginUser, clerk, "IG001", false).Result);
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Login_Biz_Index.Login("T6101", Helper_String_Number.Md5(certNo.Substring(certNo.Length - 8))).data.LoginUser);
+            // The warnings (没有权限操作, 没有查询到数据) are closed as they come up
+            Timer boxes = new Timer { Interval = 100 };
+            boxes.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(p => p.Modal && p.Visible).ToList().ForEach(p => p.Close());
+            boxes.Start();
+            try
+            {
+                Func<string, object> field;
+                Trade_Frm_Index_Skin view = Open<Trade_Frm_Index_Skin>(main, "交易申请", "Trade_Frm_Index_Skin", out field);
+                CoreServiceFixture.Pump(() => false, 2);
+                ((ComboBoxEdit)field("cmbOrderType")).SelectedIndex = 1; // 交易经办, whose right (4004) the clerk lacks
+                CoreServiceFixture.Pump(() => false, 1);
+
+                // Trade_Frm_O32_Skin hands over its dates after an import: the order type stays 1 and the view searches
+                TransferHelper.TransferView("交易指令管理", "Trade_Frm_Index_Skin", new Dictionary<string, object> { { "FormName", "Trade_Frm_O32_Skin" }, { "BeginTime", DateTime.Today }, { "EndTime", DateTime.Today } });
+                CoreServiceFixture.Pump(() => false, 3);
+                bool[] enabled = new[] { "btn_Operator", "btn_Export_Excel", "btnQuery" }.Select(p => ((Control)field(p)).Enabled).ToArray();
+                Close(main, view);
+                Assert.Equal(new[] { false, false, false }, enabled);
+            }
+            finally
+            {
+                boxes.Dispose();
+            }
         }
 
         [Fact]
