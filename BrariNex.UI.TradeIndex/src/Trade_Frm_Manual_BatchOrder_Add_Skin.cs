@@ -616,7 +616,7 @@ namespace BrariNex.UI.TradeIndex
 
             #endregion
 
-            if (String.IsNullOrWhiteSpace(this.txtFund.Text))
+            if (String.IsNullOrWhiteSpace(this.txtFund.Text) || this.txtFund.Tag == null)
             {
                 ShowWarning("请输入基金代码");
                 this.txtFund.Focus();
