@@ -397,6 +397,9 @@ namespace BrariNex.UI.TradeIndex
             catch (Exception ex)
             {
                 LogTrigger.WriteWinformErorrLog(ex, "导入O32文件异常");
+                this.lbl_HeadTitle.Text = "指令导入处理失败";
+                this.lbl_HeadTitle.ForeColor = Color.Red;
+                base.ShowError("网络通信异常", "", true);
             }
             finally
             {
@@ -577,6 +580,7 @@ namespace BrariNex.UI.TradeIndex
                     {
                         data = new byte[fsSource.Length];
                         fsSource.Read(data, 0, data.Length);
+                        fsSource.Position = 0;
 
                         dt = DevHelper.ExcelOperator.SpireDataFromExcelToDataTable(fsSource);
                     }
