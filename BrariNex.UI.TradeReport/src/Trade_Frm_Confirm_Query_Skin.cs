@@ -88,8 +88,10 @@ namespace BrariNex.UI.TradeReport {
                     Dictionary<string, string> BusinessTypeList = Data_BusinType.GetData3();
                     //初始化 产品 列表
                     List<Product> productList = Data_ProductList.GetData(TransferHelper.LoginUser);
-                    cmb_BusinType.DataSource = BusinessTypeList.ToDictionary(o => (object)o.Key, o => o.Value);
-                    cmb_BusinType.SelectedIndex = 0;
+                    DevHelper.InvokeHelper.PrivateInvokeSync(this, () => {
+                        cmb_BusinType.DataSource = BusinessTypeList.ToDictionary(o => (object)o.Key, o => o.Value);
+                        cmb_BusinType.SelectedIndex = 0;
+                    });
                     
                     // productList is bound through PrivateInvokeSync so the lookup editor is
                     // touched on the UI thread.
