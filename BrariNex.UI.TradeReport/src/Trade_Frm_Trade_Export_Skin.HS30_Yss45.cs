@@ -63,8 +63,8 @@ namespace BrariNex.UI.TradeReport
                 }
 
                 // The dividend and reinvestment lists are loaded whatever the trade query
-                // returned. When either call fails, its list keeps the value from the previous
-                // search; only a successful empty result clears it.
+                // returned. Each list is cleared before its call, so a failed call leaves it empty.
+                fundIntoList = null;
                 PageResultInfo<List<FundDividedIntoAccount>> fundIntoResult = Trade_Biz_Apply.GetFundIntoExport(TransferHelper.LoginUser, startTime.ToString("yyyy-MM-dd"), endTime.ToString("yyyy-MM-dd"));
                 if (fundIntoResult != null && fundIntoResult.result == 1)
                 {
@@ -78,6 +78,7 @@ namespace BrariNex.UI.TradeReport
                     }
                 }
 
+                fundReInvestmentList = null;
                 PageResultInfo<List<FundDividedReInvestment>> fundReInsertmentResult = Trade_Biz_Apply.GetFundReInvestmentExport(TransferHelper.LoginUser, startTime.ToString("yyyy-MM-dd"), endTime.ToString("yyyy-MM-dd"));
                 if (fundReInsertmentResult != null && fundReInsertmentResult.result == 1)
                 {
