@@ -290,5 +290,28 @@ namespace Client.Tests
             main.Hide();
             Assert.Equal(InvestGroupProductMappingBiz.GetProductMappingStates(Admin(), "IG002").Result.Where(p => p.IsMapping).Select(p => p.Code), shown);
         }
+
+        [Fact]
+        public void GroupProductsRefreshAfterTheChosenGroupIsDeletedShowsTheFirstGroup()
+        {
+            Priv_InvestGroup group = new Priv_InvestGroup { InvestGroupID = "IGT08", InvestGroupName = "删除小组", CompanyID = "C0001", IsEnabled = 1 };
+            Assert.True(InvestGroupManageBiz.AddInvestGroup(Admin(), group).Succeed);
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            CoreServiceFixture.AddViews(typeof(BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin).Assembly);
+            main.Show();
+            TransferHelper.TransferView("投资组产品", "InvestGroupProduct_Managenent_Skin");
+            BaseDocument document = main.DocumentManager.View.Documents.Cast<BaseDocument>().Single(p => p.Control is BrariNex.UI.UserPrivilage.InvestGroupProduct_Managenent_Skin);
+            Func<string, Control> field = name => (Control)document.Control.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(document.Control);
+            TreeList groups = (TreeList)field("treeInvestGroup");
+            CoreServiceFixture.Pump(() => false, 3);
+
+            groups.SetFocusedNode(groups.Nodes.Cast<TreeListNode>().Single(p => ((Priv_InvestGroup)groups.GetDataRecordByNode(p)).InvestGroupID == "IGT08"));
+            Assert.True(InvestGroupManageBiz.DeleteInvestGroup(Admin(), group).Result);
+            ((Button)field("btnLoad")).PerformClick();
+            string shown = field("lbInvestGroup").Text;
+            main.DocumentManager.View.Controller.Close(document);
+            main.Hide();
+            Assert.Equal("固收投资组(IG001)", shown);
+        }
     }
 }

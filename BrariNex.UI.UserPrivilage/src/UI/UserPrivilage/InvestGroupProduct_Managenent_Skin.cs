@@ -159,6 +159,7 @@ namespace BrariNex.UI.UserPrivilage
               {
                 hasSelectedChanged = false;
               }
+              treeInvestGroup.SetFocusedNode(node);
               node.Selected = true;
               selected = true;
               break;
@@ -172,6 +173,16 @@ namespace BrariNex.UI.UserPrivilage
         {
           foreach (TreeListNode node in treeInvestGroup.Nodes)
           {
+            if (!node.Selected)
+            {
+              treeInvestGroup.SetFocusedNode(node);
+            }
+            else
+            {
+              var first = DevTreeListHelper.GetDataByNode<Priv_InvestGroup>(treeInvestGroup, node);
+              LoadData(TransferHelper.LoginUser, first.InvestGroupID);
+              lbInvestGroup.Text = string.Format("{0}({1})", first.InvestGroupName, first.InvestGroupID);
+            }
             node.Selected = true;
             break;
           }
