@@ -47,6 +47,8 @@ namespace ObvaRia.Business.Entity
                 // -1 marks a missing header, which keeps it apart from any real DealStatus value.
                 return BocFileInfo != null ? BocFileInfo.DealStatus : decimal.MinusOne;
             }
+            // The incoming value is ignored; the property is always derived from BocFileInfo.
+            private set { }
         }
 
         /// <summary>
