@@ -69,6 +69,7 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 份额分类 C11
         /// </summary>
+        [DataMember]
         public string ShareClass { get; set; }
         /// <summary>
         /// 委托方向C13
@@ -242,6 +243,7 @@ namespace ObvaRia.Business.Entity
        /// <summary>
         /// 执行确认编号C33
        /// </summary>
+        [DataMember]
         public string ExecuteCfmNo { get; set; }
 
     }

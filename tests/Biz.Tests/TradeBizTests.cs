@@ -22,7 +22,7 @@ namespace Biz.Tests
             AskedEnd = endTime;
             return new ResultInfo<List<BusinCfmBuinessExport>>(new List<BusinCfmBuinessExport>
             {
-                new BusinCfmBuinessExport { FundCode = "000001", ConfirmedAmount = 1234567.891m, Nav = 1.5m, TransactionDate = new DateTime(2024, 3, 5), MoneyArrivalDate = DateTime.MinValue }
+                new BusinCfmBuinessExport { FundCode = "000001", ConfirmedAmount = 1234567.891m, Nav = 1.5m, TransactionDate = new DateTime(2024, 3, 5), MoneyArrivalDate = DateTime.MinValue, ExecuteCfmNo = "TS000001" }
             });
         }
     }
@@ -75,6 +75,17 @@ namespace Biz.Tests
                 Assert.Equal(new[] { "O1", "O2" }, result.data.Select(r => r.OrderCode));
                 Assert.Null(result.data[0].LageredemptionFlag);
                 Assert.Equal("连续赎回", result.data[1].LageredemptionFlag);
+            }
+        }
+
+        [Fact]
+        public void ConfirmationExportKeepsTheExecutionConfirmationNumber()
+        {
+            using (FakeService.Host<IPublicInfo>(new CfmExportHandler()))
+            {
+                // C33 of the export comes from the record the service sent
+                var row = Assert.Single(Trade_Biz_Apply.BusinCfmBuinessExport(User, "03/05/2024", "").data);
+                Assert.Equal("TS000001", row.ExecuteCfmNo);
             }
         }
 
