@@ -39,6 +39,8 @@ namespace ObvaRia.Business.Entity.ClearDt
     /// Extends FispCustomer with certificate and depository fields. Base members are inherited, so
     /// they appear in the data contract ahead of these.
     /// </summary>
+    [Serializable]
+    [DataContract]
     public class FispCustomerDetail : FispCustomer
     {
         /// <summary>
