@@ -24,7 +24,7 @@ namespace ObvaRia.Business.Entity
         /// True only when at least one entity came back, whatever TotalCount says.
         /// </summary>
         public bool CanSave { get { return Data != null && Data.Count > 0; } }
-        public bool IsApiSuccess { get { return ErrCode.Equals("0"); } }
+        public bool IsApiSuccess { get { return "0".Equals(ErrCode); } }
         public bool HasRecord
         {
             get
