@@ -37,6 +37,7 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         ///累计分红金额
         /// </summary>
+        [DataMember]
         public decimal UnitAccrual { set; get; }
         //净值日期
         [DataMember]
