@@ -49,6 +49,7 @@ namespace ObvaRia.Business.Entity
                     return -1;
                 }
             }
+            private set { }
         }
     }
 }
