@@ -53,6 +53,7 @@ namespace ObvaRia.Business.Entity.Model
         /// 企业交易员姓名（企业）
         /// TransactorName
         /// </summary>
+        [DataMember]
         public string TransactorName { get; set; }
         #endregion
     }
