@@ -58,6 +58,7 @@ namespace ObvaRia.Business.Entity.Model
         /// <summary>
         /// 是否需要在线合同
         /// </summary>
+        [DataMember]
         public bool IsOnlineUpload { get; set; }
 
         /// <summary>
