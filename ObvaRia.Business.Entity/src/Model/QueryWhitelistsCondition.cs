@@ -15,11 +15,13 @@ namespace ObvaRia.Business.Entity.Model
         /// <summary>
         ///  业务板块列表
         /// </summary>
+        [DataMember]
         public List<string> BusinessTypeList { get; set; }
 
         /// <summary>
         /// 基金代码列表
         /// </summary>
+        [DataMember]
         public List<string> FundCodeList { get; set; }
 
         /// <summary>
