@@ -44,6 +44,8 @@ namespace ObvaRia.Business.Entity
                     return -1;
                 }
             }
+            // Incoming values are ignored; the value always comes from NorvirelFileInfo.
+            private set { }
         }
 
     }
