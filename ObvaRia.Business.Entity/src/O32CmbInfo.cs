@@ -83,7 +83,7 @@ namespace ObvaRia.Business.Entity
         [DataMember]
         public decimal DealStatus
         {
-            // Getter only, so the serializer can emit it but has no setter to restore it, and it
+            // The setter ignores its value, so the serializer can emit it but not restore it, and it
             // is always recomputed from CmbFileInfo.
             get
             {
@@ -94,6 +94,9 @@ namespace ObvaRia.Business.Entity
                 // -1 marks that there is no header, as distinct from any status the header
                 // carries.
                 return -1;
+            }
+            private set
+            {
             }
         }
     }
