@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace ObvaRia.Business.Entity.PageEntity
 {
     /// <summary>
-    /// Only PKID and SourceType carry DataMember. DataContractSerializer leaves out ApplyType,
-    /// IsPass and RejectReason.
+    /// Every property carries DataMember, so DataContractSerializer includes PKID, SourceType,
+    /// ApplyType, IsPass and RejectReason.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -18,14 +18,17 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 申请操作的类型(1-新增，2-修改)
         /// </summary>
+        [DataMember]
         public int ApplyType { get; set; }
         /// <summary>
         /// 是否审核通过
         /// </summary>
+        [DataMember]
         public bool IsPass { get; set; }
         /// <summary>
         /// 驳回原因
         /// </summary>
+        [DataMember]
         public String RejectReason { get; set; }
     }
 }
