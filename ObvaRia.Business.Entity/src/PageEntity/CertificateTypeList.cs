@@ -162,7 +162,10 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <param name="certificateCode">证件类型编号</param>
         public static bool IsDefined(string institutionCode, string certificateCode)
         {
-            return GetOne(institutionCode, certificateCode) != null;
+            List<ComboxItem> list;
+            return institutionCode != null
+                && DicCertificate.TryGetValue(institutionCode, out list)
+                && list.Any(o => o.Code == certificateCode);
         }
     }
 }
