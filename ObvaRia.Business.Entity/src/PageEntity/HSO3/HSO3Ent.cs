@@ -225,11 +225,13 @@ namespace ObvaRia.Business.Entity.PageEntity.HSO3
         public string Fdate { get; set; }      //日期  非必输
 
         /// <summary>
-        /// PageIndex and RowSize are not data members, so a remote caller never receives them and
-        /// they keep their default of 0.
+        /// PageIndex and RowSize are data members, so a remote caller receives the values that the
+        /// client sets.
         /// </summary>
+        [DataMember]
         public int PageIndex { set; get; }//当前第几页，默认为0
 
+        [DataMember]
         public int RowSize { set; get; }//页大小
         public HSO3_Ent_Req4005() { }
     }
