@@ -13,14 +13,17 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 客户名
         /// </summary>
+        [DataMember]
         public string InvestorName { get; set; }
         /// <summary>
         /// 产品名称
         /// </summary>
+        [DataMember]
         public string ProductName { get; set; }
         /// <summary>
         /// 客户号
         /// </summary>
+        [DataMember]
         public string CustomerNo { get; set; }
         /// <summary>
         /// 基金代码
