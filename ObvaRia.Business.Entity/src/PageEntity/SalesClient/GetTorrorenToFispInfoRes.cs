@@ -5,14 +5,16 @@ using System.Collections.Generic;
 namespace ObvaRia.Business.Entity.PageEntity.SalesClient
 {
     /// <summary>
-    /// No [DataMember] on either property, so DataContractSerializer sends neither.
+    /// Both properties carry [DataMember], so DataContractSerializer sends them.
     /// </summary>
     [Serializable]
     [System.Runtime.Serialization.DataContract]
     public class GetTorrorenToFispInfoRes
     {
+        [System.Runtime.Serialization.DataMember]
         public List<BankAccountApp> BankAccountApps { get; set; }
 
+        [System.Runtime.Serialization.DataMember]
         public PortfolioInfo DefaultPortfolio { get; set; }
     }
 }
