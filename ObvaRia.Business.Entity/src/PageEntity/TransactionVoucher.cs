@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace ObvaRia.Business.Entity.PageEntity
 {
     /// <summary>
-    /// Confirmation voucher for one trade. No property carries [DataMember], so
-    /// DataContractSerializer writes none of them; only [Serializable] binary serialization carries
+    /// Confirmation voucher for one trade. Every property carries [DataMember], so
+    /// DataContractSerializer writes all of them; [Serializable] binary serialization carries
     /// the backing fields.
     /// </summary>
     [DataContract]
