@@ -44,6 +44,7 @@ namespace ObvaRia.Business.Entity
                     return -1;
                 }
             }
+            private set { }
         }
     }
 }
