@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace ObvaRia.Business.Entity
 {
     /// <summary>
-    /// No member has DataMember, so under this DataContract none of the filters are sent over the
+    /// Every filter has DataMember, so under this DataContract all of the filters are sent over the
     /// wire.
     /// </summary>
     [DataContract]
