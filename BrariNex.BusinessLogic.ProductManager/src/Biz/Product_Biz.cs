@@ -19,8 +19,8 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
     public class Product_Biz
     {
         /// <summary>
-        /// Shared by every caller and replaced on each call to GetDropdownTrusteeagency, so
-        /// concurrent calls for different companies can overwrite each other's list.
+        /// Not used by GetDropdownTrusteeagency, which builds a new list in a local variable on
+        /// each call, so concurrent calls do not share a list.
         /// </summary>
         private static Dictionary<string, string> dropdownTrusteeagencyList = null;
         /// <summary>
@@ -121,6 +121,7 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
         /// </summary>
         public static Dictionary<string, string> GetDropdownTrusteeagency(string companyId)
         {
+            Dictionary<string, string> dropdownTrusteeagencyList = null;
             ResultInfo<List<TrusteeAgency>> trusteeagencyData = BrariNex.BusinessLogic.LogicCommon.Biz.TrusteeagencyBiz.GetTrusteeagencyData(companyId);
             if (!trusteeagencyData.Succeed)
             {
