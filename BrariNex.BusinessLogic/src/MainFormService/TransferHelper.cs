@@ -118,12 +118,12 @@ namespace BrariNex.BusinessLogic.MainFormService {
                 FormServiceHelper.TransferServer.TransferView(caption, formKey);
             }
             // Plain navigation clears the source info. The overloads taking fromKey and
-            // fromCaption refill it right after this call. A null formKey reaches ContainsKey
-            // here.
-            if (Pre_Form_Data.ContainsKey(formKey)) {
+            // fromCaption refill it right after this call. A null formKey records no source
+            // info.
+            if (null != formKey && Pre_Form_Data.ContainsKey(formKey)) {
                 Pre_Form_Data[formKey].ViewCaption = string.Empty;
                 Pre_Form_Data[formKey].ViewKey = string.Empty;
-            } else {
+            } else if (null != formKey) {
                 Pre_Form_Data[formKey] = new FormDataInfo { ViewKey = string.Empty, ViewCaption = string.Empty };
             }
         }
@@ -141,8 +141,10 @@ namespace BrariNex.BusinessLogic.MainFormService {
             // This relies on the inner call having created the entry. If TransferServer was null,
             // that call returned early, and the indexer throws KeyNotFoundException on a
             // first-time key.
-            Pre_Form_Data[formKey].ViewCaption = fromCaption;
-            Pre_Form_Data[formKey].ViewKey = fromKey;
+            if (null != formKey) {
+                Pre_Form_Data[formKey].ViewCaption = fromCaption;
+                Pre_Form_Data[formKey].ViewKey = fromKey;
+            }
         }
 
         // <summary>
@@ -156,8 +158,10 @@ namespace BrariNex.BusinessLogic.MainFormService {
         // <param name="fromCaption">触发当前界面的源窗体标题</param>
         public static void TransferView(BaseView baseView, string caption, string formKey, Dictionary<string, object> data, string fromKey, string fromCaption) {
             TransferView(baseView, caption, formKey, data);
-            Pre_Form_Data[formKey].ViewCaption = fromCaption;
-            Pre_Form_Data[formKey].ViewKey = fromKey;
+            if (null != formKey) {
+                Pre_Form_Data[formKey].ViewCaption = fromCaption;
+                Pre_Form_Data[formKey].ViewKey = fromKey;
+            }
         }
 
         public static void TransferView(this IBaseView view, string caption, string formKey, Dictionary<string, object> data) {
@@ -308,8 +312,8 @@ namespace BrariNex.BusinessLogic.MainFormService {
 
         public static string GetFromViewKey(this IBaseView view) {
             if (null == view) { return string.Empty; }
-            // Throws ArgumentNullException if view.FormKey is null.
-            if (Pre_Form_Data.ContainsKey(view.FormKey)) {
+            // A null view.FormKey has no source info.
+            if (null != view.FormKey && Pre_Form_Data.ContainsKey(view.FormKey)) {
                 return Pre_Form_Data[view.FormKey].ViewKey;
             }
             return string.Empty;
@@ -317,7 +321,7 @@ namespace BrariNex.BusinessLogic.MainFormService {
 
         public static string GetFromViewCaption(this IBaseView view) {
             if (null == view) { return string.Empty; }
-            if (Pre_Form_Data.ContainsKey(view.FormKey)) {
+            if (null != view.FormKey && Pre_Form_Data.ContainsKey(view.FormKey)) {
                 return Pre_Form_Data[view.FormKey].ViewCaption;
             }
             return string.Empty;
