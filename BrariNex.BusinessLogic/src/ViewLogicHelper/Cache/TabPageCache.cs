@@ -78,7 +78,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.Cache
                     }
 
                 }
-            } catch (IOException ex) {
+            } catch (Exception ex) {
                 LogTrigger.WriteWinformErorrLog(ex, "【TabPageCache.Read】");
             }
         }
@@ -102,7 +102,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.Cache
                     writer.Flush();
                     writer.Close();
                 }
-            } catch (IOException ex) {
+            } catch (Exception ex) {
                 LogTrigger.WriteWinformErorrLog(ex, "【TabPageCache.Write】");
             }
         }
