@@ -46,7 +46,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                 int rowsPerSheet = 50000;
                 // Ceiling division into sheets of 50,000 rows. A table with 0 rows makes no sheet,
                 // so sheet stays null, the AutoSizeColumn call below throws, and the catch
-                // swallows that error.
+                // returns false.
                 int sheetTotal = (rowCount + rowsPerSheet - 1) / rowsPerSheet;
                 DataRowCollection rowsCol = dataTable.Rows;
                 ISheet sheet = null;
@@ -100,6 +100,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
             }
             catch (System.Exception)
             {
+                return false;
             }
             finally
             {
@@ -107,7 +108,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                 workbook = null;
             }
 
-            // Returns true even when the write failed.
+            // Returns true only when the write succeeded.
             return true;
         }
         /// <summary>
