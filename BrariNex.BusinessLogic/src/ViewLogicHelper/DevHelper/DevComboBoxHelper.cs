@@ -82,8 +82,16 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
 
             //绑定完毕后，设置选中项
             if (null != key) {
-                // V must be given explicitly, since it cannot be inferred from key alone.
-                comboBoxEdit.SetSelectedValue<V>(key);
+                // Only the Key is matched here; no match clears the selection to -1.
+                int index = -1;
+                for (int i = 0; i < comboBoxEdit.Properties.Items.Count; i++) {
+                    var cbItem = comboBoxEdit.Properties.Items[i] as DevCbSource<V>;
+                    if (null != cbItem && null != cbItem.Key && cbItem.Key.Equals(key)) {
+                        index = i;
+                        break;
+                    }
+                }
+                comboBoxEdit.SelectedIndex = index;
             } else {
                 if (comboBoxEdit.Properties.Items.Count > 0) {
                     // With no key, the first item is selected, or nothing when the list is empty.
