@@ -65,6 +65,33 @@ namespace ViewHelper.Tests
             File.Delete(path);
         }
 
+        [Fact]
+        public void ExportExcelFile_O32_WritesAnXlsxWorkbookWhenTheXlsxTypeIsChosen()
+        {
+            var rows = new List<FundRow>
+            {
+                new FundRow { FundCode = "000001", FundName = "示例货币A", Amount = 1234.5m, Remark = "首笔" },
+            };
+            string[] fields = { "FundCode", "FundName", "Amount", "Remark" };
+            string[] captions = { "基金代码", "基金名称", "金额", "备注" };
+            string path = Path.Combine(Path.GetTempPath(), "ViewHelperTests_" + Guid.NewGuid().ToString("N") + ".xlsx");
+
+            bool exported;
+            using (Ui.ClickWhenShown("Save"))
+            {
+                exported = ExportHelper.ExportExcelFile_O32(rows, fields, captions, path);
+            }
+
+            Assert.True(exported);
+            using (var stream = File.OpenRead(path))
+            {
+                ISheet sheet = new XSSFWorkbook(stream).GetSheetAt(0);
+                Assert.Equal(new[] { "基金代码", "基金名称", "金额", "备注" }, Cells(sheet.GetRow(0), 4));
+                Assert.Equal(new[] { "000001", "示例货币A", "1234.5", "首笔" }, Cells(sheet.GetRow(1), 4));
+            }
+            File.Delete(path);
+        }
+
         static string[] Cells(IRow row, int count)
         {
             return Enumerable.Range(0, count).Select(i => row.GetCell(i).StringCellValue).ToArray();

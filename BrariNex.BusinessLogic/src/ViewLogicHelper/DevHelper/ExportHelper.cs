@@ -55,9 +55,9 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
             // headTexts is longer than fields, the row read throws; if it is shorter, trailing
             // fields are dropped.
             DataTable dataTable = IListToDataTable(dataList, fields);
-             // This always builds an .xls workbook, even when the dialog returns an .xlsx path.
+             // The workbook type follows the chosen extension, so .xlsx gets XSSF and everything else gets HSSF.
              // HSSF caps a sheet at 65,536 rows, so the 50,000-row split stays inside that limit.
-             HSSFWorkbook workbook = new HSSFWorkbook();
+             IWorkbook workbook = Path.GetExtension(filePath).ToLower() == ".xlsx" ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             //设置单元格数据类型格式为字符串
             ICellStyle styleCell = workbook.CreateCellStyle();
             // A single "@" (text) style is shared by every cell. Later assignments to DataFormat
@@ -259,6 +259,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
             }
             catch (System.Exception)
             {
+                return false;
 
 
             }
@@ -299,8 +300,8 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                 return false;
             }
             DataTable dataTable = IListToDataTable(dataList, fields);
-            // Always HSSF, so an .xlsx path still receives .xls-format content.
-            HSSFWorkbook workbook = new HSSFWorkbook();
+            // The workbook type follows the chosen extension, so .xlsx gets XSSF and everything else gets HSSF.
+            IWorkbook workbook = Path.GetExtension(filePath).ToLower() == ".xlsx" ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
             #endregion
             try
             {
@@ -415,6 +416,7 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
             }
             catch (System.Exception)
             {
+                return false;
 
 
             }
@@ -596,26 +598,30 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                                     for (int i = firstRow.FirstCellNum; i < cellCount; i++)
                                     {
                                         cell = firstRow.GetCell(i);
-                                        // A header cell that is blank or not a string adds no
-                                        // column. StringCellValue throws on a numeric cell, which
-                                        // ends in the catch and returns null. When columns are
-                                        // skipped, the data index j no longer lines up with the
-                                        // columns.
-                                        if (cell != null && cell.StringCellValue != null)
+                                        // A header cell is read by its displayed text, so a
+                                        // numeric header is kept. A blank header cell gets a
+                                        // default name, so every sheet column from the first
+                                        // header cell on has a DataTable column.
+                                        string headerText = cell != null ? cell.ToString() : string.Empty;
+                                        if (string.IsNullOrEmpty(headerText))
+                                        {
+                                            headerText = "column" + (i + 1);
+                                        }
+                                        if (headerText != null)
                                         {
                                             //列名重复时追加列序号
-                                            if (columnNames.Contains(cell.StringCellValue))
+                                            if (columnNames.Contains(headerText))
                                             {
                                                 // A duplicate header gets its column index appended.
                                                 // For example, a second "金额" at index 3 becomes
                                                 // "金额3".
-                                                columnNames.Add(cell.StringCellValue + i.ToString());
-                                                column = new DataColumn(cell.StringCellValue + i.ToString());
+                                                columnNames.Add(headerText + i.ToString());
+                                                column = new DataColumn(headerText + i.ToString());
                                             }
                                             else
                                             {
-                                                columnNames.Add(cell.StringCellValue);
-                                                column = new DataColumn(cell.StringCellValue);
+                                                columnNames.Add(headerText);
+                                                column = new DataColumn(headerText);
                                             }
                                             dataTable.Columns.Add(column);
                                         }
@@ -640,15 +646,14 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                                     }
 
                                     dataRow = dataTable.NewRow();
-                                    for (int j = row.FirstCellNum; j < cellCount; j++)
+                                    for (int j = 0; j < dataTable.Columns.Count; j++)
                                     {
-                                        cell = row.GetCell(j);
+                                        cell = row.GetCell(j + firstRow.FirstCellNum);
                                         if (cell == null)
                                         {
-                                            // Cells are indexed by their sheet column number. This
-                                            // assumes FirstCellNum is 0 and that no header was
-                                            // skipped; otherwise the index runs past the DataTable
-                                            // columns and throws.
+                                            // Cells are read by their offset from the header row's
+                                            // first cell, so each value lands in the DataTable
+                                            // column built for that sheet column.
                                             dataRow[j] = "";
                                         }
                                         else
@@ -746,16 +751,18 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                                     for (int c = headerRow.FirstCellNum; c < cellCount; c++)
                                     {
                                         cell = headerRow.GetCell(c);
-                                        if (cell != null && cell.StringCellValue != null)
+                                        string headerText = cell != null ? cell.ToString() : string.Empty;
+                                        if (string.IsNullOrEmpty(headerText))
                                         {
-                                            //列名重复时追加列序号
-                                            string columnName = columnNames.Contains(cell.StringCellValue)
-                                                ? cell.StringCellValue + c.ToString()
-                                                : cell.StringCellValue;
-                                            columnNames.Add(columnName);
-                                            column = new DataColumn(columnName);
-                                            dataTable.Columns.Add(column);
+                                            headerText = "column" + (c + 1);
                                         }
+                                        //列名重复时追加列序号
+                                        string columnName = columnNames.Contains(headerText)
+                                            ? headerText + c.ToString()
+                                            : headerText;
+                                        columnNames.Add(columnName);
+                                        column = new DataColumn(columnName);
+                                        dataTable.Columns.Add(column);
                                     }
                                 }
                                 else
@@ -777,9 +784,9 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                                     }
 
                                     dataRow = dataTable.NewRow();
-                                    for (int c = row.FirstCellNum; c < cellCount; c++)
+                                    for (int c = 0; c < dataTable.Columns.Count; c++)
                                     {
-                                        cell = row.GetCell(c);
+                                        cell = row.GetCell(c + headerRow.FirstCellNum);
                                         if (cell == null)
                                         {
                                             dataRow[c] = "";
