@@ -41,11 +41,11 @@ namespace BrariNex.Core.MEFAssembly
                 }
                 else if (!Path.IsPathRooted(dllPath))
                 {                    
-                    // Strips everything up to and including the first backslash; for example
+                    // Strips a leading ".." or "." segment and its backslash; for example
                     // "..\plugins" becomes "plugins" and "plugins" (no backslash, index 0) stays
                     // whole.
                     var rootPathIndex = dllPath.IndexOf(@"\") + 1;
-                    if (rootPathIndex < 1)
+                    if (rootPathIndex < 1 || (dllPath.Substring(0, rootPathIndex - 1) != ".." && dllPath.Substring(0, rootPathIndex - 1) != "."))
                     {
                         rootPathIndex = 0;
                     }
