@@ -299,7 +299,25 @@ namespace BrariNex.ServiceProxy
         {
             if (InnerChannel != null)
             {
-                InnerChannel.Close();
+                if (InnerChannel.State == CommunicationState.Faulted)
+                {
+                    InnerChannel.Abort();
+                }
+                else
+                {
+                    try
+                    {
+                        InnerChannel.Close();
+                    }
+                    catch (CommunicationException)
+                    {
+                        InnerChannel.Abort();
+                    }
+                    catch (TimeoutException)
+                    {
+                        InnerChannel.Abort();
+                    }
+                }
             }
             IDisposable disposable = InnerChannel;
             if (disposable != null)
