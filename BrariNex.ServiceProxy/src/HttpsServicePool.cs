@@ -43,7 +43,7 @@ namespace BrariNex.ServiceProxy
         private CustomBinding _custombinding;
         private static bool _isConfig = IsConfig();
         private static bool _isCertificate = IsCertificate();
-        private static string _certificateFindValue = GetClientCertFindValue();
+        private static string _certificateFindValue = _isCertificate ? GetClientCertFindValue() : null;
         private static bool _isCompress = IsCompress();
         private ChannelFactory<T> _factoryManager; //通道工厂类
         private T _channel;//服务通道
