@@ -18,14 +18,15 @@ namespace BrariNex.UI.UICommon.BasicForm
     public class BaseDialogForm : XtraForm, IBaseDialogForm
     {
         private string _formKey = String.Empty;
+        private bool _keyFromName;
         /// <summary>
         /// FormKey
         /// </summary>
         [Browsable(false)]
         public virtual string FormKey
         {
-            get { return this._formKey; }
-            set { this._formKey = value; }
+            get { return this._keyFromName ? this.Name : this._formKey; }
+            set { this._keyFromName = false; this._formKey = value; }
         }
 
         /// <summary>
@@ -52,8 +53,8 @@ namespace BrariNex.UI.UICommon.BasicForm
             else
             {
                 // This runs before the derived constructor body, so a Name assigned by the derived
-                // designer code is not set yet.
-                this._formKey = this.Name;
+                // designer code is not set yet; the key reads Name when it is requested.
+                this._keyFromName = true;
             }
         }
 
