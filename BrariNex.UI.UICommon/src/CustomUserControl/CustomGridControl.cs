@@ -149,6 +149,8 @@ namespace BrariNex.UI.UICommon.CustomUserControl
             // ever visible.
             EmbeddedNavigator.Buttons.First.Visible = !CustomNavigator;
             EmbeddedNavigator.Buttons.PrevPage.Visible = !CustomNavigator;
+            if (_SplitPage != null)
+                SplitPage = _SplitPage;
         }
 
         /// <summary>
