@@ -42,10 +42,12 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 是否锁定
         /// </summary>
+        [DataMember]
         public int IsLock { get; set; }
         /// <summary>
         /// 用户角色：200：普通用户；300：管理员；
         /// </summary>
+        [DataMember]
         public int UserRole { get; set; }
     }
 }

@@ -83,6 +83,14 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void UserListShowsTheAdministratorsRoleAndTheLockedUser()
+        {
+            List<UserSimpleInfo> users = PrivilageBiz.GetUserList(Admin()).Result;
+            Assert.Equal(1, users.Single(p => p.UserNo == "U0001").UserRole);
+            Assert.Equal("锁定状态", users.Single(p => p.UserNo == "U0004").UserState);
+        }
+
+        [Fact]
         public void UserMenuGrantsAreRefusedForAnAdministratorAndBeyondTheGroup()
         {
             LoginUser admin = Admin();
