@@ -127,6 +127,7 @@ namespace ObvaRia.Business.Entity
         /// <summary>
         /// 是否已设置分红方式
         /// </summary>
+        [DataMember]
         public bool IsSetDividendMethod { set; get; }
     }
 }
