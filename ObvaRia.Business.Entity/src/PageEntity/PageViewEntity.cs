@@ -660,6 +660,7 @@ namespace ObvaRia.Business.Entity.PageEntity
         /// <summary>
         /// 是否被锁定(0：未锁 1：已锁)
         /// </summary>
+        [DataMember]
         public int IsLock { get; set; }
 
         /// <summary>
