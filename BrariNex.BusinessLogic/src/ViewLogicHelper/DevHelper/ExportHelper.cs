@@ -607,24 +607,21 @@ namespace BrariNex.BusinessLogic.ViewLogicHelper.DevHelper
                                         {
                                             headerText = "column" + (i + 1);
                                         }
-                                        if (headerText != null)
+                                        //列名重复时追加列序号
+                                        if (columnNames.Contains(headerText))
                                         {
-                                            //列名重复时追加列序号
-                                            if (columnNames.Contains(headerText))
-                                            {
-                                                // A duplicate header gets its column index appended.
-                                                // For example, a second "金额" at index 3 becomes
-                                                // "金额3".
-                                                columnNames.Add(headerText + i.ToString());
-                                                column = new DataColumn(headerText + i.ToString());
-                                            }
-                                            else
-                                            {
-                                                columnNames.Add(headerText);
-                                                column = new DataColumn(headerText);
-                                            }
-                                            dataTable.Columns.Add(column);
+                                            // A duplicate header gets its column index appended.
+                                            // For example, a second "金额" at index 3 becomes
+                                            // "金额3".
+                                            columnNames.Add(headerText + i.ToString());
+                                            column = new DataColumn(headerText + i.ToString());
                                         }
+                                        else
+                                        {
+                                            columnNames.Add(headerText);
+                                            column = new DataColumn(headerText);
+                                        }
+                                        dataTable.Columns.Add(column);
                                     }
                                 }
                                 else
