@@ -100,11 +100,11 @@ namespace BrariNex.FormPage.Sys
             BrariNex.Utility.PageResultInfo<bool> result = null;
             if (isCreate)
             {
-                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.AddSalesChannelConfig(MainForm._loginUser, FundCodeText, distributorCode2, Convert.ToDecimal(value1), Convert.ToDecimal(value2), Convert.ToDecimal(value3));
+                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.AddSalesChannelConfig(MainForm._loginUser, FundCodeText, distributorCode2, d1, d2, d3);
             }
             else
             {
-                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.UpdateSalesChannelConfig(MainForm._loginUser, ID, FundCodeText, distributorCode2, Convert.ToDecimal(value1), Convert.ToDecimal(value2), Convert.ToDecimal(value3));    
+                result = BrariNex.Biz.Sys.Sys_Biz_FirstTransactionChannel.UpdateSalesChannelConfig(MainForm._loginUser, ID, FundCodeText, distributorCode2, d1, d2, d3);    
             }
             // A save counts as successful only when result is 1 and data is true. Anything else
             // keeps the dialog open.
