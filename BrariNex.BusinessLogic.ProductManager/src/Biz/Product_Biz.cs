@@ -19,11 +19,6 @@ namespace BrariNex.BusinessLogic.ProductManager.Biz
     public class Product_Biz
     {
         /// <summary>
-        /// Not used by GetDropdownTrusteeagency, which builds a new list in a local variable on
-        /// each call, so concurrent calls do not share a list.
-        /// </summary>
-        private static Dictionary<string, string> dropdownTrusteeagencyList = null;
-        /// <summary>
         /// Maps an uploaded document's FileCode to the readable name shown in the file list; codes
         /// missing here are shown as the unknown-type label instead.
         /// </summary>
