@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using BrariNex.Biz.Public;
+using BrariNex.Biz.Sys;
+using BrariNex.Utility;
 using ObvaRia.Business.Contract;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.Enums;
+using ObvaRia.Business.Entity.PageEntity;
 using ObvaRia.Business.Entity.WCF;
 using Xunit;
 
@@ -33,6 +36,11 @@ namespace Biz.Tests
             });
         }
 
+        public ResultInfo<List<FirstLanding>> GetFirstLandingList(string companyId)
+        {
+            return new ResultInfo<List<FirstLanding>> { Succeed = false, Message = "无此机构", Result = new List<FirstLanding> { new FirstLanding() } };
+        }
+
         public ResultInfo<List<Participant>> GetParticipantList(LoginUser loginUser, string condition, ParticipantTypeEnum participantType)
         {
             AskedType = participantType;
@@ -45,6 +53,18 @@ namespace Biz.Tests
 
     public class PublicBizTests
     {
+        [Fact]
+        public void AFailedLoginPageReplyIsReportedAsAFailure()
+        {
+            using (FakeService.Host<IPublicInfo>(new PublicInfoHandler()))
+            {
+                var result = Sys_Biz_FirstLanding.GetFirstLoginConfigSetting(new LoginUser { UserNO = "U001", CompanyId = "C0001" });
+                Assert.Equal(ResultType.Fail, result.result);
+                Assert.Equal("无此机构", result.message);
+                Assert.Null(result.data);
+            }
+        }
+
         [Fact]
         public void DirectModeKeepsOnlyTheHouseDistributor()
         {

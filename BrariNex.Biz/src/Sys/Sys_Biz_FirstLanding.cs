@@ -32,12 +32,19 @@ namespace BrariNex.Biz.Sys
             {
                 log = new LogTrigger(mtdName, loginUser.TranOutLoginInfo());
 
-                // The reply is not checked: a null reply throws and is mapped in the catch, while
-                // a failed reply still gives result 1 with its Result as data.
+                // A null reply throws and is mapped in the catch; a failed reply gives its message.
                 var loginSet = BaseBiz._iPublicInfo.GetFirstLandingList(loginUser.CompanyId);
 
-                result.data = loginSet.Result;
-                result.result = ResultType.Succeed;
+                if (loginSet.Succeed)
+                {
+                    result.data = loginSet.Result;
+                    result.result = ResultType.Succeed;
+                }
+                else
+                {
+                    result.result = ResultType.Fail;
+                    result.message = loginSet.Message;
+                }
 
                 return result;
             }
