@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using BrariNex.Biz.Power;
+using BrariNex.Biz.Setup;
 using InvestGroupUsers = BrariNex.BusinessLogic.UserPrivilage.Biz.Power_Biz_User_Query;
 using BrariNex.Utility;
 using ObvaRia.Business.Contract;
@@ -15,6 +16,7 @@ namespace Biz.Tests
     {
         public string CertificateNo;
         public bool Missing;
+        public bool Refuse;
         public LoginUser Updated;
 
         public ResultInfo<LoginUser> GetLoginUser(string userNo)
@@ -29,7 +31,7 @@ namespace Biz.Tests
         public ResultInfo<LoginUser> UpdateLoginUser(LoginUser loginUser)
         {
             Updated = loginUser;
-            return new ResultInfo<LoginUser>(loginUser);
+            return new ResultInfo<LoginUser>(loginUser) { Succeed = !Refuse };
         }
     }
 
@@ -57,6 +59,18 @@ namespace Biz.Tests
     public class PowerBizTests
     {
         private static readonly LoginUser Admin = new LoginUser { UserNO = "ADMIN" };
+
+        [Fact]
+        public void AFailedProfileUpdateKeepsTheSessionPassword()
+        {
+            var user = new LoginUser { UserNO = "U001", LoginPassword = "hash" };
+            using (FakeService.Host<ILogin>(new LoginHandler { Refuse = true }))
+            {
+                var result = Setup_Biz_Account.SubmitData(user, "13800000000", "", "01", "110101199001011234", "", "", "");
+                Assert.Equal(ResultType.Fail, result.result);
+                Assert.Equal("hash", user.LoginPassword);
+            }
+        }
 
         [Fact]
         public void ResetPasswordSetsTheLastEightCertificateDigitsAndAsksForAChange()

@@ -18,6 +18,7 @@ namespace BrariNex.Biz.Setup
             PageResultInfo<bool> result = new PageResultInfo<bool>();
             LogTrigger logTrigger = null;
             string methodName = "SubmitData";
+            string loginPassword = loginUser.LoginPassword;
             try
             {
                 logTrigger = new LogTrigger(methodName, new object[] { PublicHelper.TranOutLoginInfo(loginUser) });
@@ -44,7 +45,7 @@ namespace BrariNex.Biz.Setup
                         result.data = false;
                         result.message = "设置失败";
                         result.result = (int)ResultEnum.Failed;
-                        loginUser.LoginPassword = Helper_String_Number.Md5(oldPwd);
+                        loginUser.LoginPassword = loginPassword;
                     }
                 }
                 else
@@ -77,7 +78,7 @@ namespace BrariNex.Biz.Setup
             }
             catch (Exception ex)
             {
-                loginUser.LoginPassword = Helper_String_Number.Md5(oldPwd);
+                loginUser.LoginPassword = loginPassword;
                 LogTrigger.WriteErrorLog(methodName, ex, new object[] { PublicHelper.TranOutLoginInfo(loginUser) });
                 return ErrorMapping.GetResultInfoByException<bool>(ex);
             }
