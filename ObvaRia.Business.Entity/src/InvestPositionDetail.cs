@@ -131,7 +131,7 @@ namespace ObvaRia.Business.Entity
         /// type:decimal column:SERVICE_CHARGE
         /// </summary>
         [DataMember]
-        public int ServiceCharge { get; set; }
+        public decimal ServiceCharge { get; set; }
         [DataMember]
         public string SignNo { get; set; }
         /// <summary>
