@@ -23,9 +23,9 @@ namespace ObvaRia.Business.Entity.PageEntity.TradeInfo
        public string Message { get; set; }
 
        /// <summary>
-       /// Has no [DataMember], so DataContractSerializer does not send it while Result and Message
-       /// are sent.
+       /// 开户文件信息
        /// </summary>
+       [System.Runtime.Serialization.DataMember]
        public Business.Entity.PageEntity.O32Info.TradeOpenBusinAccount OpenBusinAccountInfo { get; set; }
     }
 }
