@@ -186,9 +186,7 @@ namespace BrariNex.UI.TradeDetails
                             this.tableLayoutPanel2.ColumnStyles[2].Width = 0f;
                         }
                         // A RevokeState of -1 means there is no cancellation, so the panel is
-                        // hidden. This loop reads InvestAppAudits without the null check used
-                        // above, so a null list with a revoke state set ends in the load-failure
-                        // message.
+                        // hidden. A null InvestAppAudits lists no cancellation audits here.
                         if (data.App.RevokeState != -1)
                         {
                             this.panelControl2.Visible = true;
@@ -202,7 +200,7 @@ namespace BrariNex.UI.TradeDetails
                             }
                             this.revokeState = revokeStatus[1];
                             this.revokeStateName = revokeStatus[0];
-                            foreach (InvestAppaudit revokeAudit in from p in data.InvestAppAudits
+                            foreach (InvestAppaudit revokeAudit in from p in (data.InvestAppAudits ?? new List<InvestAppaudit>())
                                                               where p.BusinessCode == "099"
                                                               select p into w
                                                               orderby w.CreateTime
