@@ -95,7 +95,7 @@ namespace BrariNex.UI.ProductManager
                                 lb_PdtNoValue.Text = _currentProduct.ProductAppInfo.ExtProductCode;//投资产品代码
                                 // Example: two units holding three and four portfolios display as
                                 // 2 units and 7 portfolios.
-                                lb_PortfolioCountValue.Text = string.Format("{0}个投资单元，{1}个投资组合", _currentProduct.InvestmentUnitList.Count, _currentProduct.InvestmentUnitList.Sum(p => p.PortfolioList?.Count ?? 0)); //投资组合数
+                                lb_PortfolioCountValue.Text = string.Format("{0}个投资单元，{1}个投资组合", _currentProduct.InvestmentUnitList?.Count ?? 0, _currentProduct.InvestmentUnitList?.Sum(p => p.PortfolioList?.Count ?? 0) ?? 0); //投资组合数
                                 // The displayed status combines clearing, audit, message-send,
                                 // product status and message mode with the review mode. The raw
                                 // audit state alone is not enough to pick the caption.
@@ -478,6 +478,8 @@ namespace BrariNex.UI.ProductManager
                 grid_TrdAccount.DataSource = null; //交易账户信息
                 grid_AccountInfo.DataSource = null; //账户信息
                 grid_UploadFileInfo.DataSource = null;//附件信息
+                groupControl2.Text = "下属基金组合";//下属基金组合的投资单元名称
+                _currentProduct = null;//当前选中产品
             });
         }
 

@@ -1,8 +1,17 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BrariNex.BusinessLogic.LogicCommon.Biz;
+using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ProductManager.Biz;
 using BrariNex.BusinessLogic.ProductManager.Entity;
+using BrariNex.FormPage;
+using BrariNex.UI.ProductManager;
 using BrariNex.Utility;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
 using Xunit;
@@ -44,6 +53,52 @@ namespace Client.Tests
             ResultInfo<bool> refused = Product_Biz.UpdateInvestProductV2(user, product);
             Assert.False(refused.Succeed);
             Assert.Equal("投资组合代码【P101】重复", refused.Message);
+        }
+
+        [Fact]
+        public void ProductWhoseLookupFailsKeepsNothingOfTheProductBefore()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            Product_Frm_Manage_Skin manage = ProductManagement(main);
+            GroupControl portfolios = Field<GroupControl>(manage, "groupControl2");
+            Assert.Equal("下属基金组合 - 默认单元", portfolios.Text);
+
+            Field<SearchLookUpEdit>(manage, "cbb_ProductList").EditValue = "PRD999"; // 产品不存在
+            CoreServiceFixture.Pump(() => Field<GridView>(manage, "customGridView1").RowCount == 0);
+            string caption = portfolios.Text;
+            ProductEditEnt current = Field<ProductEditEnt>(manage, "_currentProduct");
+            Close(main, manage);
+            Assert.Equal("下属基金组合", caption);
+            Assert.Null(current);
+        }
+
+        /// <summary>
+        /// 产品管理 opened from the menu on PRD001, its two units listed
+        /// </summary>
+        private static Product_Frm_Manage_Skin ProductManagement(MainForm_Skin main)
+        {
+            CoreServiceFixture.AddViews(typeof(Product_Frm_Manage_Skin).Assembly);
+            main.Show();
+            TransferHelper.TransferView("产品管理", "Product_Frm_Manage_Skin", new Dictionary<string, object> { { "ProductCode", "PRD001" } });
+            Product_Frm_Manage_Skin manage = View<Product_Frm_Manage_Skin>(main);
+            CoreServiceFixture.Pump(() => Field<GridView>(manage, "customGridView1").RowCount == 2);
+            return manage;
+        }
+
+        private static T View<T>(MainForm_Skin main)
+        {
+            return main.DocumentManager.View.Documents.Cast<BaseDocument>().Select(p => p.Control).OfType<T>().Single();
+        }
+
+        private static T Field<T>(object view, string name)
+        {
+            return (T)view.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+        }
+
+        private static void Close(MainForm_Skin main, params Control[] views)
+        {
+            main.DocumentManager.View.Documents.Cast<BaseDocument>().Where(p => views.Contains(p.Control)).ToList().ForEach(p => main.DocumentManager.View.Controller.Close(p));
+            main.Hide();
         }
     }
 }
