@@ -36,7 +36,7 @@ namespace BrariNex.FormPage.Product
     /// <summary>
     /// 标准产品信息明细表. Opened by key Product_Frm_Edit_Skin: with no parameters it creates a product; 产品管理
     /// passes IsNewAdd false, InvestAppSheetNo and ProductCode to modify one, and ChangePart "OnlyPortfolio" to edit
-    /// only its investment units and portfolios.
+    /// only its investment units and portfolios, opened on the unit and portfolio of UnitId and PortfolioId.
     /// </summary>
     [Export("Product_Frm_Edit_Skin", typeof(BaseForm))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
@@ -85,6 +85,11 @@ namespace BrariNex.FormPage.Product
             {
                 _changePart = Convert.ToString(param["ChangePart"]);
             }
+            if (param.ContainsKey("UnitId"))
+            {
+                _unitId = Convert.ToString(param["UnitId"]);
+                _portfolioId = Convert.ToString(param["PortfolioId"]);
+            }
         }
 
         /// <summary>
@@ -105,6 +110,11 @@ namespace BrariNex.FormPage.Product
         /// "OnlyPortfolio": only the investment units and portfolios are shown and saved.
         /// </summary>
         private string _changePart = "";
+        /// <summary>
+        /// The unit and portfolio whose 修改 link in 产品管理 opened the view; BindUnits selects their tabs.
+        /// </summary>
+        private string _unitId = "";
+        private string _portfolioId = "";
         /// <summary>
         /// The product as the units tab edits it, saved back whole.
         /// </summary>
@@ -738,10 +748,14 @@ namespace BrariNex.FormPage.Product
                 view.AllowDelPortfolio = true;
                 foreach (PortfolioSimpleInfo p in unit.PortfolioList ?? new List<PortfolioSimpleInfo>())
                 {
-                    view.AddPortfolio(new PortfolioInfo { Id = p.Id, PortfolioId = p.PortfolioId, PortfolioCode = p.PortfolioCode, PortfolioName = p.PortfolioName, CustomerNo = p.CustomerNo, AccountNo = p.AccountNo, AccountName = p.AccountName, DealStatus = p.DealStatus, ExtPortfolioId = p.ExtPortfolioId, ProductCode = _investProductCode });
+                    PortfolioView portfolio = view.AddPortfolio(new PortfolioInfo { Id = p.Id, PortfolioId = p.PortfolioId, PortfolioCode = p.PortfolioCode, PortfolioName = p.PortfolioName, CustomerNo = p.CustomerNo, AccountNo = p.AccountNo, AccountName = p.AccountName, DealStatus = p.DealStatus, ExtPortfolioId = p.ExtPortfolioId, ProductCode = _investProductCode });
+                    if (p.Id == _portfolioId)
+                        view.SelectPortfolioView = portfolio;
                 }
                 page.Controls.Add(view);
                 tab_Units.TabPages.Add(page);
+                if (view.Id == _unitId)
+                    tab_Units.SelectedTabPage = page;
             }
         }
 
