@@ -203,7 +203,9 @@ namespace BrariNex.UI.ProductManager
                 {"IsNewAdd",false},
                 {"InvestAppSheetNo",_currentProduct.ProductAppInfo.InvestAppSheetNo},
                 {"ProductCode",_currentProduct.ProductAppInfo.ProductCode},                
-                {"ChangePart","OnlyPortfolio"}
+                {"ChangePart","OnlyPortfolio"},
+                {"UnitId",unitId},
+                {"PortfolioId",portfolioId}
             };
 
             TransferHelper.TransferView(this, "修改投资单元/组合", "Product_Frm_Edit_Skin", dicParms);

@@ -7,11 +7,14 @@ using BrariNex.BusinessLogic.MainFormService;
 using BrariNex.BusinessLogic.ProductManager.Biz;
 using BrariNex.BusinessLogic.ProductManager.Entity;
 using BrariNex.FormPage;
+using BrariNex.FormPage.Product;
 using BrariNex.UI.ProductManager;
+using BrariNex.UI.ProductManager.Controls;
 using BrariNex.Utility;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using ObvaRia.Business.Entity;
 using ObvaRia.Business.Entity.WCF;
 using Xunit;
@@ -70,6 +73,24 @@ namespace Client.Tests
             Close(main, manage);
             Assert.Equal("下属基金组合", caption);
             Assert.Null(current);
+        }
+
+        [Fact]
+        public void ModifyLinkOfAPortfolioOpensTheEditViewOnItsUnitAndPortfolio()
+        {
+            MainForm_Skin main = CoreServiceFixture.MainWindow(Admin());
+            Product_Frm_Manage_Skin manage = ProductManagement(main);
+            Field<GridView>(manage, "customGridView1").FocusedRowHandle = 1; // 权益单元
+            Field<GridView>(manage, "customGridView2").FocusedRowHandle = 1; // P102
+
+            manage.GetType().GetMethod("repositoryItemHyperLinkEdit2_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manage, new object[] { null, null });
+            Product_Frm_Operator_Skin edit = View<Product_Frm_Operator_Skin>(main);
+            XtraTabControl units = Field<XtraTabControl>(edit, "tab_Units");
+            CoreServiceFixture.Pump(() => units.TabPages.Count == 2);
+            string unit = units.SelectedTabPage.Text, portfolio = ((InvestmentUnitView)units.SelectedTabPage.Controls[0]).SelectPortfolioView.PortfolioCode;
+            Close(main, manage, edit);
+            Assert.Equal("权益单元", unit);
+            Assert.Equal("P102", portfolio);
         }
 
         /// <summary>
