@@ -328,9 +328,9 @@ namespace BrariNex.UI.ProductManager
         {
             // Runs on a thread-pool task so the dictionary, privilege and product-list fetches do
             // not block the UI thread. Anything in this body that touches controls must go through
-            // DevHelper.InvokeHelper, as SetProductList and SetProductBtnEnable do. Because the
-            // task is never awaited, an exception thrown here is not shown to the user; the
-            // finally only makes sure the splash screen closes.
+            // DevHelper.InvokeHelper, as SetProductList and SetProductBtnEnable do. The task is
+            // never awaited, so an exception thrown here is shown to the user by the catch; the
+            // finally makes sure the splash screen closes.
             Task.Factory.StartNew(() =>
             {
                 //打开SplashingForm界面
@@ -348,6 +348,10 @@ namespace BrariNex.UI.ProductManager
                     // isReadOnly is false here, so a product code passed in preselects that
                     // product but the user can still switch to another one.
                     SetProductList(_productList, productCode, false);
+                }
+                catch (Exception ex)
+                {
+                    this.ShowError(ex);
                 }
                 finally
                 {
